@@ -1,0 +1,234 @@
+using System;
+using Solvania.Renvevel.Runtime;
+using pribemex;
+using Gcad = pribemex;
+using GmAdapter = pribemex.GcLayoutManagerReactorAdapter;
+
+namespace Solvania.Renvevel.DatabaseServices {
+	/// <summary>
+	/// Summary description for LayoutManagerReactorImpl.
+	/// </summary>
+	internal class LayoutManagerReactorImpl : DisposableWrapper {
+		//--- member variables
+		internal LayoutManager m_LM;	//user land object
+		internal long flags;
+
+		/// <summary>
+		/// Constructor for LayoutManagerReactorImpl.
+		/// </summary>
+		public LayoutManagerReactorImpl() : base(new GmAdapter(), true) {
+			// Wires every native layout notification to its handler below. Each handler forwards
+			// to m_LM only while m_LM is set.
+			GmAdapter gmadimp = GetImpObj();
+			gmadimp.layoutCreatedCallback(
+						new Gcad.GcLayoutManagerReactorAdapter_LayoutStatusDelegate(LayoutCreated));
+			gmadimp.layoutToBeRemovedCallback(
+						new Gcad.GcLayoutManagerReactorAdapter_LayoutStatusDelegate(LayoutToBeRemoved));
+			gmadimp.layoutRemovedCallback(
+						new Gcad.GcLayoutManagerReactorAdapter_LayoutStatusDelegate(LayoutRemoved));
+			gmadimp.abortLayoutRemovedCallback(
+						new Gcad.GcLayoutManagerReactorAdapter_LayoutStatusDelegate(AbortLayoutRemoved));
+			gmadimp.layoutToBeCopiedCallback(
+						new Gcad.GcLayoutManagerReactorAdapter_LayoutStatusDelegate(LayoutToBeCopied));
+			gmadimp.layoutCopiedCallback(
+						new Gcad.GcLayoutManagerReactorAdapter_LayoutCopiedDelegate(LayoutCopied));
+			gmadimp.abortLayoutCopiedCallback(
+						new Gcad.GcLayoutManagerReactorAdapter_LayoutStatusDelegate(AbortLayoutCopied));
+			gmadimp.layoutToBeRenamedCallback(
+						new Gcad.GcLayoutManagerReactorAdapter_LayoutRenameStatusDelegate(LayoutToBeRenamed));
+			gmadimp.layoutRenamedCallback(
+						new Gcad.GcLayoutManagerReactorAdapter_LayoutRenameStatusDelegate(LayoutRenamed));
+			gmadimp.abortLayoutRenameCallback(
+						new Gcad.GcLayoutManagerReactorAdapter_LayoutRenameStatusDelegate(AbortLayoutRename));
+			gmadimp.layoutSwitchedCallback(
+						new Gcad.GcLayoutManagerReactorAdapter_LayoutStatusDelegate(LayoutSwitched));
+			gmadimp.plotStyleTableChangedCallback(
+						new Gcad.GcLayoutManagerReactorAdapter_LayoutStatusDelegate(PlotStyleTableChanged));
+			gmadimp.layoutsReorderedCallback(
+						new Gcad.GcLayoutManagerReactorAdapter_LayoutsReorderedDelegate(LayoutsReordered));
+			gmadimp.refreshLayoutTabsCallback(
+						new Gcad.GcLayoutManagerReactorAdapter_RefreshLayoutTabsDelegate(RefreshLayoutTabs));
+		}
+
+		/// <summary>
+		/// Handlers convert the native name and wrap the id before checking m_LM, so that work runs
+		/// even when no manager is attached. With m_LM null the event is dropped.
+		/// </summary>
+		internal void LayoutCreated(
+			IntPtr newLayoutName,
+			IntPtr layoutId) {
+			string newLayName = pribemex.pribemex.ConvertGCHARToString(newLayoutName);
+			ObjectId layId = new ObjectId(new GcDbObjectId(layoutId, true));
+			if (m_LM != null)
+				m_LM.FireLayoutCreated(new LayoutEventArgs(layId, newLayName));
+		}
+
+		internal void LayoutToBeRemoved(
+			IntPtr layoutName,
+			IntPtr layoutId) {
+			string layName = pribemex.pribemex.ConvertGCHARToString(layoutName);
+			ObjectId layId = new ObjectId(new GcDbObjectId(layoutId, true));
+			if (m_LM != null)
+				m_LM.FireLayoutToBeRemoved(new LayoutEventArgs(layId, layName));
+		}
+
+		internal void LayoutRemoved(
+			IntPtr layoutName,
+			IntPtr layoutId) {
+			string layName = pribemex.pribemex.ConvertGCHARToString(layoutName);
+			ObjectId layId = new ObjectId(new GcDbObjectId(layoutId, true));
+			if (m_LM != null)
+				m_LM.FireLayoutRemoved(new LayoutEventArgs(layId, layName));
+		}
+
+		internal void AbortLayoutRemoved(
+			IntPtr layoutName,
+			IntPtr layoutId) {
+			string layName = pribemex.pribemex.ConvertGCHARToString(layoutName);
+			ObjectId layId = new ObjectId(new GcDbObjectId(layoutId, true));
+			if (m_LM != null)
+				m_LM.FireAbortLayoutRemoved(new LayoutEventArgs(layId, layName));
+		}
+
+		/// <summary>
+		/// The id here is the source layout's. The copy's id only arrives in LayoutCopied.
+		/// </summary>
+		internal void LayoutToBeCopied(
+			IntPtr layoutName,
+			IntPtr oldLayoutId) {
+			string layName = pribemex.pribemex.ConvertGCHARToString(layoutName);
+			ObjectId layId = new ObjectId(new GcDbObjectId(oldLayoutId, true));
+			if (m_LM != null)
+				m_LM.FireLayoutToBeCopied(new LayoutEventArgs(layId, layName));
+		}
+
+		/// <summary>
+		/// Carries both the source and the new layout, as names and ids, in one args object.
+		/// </summary>
+		internal void LayoutCopied(
+			IntPtr oldLayoutName,
+			IntPtr oldLayoutId,
+			IntPtr newLayoutname,
+			IntPtr newLayoutId ){
+			string oldLayName = pribemex.pribemex.ConvertGCHARToString(oldLayoutName);
+			string newLayName = pribemex.pribemex.ConvertGCHARToString(newLayoutname);
+			ObjectId oldLayId = new ObjectId(new GcDbObjectId(oldLayoutId, true));
+			ObjectId newLayId = new ObjectId(new GcDbObjectId(newLayoutId, true));
+			if (m_LM != null)
+				m_LM.FireLayoutCopied(
+					new LayoutCopiedEventArgs(oldLayId, newLayId, 
+					oldLayName, newLayName));
+		}
+
+		internal void AbortLayoutCopied(
+			IntPtr layoutName,
+			IntPtr layoutId) {
+			string layName = pribemex.pribemex.ConvertGCHARToString(layoutName);
+			ObjectId layId = new ObjectId(new GcDbObjectId(layoutId, true));
+			if (m_LM != null)
+				m_LM.FireAbortLayoutCopied(new LayoutEventArgs(layId, layName));
+		}
+
+		/// <summary>
+		/// The three rename handlers share one shape: a single layout id with its old and new
+		/// names.
+		/// </summary>
+		internal void LayoutToBeRenamed(
+			IntPtr oldNamePtr,
+			IntPtr newNamePtr,
+			IntPtr layoutId) {
+			string oldName = pribemex.pribemex.ConvertGCHARToString(oldNamePtr);
+			string newName = pribemex.pribemex.ConvertGCHARToString(newNamePtr);
+			ObjectId layId = new ObjectId(new GcDbObjectId(layoutId, true));
+			if (m_LM != null)
+				m_LM.FireLayoutToBeRenamed(
+					new LayoutRenamedEventArgs(layId, oldName, newName));
+		}
+
+		internal void LayoutRenamed(
+			IntPtr oldNamePtr,
+			IntPtr newNamePtr,
+			IntPtr layoutId) {
+			string oldName = pribemex.pribemex.ConvertGCHARToString(oldNamePtr);
+			string newName = pribemex.pribemex.ConvertGCHARToString(newNamePtr);
+			ObjectId layId = new ObjectId(new GcDbObjectId(layoutId, true));
+			if (m_LM != null)
+				m_LM.FireLayoutRenamed(
+					new LayoutRenamedEventArgs(layId, oldName, newName));
+		}
+
+		internal void AbortLayoutRename(
+			IntPtr oldNamePtr,
+			IntPtr newNamePtr,
+			IntPtr layoutId) {
+			string oldName = pribemex.pribemex.ConvertGCHARToString(oldNamePtr);
+			string newName = pribemex.pribemex.ConvertGCHARToString(newNamePtr);
+			ObjectId layId = new ObjectId(new GcDbObjectId(layoutId, true));
+			if (m_LM != null)
+				m_LM.FireAbortLayoutRename(
+					new LayoutRenamedEventArgs(layId, oldName, newName));
+		}
+
+		internal void LayoutSwitched(
+			IntPtr newLayoutname,
+			IntPtr newLayoutId) {
+			string newLayName = pribemex.pribemex.ConvertGCHARToString(newLayoutname);
+			ObjectId layId = new ObjectId(new GcDbObjectId(newLayoutId, true));
+			if (m_LM != null)
+				m_LM.FireLayoutSwitched(new LayoutEventArgs(layId, newLayName));
+		}
+
+		/// <summary>
+		/// Reports the newly assigned plot style table name against the layout id.
+		/// </summary>
+		internal void PlotStyleTableChanged(
+			IntPtr newTableName,
+			IntPtr layoutId ) {
+			string tableName = pribemex.pribemex.ConvertGCHARToString(newTableName);
+			ObjectId layId = new ObjectId(new GcDbObjectId(layoutId, true));
+			if (m_LM != null)
+				m_LM.FirePlotStyleTableChanged(
+					new PlotStyleTableChangedEventArgs(layId, tableName));
+		}
+
+		/// <summary>
+		/// Reorder and tab-refresh notices carry no data, so the manager is fired with no args.
+		/// </summary>
+		internal void LayoutsReordered() {
+			if (m_LM != null)
+				m_LM.FireLayoutsReordered();
+		}
+
+		internal void RefreshLayoutTabs() {
+			if (m_LM != null)
+				m_LM.FireLayoutsRefresh();
+		}
+
+		/// <summary>
+		/// Method to override the default DeleteUnmanagedObject
+		/// functionality.
+		/// </summary>
+		protected override void DeleteUnmanagedObject() {
+			// Cleared first so no native callback reaches the manager once teardown starts.
+			m_LM = null;
+
+			if (m_imp == null)
+				return;
+
+			// The adapter is disposed only when this wrapper owns it and it has not already been
+			// disposed.
+			if (this.AutoDelete) {
+				if (!IsDisposed) {
+					GmAdapter temp = GetImpObj();
+
+					if (temp != null)
+						temp.Dispose();
+				}
+			}
+		}
+
+		internal GmAdapter GetImpObj() {
+			return m_imp as GmAdapter;
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using System;
+
+namespace Solvania.Renvevel.DatabaseServices {
+  /// <summary>
+  /// Carries the file name of the plot style table that changed, fixed at construction.
+  /// </summary>
+  public sealed class PlotStyleTableChangedEventArgs : EventArgs {
+    private string _NormalName;
+
+    public PlotStyleTableChangedEventArgs(string fileName) {
+      _NormalName = fileName;
+    }
+
+    /// <summary>
+    /// Returns the value passed to the constructor unchanged.
+    /// </summary>
+    public string FileName {
+      get { return _NormalName; }
+    }
+  }
+  // delegate definitions
+  public delegate void PlotStyleTableChangedEventHandler(object sender, PlotStyleTableChangedEventArgs e);
+}

@@ -1,0 +1,97 @@
+using System;
+using Solvania.Renvevel.DatabaseServices;
+using Solvania.Renvevel.Geometry;
+using Solvania.Renvevel.Internal;
+
+namespace Solvania.Renvevel.GraphicsInterface
+{
+    /// <summary>
+    /// Concrete viewport-draw object that forwards each member to the native object.
+    /// </summary>
+    internal class ImpViewportDraw : ViewportDraw
+    {
+        internal ImpViewportDraw(IntPtr unmanagedPointer, bool autoDelete)
+            : this(new GcGiViewportDraw(unmanagedPointer, autoDelete), autoDelete)
+        {
+        }
+
+        internal ImpViewportDraw(GcGiViewportDraw gcImp, bool autoDelete)
+            : base(gcImp, autoDelete)
+        {
+        }
+
+        internal new GcGiViewportDraw GetImpObj()
+        {
+            return m_imp as GcGiViewportDraw;
+        }
+
+        #region Public
+
+        public override int SequenceNumber
+        {
+            get
+            {
+                return (int)GetImpObj().sequenceNumber();
+            }
+        }
+
+        public override ObjectId ViewportObjectId
+        {
+            get
+            {
+                return new ObjectId(GetImpObj().viewportObjectId());
+            }
+        }
+
+        public override bool IsDragging
+        {
+            get
+            {
+                return GetImpObj().isDragging();
+            }
+        }
+
+        public override int NumberOfIsolines
+        {
+            get
+            {
+                return (int)GetImpObj().numberOfIsolines();
+            }
+        }
+
+        public override bool RegenAbort
+        {
+            get
+            {
+                return GetImpObj().regenAbort();
+            }
+        }
+
+        public override RegenType RegenType
+        {
+            get
+            {
+                return GetImpObj().regenType();
+            }
+        }
+
+        public override SubEntityTraits SubEntityTraits
+        {
+            get
+            {
+                // The traits wrapper is built with autoDelete false, so the native viewport-draw
+                // object keeps ownership. A new wrapper is made on every read.
+                return new ImpSubEntityTraits(GetImpObj().subEntityTraits(), false);
+            }
+        }
+
+        #endregion
+
+        public override double Deviation(DeviationType deviationType, Point3d pointOnCurve)
+        {
+            // Passes the native point directly, whereas the world-draw versions build a new native
+            // point.
+            return GetImpObj().deviation(deviationType, pointOnCurve.GetImpObj());
+        }
+    }
+}
