@@ -42,63 +42,12 @@ namespace Solvania.Renvevel.Runtime
         private Type _entryClass;
     }
     
-    /// <summary>
-    /// ExtensionApplicationHolder keeps track of the instance
-    /// of the ExtensionApplication in each assembly.
-    /// </summary>
-    internal class ExtensionApplicationHolder
+}
+
+namespace Solvania.Renvevel.ApplicationServices
+{
+    public sealed partial class ExtensionLoader
     {
-        /// <summary>
-        /// Initialize runs at once in the constructor, so an application is initialized when its
-        /// holder is created, not later.
-        /// </summary>
-        public ExtensionApplicationHolder(IExtensionApplication application)
-        {
-            if (application != null)
-            {
-                application.Initialize();
-            }
-            m_app = application;
-        }
-
-        /// <summary>
-        /// Terminate runs from the finalizer, so its timing follows garbage collection and it may
-        /// run on the finalizer thread.
-        /// </summary>
-        ~ExtensionApplicationHolder()
-        {
-            try
-            {
-                if (m_app != null)
-                {
-                    m_app.Terminate();
-                    m_app = null;
-                }
-            }
-            catch (System.Exception T)
-            {
-                pribemex.gcedPrompt(T.ToString());
-                m_app = null;
-            }
-        }
-
-        private IExtensionApplication m_app;
-
-    }
-    
-    public sealed class ExtensionLoader
-    {
-        /// <summary>
-        /// Keys are Assembly objects and values are holders; a holder stays alive while its
-        /// assembly is in the table.
-        /// </summary>
-        private static Hashtable m_dotnetapp;
-
-        static ExtensionLoader()
-        {
-            m_dotnetapp = new Hashtable();
-        }
-
         /// <summary>
         /// Returns null rather than throwing; any failure is shown at the prompt instead.
         /// </summary>
@@ -177,44 +126,6 @@ namespace Solvania.Renvevel.Runtime
                 pribemex.gcedPrompt(T.ToString());
                 return (false);
             }
-        }
-
-        public static void Initialize()
-        {
-            // Must be called before add-on assemblies load, since only assemblies loaded after
-            // this are recorded.
-            System.AppDomain.CurrentDomain.AssemblyLoad += new System.AssemblyLoadEventHandler(OnAssemblyLoad);
-        }
-
-        private static void OnAssemblyLoad(object sender, AssemblyLoadEventArgs e)
-        {
-            ProcessAssembly(e.LoadedAssembly); 
-        }
-        private static void ProcessAssembly(Assembly assembly)
-        {
-            try
-            {
-                // The check keeps a second load event for the same assembly from making
-                // Hashtable.Add throw.
-                if (!m_dotnetapp.ContainsKey(assembly))
-                {
-
-                    ExtensionApplicationHolder holder = new ExtensionApplicationHolder(null);
-                    m_dotnetapp.Add(assembly, holder);
-                }
-            }
-            catch (System.Exception T)
-            {
-                pribemex.gcedPrompt(T.ToString());
-            }
-        } 
-        public static void Terminate()
-        {
-            // Removing works with a new delegate because delegates to the same static method
-            // compare equal.
-            System.AppDomain.CurrentDomain.AssemblyLoad -= new System.AssemblyLoadEventHandler(OnAssemblyLoad);
-            // Clearing drops the holders, so their Terminate calls are left to the finalizer.
-            m_dotnetapp.Clear();
         }
     }
         

@@ -1,3 +1,4 @@
+using Solvania.Renvevel.ApplicationServices;
 using Solvania.Renvevel.Colors;
 using System;
 

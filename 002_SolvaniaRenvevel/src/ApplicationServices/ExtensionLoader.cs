@@ -14,7 +14,7 @@ namespace Solvania.Renvevel.ApplicationServices
 	/// 
 	/// Provide the auto-loading and use the interface of the loaded plugins.
 	/// </summary>
-	public sealed class ExtensionLoader
+	public sealed partial class ExtensionLoader
 	{
 		/// <summary>
 		/// Maps each processed Assembly to its ExtensionApplicationHolder; the key also stops an
