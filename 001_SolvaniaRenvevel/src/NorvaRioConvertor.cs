@@ -49,20 +49,15 @@ namespace Solvania.Renvevel
             GcValue.DataType type = pVal.dataType();
             switch (type)
             {
-                // These types have no managed mapping here and give null, the same as kNull.
-                case GcValue.DataType.kBool:
-                case GcValue.DataType.kChar:
-                case GcValue.DataType.kText:
-                case GcValue.DataType.kByte:
-                case GcValue.DataType.kWord:
-                case GcValue.DataType.kDoubleWord:
-                case GcValue.DataType.kInt64:
-                case GcValue.DataType.kUInt64:
-                case GcValue.DataType.kNull:
+                // These types have no managed mapping here and give null, the same as kUnknown.
+                case GcValue.DataType.kBuffer:
+                case GcValue.DataType.kGeneral:
+                case GcValue.DataType.kColor:
+                case GcValue.DataType.kUnknown:
                     {
                         return null;
                     }
-                case GcValue.DataType.kInt32:
+                case GcValue.DataType.kLong:
                     {
                         Int32 pValue;
                         pVal.get(out pValue);
@@ -82,7 +77,7 @@ namespace Solvania.Renvevel
                     }
                 // The packed 64-bit value is unpacked into a GcDbDate first and then goes through
                 // the same date conversion, so the same range rules apply.
-                case GcValue.DataType.kPacked64BitDateTime:
+                case GcValue.DataType.kDate:
                     {
                         long pValue;
                         pVal.get(out pValue);
@@ -90,13 +85,13 @@ namespace Solvania.Renvevel
                         GcCxxAdapter.setDatePackedValue(pDate, pValue);
                         return OdDbDateToSystemDate(pDate);
                     }
-                case GcValue.DataType.kTwoReals:
+                case GcValue.DataType.kPoint:
                     {
                         double px, py;
                         pVal.get(out px, out py);
                         return new G.Point2d(px, py);
                     }
-                case GcValue.DataType.kThreeReals:
+                case GcValue.DataType.k3dPoint:
                     {
                         double px, py, pz;
                         pVal.get(out px, out py, out pz);
@@ -108,13 +103,11 @@ namespace Solvania.Renvevel
                         pVal.get(pObject);
                         return new ObjectId(pObject);
                     }
-                // Both type tags are read as a resbuf. A null resbuf gives null rather than an
-                // empty ResultBuffer.
-                case GcValue.DataType.kLisp:
+                // A null resbuf gives null rather than an empty ResultBuffer.
                 case GcValue.DataType.kResbuf:
                     {
                         resbuf resbuf = null;
-                        pVal.get(ref resbuf);
+                        pVal.get(out resbuf);
                         if (resbuf == null)
                         {
                             return null;

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 /// functions. swigCMemOwn decides whether this wrapper deletes the native object; when it is false,
 /// the native side keeps control of the lifetime.
 /// </summary>
-public class GcCxxAdapter : IDisposable {
+public partial class GcCxxAdapter : IDisposable {
   /// <summary>
   /// HandleRef ties the native pointer to this wrapper, so the wrapper stays reachable while a
   /// native call that received the handle is running.

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using static Gcad;
+using Gcad;
 using static GcDb;
 
 /// <summary>

@@ -296,6 +296,18 @@ public class GcDbField : GcDbObject {
     }
   }
 
+  public string getFieldCode(GcDbField.FieldCodeFlag nFlag) {
+    string ret;
+      ret = pribemexPINVOKE.GcDbField_getFieldCode(swigCPtr, (int)nFlag);
+    return ret;
+  }
+
+  public Gcad.ErrorStatus setFieldCode(string pszFieldCode, GcDbField.FieldCodeFlag nFlag, LordeLioVoidPtrArray pChildFields) {
+    Gcad.ErrorStatus ret = (Gcad.ErrorStatus)pribemexPINVOKE.GcDbField_setFieldCode(swigCPtr, pszFieldCode, (int)nFlag, LordeLioVoidPtrArray.getCPtr(pChildFields));
+    if (pribemexPINVOKE.SWIGPendingException.Pending) throw pribemexPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
   public Gcad.ErrorStatus setFormat(string pszFormat) {
     Gcad.ErrorStatus ret = (Gcad.ErrorStatus)pribemexPINVOKE.GcDbField_setFormat(swigCPtr, pszFormat);
     return ret;

@@ -51,7 +51,7 @@ public sealed class Color : DisposableWrapper, IComparable, ICloneable
   /// <summary>
   /// Gets the color method from this Color.
   /// </summary>
-  public ColorMethod ColorMethod => GetImpObj().colorMethod();
+  public ColorMethod ColorMethod => (ColorMethod)GetImpObj().colorMethod();
 
   /// <summary>
   /// Color description. Currently only used by library support
@@ -521,7 +521,7 @@ public sealed class Color : DisposableWrapper, IComparable, ICloneable
   {
       // The method is set first, then the index. The short is cast to ushort, so -1 becomes 65535.
       var c = new Color();
-      Interop.Check((int)c.GetImpObj().setColorMethod(colorMethod));
+      Interop.Check((int)c.GetImpObj().setColorMethod((GcCmEntityColor.ColorMethod)colorMethod));
       Interop.Check((int)c.GetImpObj().setColorIndex((ushort)colorIndex));
       return c;
   }

@@ -1,5 +1,4 @@
 using System;
-using Solvania.Renvevel.AcCxx;
 using Solvania.Renvevel.Runtime;
 
 namespace Solvania.Renvevel.Colors
@@ -34,7 +33,7 @@ namespace Solvania.Renvevel.Colors
         /// <summary>
         /// Gets the color method of this color.
         /// </summary>
-        public ColorMethod ColorMethod => GetImpObj().colorMethod();
+        public ColorMethod ColorMethod => (ColorMethod)GetImpObj().colorMethod();
 
         /// <summary>
         /// Gets the ACI index of this color.
@@ -196,7 +195,7 @@ namespace Solvania.Renvevel.Colors
             m_whole = null;
             // The method is set and checked before the switch. An unsupported method such as
             // Foreground throws only after this call has run.
-            Interop.Check((int)GetImpObj().setColorMethod(value));
+            Interop.Check((int)GetImpObj().setColorMethod((GcCmEntityColor.ColorMethod)value));
 
             switch (value)
             {
@@ -232,7 +231,7 @@ namespace Solvania.Renvevel.Colors
                 case ColorMethod.LayerOff:
                 case ColorMethod.LayerFrozen:
                 case ColorMethod.None:
-                    GetImpObj().setColorMethod(value);
+                    GetImpObj().setColorMethod((GcCmEntityColor.ColorMethod)value);
 
                     break;
 

@@ -215,7 +215,7 @@ public struct Transparency
  
   private void SetMethod(TransparencyMethod method)
   {
-      this.GetImpObj().setMethod(method);
+      this.GetImpObj().setMethod((GcCmTransparency.transparencyMethod)method);
   }
 
   private void SetAlpha(byte alpha)

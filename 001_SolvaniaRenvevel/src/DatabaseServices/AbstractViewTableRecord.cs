@@ -323,8 +323,8 @@ namespace Solvania.Renvevel.DatabaseServices
                 // default.
                 GcDb.OrthographicView ortho = default;
 
-                if (GetImpObj().isUcsOrthographic(ref ortho))
-                    return ortho;
+                if (GetImpObj().isUcsOrthographic(out ortho))
+                    return (OrthographicView)ortho;
 
                 // A non-orthographic UCS gives NonOrthoView rather than throwing.
                 return OrthographicView.NonOrthoView;
@@ -341,8 +341,8 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 GcDb.OrthographicView ortho = default;
 
-                if (GetImpObj().isViewOrthographic(ref ortho))
-                    return ortho;
+                if (GetImpObj().isViewOrthographic(out ortho))
+                    return (OrthographicView)ortho;
 
                 // A non-orthographic view gives NonOrthoView rather than throwing.
                 return OrthographicView.NonOrthoView;
@@ -429,7 +429,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         public void SetUcs(OrthographicView view)
         {
-            GetImpObj().setUcs(view);
+            GetImpObj().setUcs((GcDb.OrthographicView)view);
         }
 
         /// <summary>
@@ -458,7 +458,7 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             // Sets the direction by a named orthographic view, in place of assigning a vector
             // through ViewDirection.
-            GetImpObj().setViewDirection(view);
+            GetImpObj().setViewDirection((GcDb.OrthographicView)view);
         }
     }
 

@@ -39,7 +39,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 GcDbBlockBegin pDbBlockBegin = null;
                 // Check throws on a failed open, so the later calls assume the block begin was
                 // opened.
-                Interop.Check((int)GcDbBlockRecord.openBlockBegin(ref pDbBlockBegin, GcDb.OpenMode.kForRead));
+                Interop.Check((int)GcDbBlockRecord.openBlockBegin(out pDbBlockBegin, GcDb.OpenMode.kForRead));
                 // Turning off memory ownership before Dispose means disposing the wrapper drops
                 // only the managed handle; close() is what releases the opened object.
                 pDbBlockBegin.setIsCMemOwn(false);
@@ -69,7 +69,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 GcDbBlockEnd pDbBlockEnd = null;
                 // Same open, copy id, close, dispose sequence as BlockBeginId, using the block end
                 // object.
-                Interop.Check((int)GcDbBlockRecord.openBlockEnd(ref pDbBlockEnd, GcDb.OpenMode.kForRead));
+                Interop.Check((int)GcDbBlockRecord.openBlockEnd(out pDbBlockEnd, GcDb.OpenMode.kForRead));
                 pDbBlockEnd.setIsCMemOwn(false);
 
                 GcDbObjectId objectId = pDbBlockEnd.objectId();
@@ -90,11 +90,11 @@ namespace Solvania.Renvevel.DatabaseServices
                 GcDbBlockTableRecord GcDbBlockRecord = (GcDbBlockTableRecord)m_imp;
                 // With no implementation, Any is reported, so callers never see an exception from
                 // this getter.
-                return GcDbBlockRecord == null ? BlockScaling.Any : GcDbBlockRecord.blockScaling();
+                return GcDbBlockRecord == null ? BlockScaling.Any : (BlockScaling)GcDbBlockRecord.blockScaling();
             }
             set
             {
-                ((GcDbBlockTableRecord)m_imp)?.setBlockScaling(value);
+                ((GcDbBlockTableRecord)m_imp)?.setBlockScaling((GcDbBlockTableRecord.BlockScaling)value);
             }
         }
 
@@ -108,7 +108,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 // Starts as an empty string so that a null implementation returns empty rather
                 // than null.
                 string gsStr = string.Empty;
-                ((GcDbBlockTableRecord)m_imp)?.comments(ref gsStr);
+                ((GcDbBlockTableRecord)m_imp)?.comments(out gsStr);
                 return gsStr;
             }
             set
@@ -131,7 +131,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 GcDbSortentsTable pSortents = null;
                 // The final true asks for the sort entities table to be created if it does not
                 // exist yet.
-                Gcad.ErrorStatus es = GcDbBlockRecord.getSortentsTable(ref pSortents, GcDb.OpenMode.kForRead, true);
+                Gcad.ErrorStatus es = GcDbBlockRecord.getSortentsTable(out pSortents, GcDb.OpenMode.kForRead, true);
                 // The pointer may stay null on failure, hence the null-conditional before
                 // releasing ownership.
                 pSortents?.setIsCMemOwn(false);
@@ -331,7 +331,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 // An empty string stands for no path when there is no implementation.
                 string retStr = string.Empty;
-                ((GcDbBlockTableRecord)m_imp)?.pathName(ref retStr);
+                ((GcDbBlockTableRecord)m_imp)?.pathName(out retStr);
                 return retStr;
             }
             set
@@ -349,11 +349,11 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 GcDbBlockTableRecord GcDbBlockRecord = (GcDbBlockTableRecord)m_imp;
                 // Undefined is returned when there is no implementation.
-                return GcDbBlockRecord == null ? UnitsValue.Undefined : GcDbBlockRecord.blockInsertUnits();
+                return GcDbBlockRecord == null ? UnitsValue.Undefined : (UnitsValue)GcDbBlockRecord.blockInsertUnits();
             }
             set
             {
-                ((GcDbBlockTableRecord)m_imp)?.setBlockInsertUnits(value);
+                ((GcDbBlockTableRecord)m_imp)?.setBlockInsertUnits((GcDb.UnitsValue)value);
             }
         }
 
@@ -366,7 +366,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 GcDbBlockTableRecord GcDbBlockRecord = (GcDbBlockTableRecord)m_imp;
                 // NotAnXref is returned when there is no implementation.
-                return GcDbBlockRecord == null ? XrefStatus.NotAnXref : GcDbBlockRecord.xrefStatus();
+                return GcDbBlockRecord == null ? XrefStatus.NotAnXref : (XrefStatus)GcDbBlockRecord.xrefStatus();
             }
         }
 
@@ -473,7 +473,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 GcDbBlockTableRecordIterator pIt = null;
                 // The skip flag is passed both to create the iterator and to the enumerator, which
                 // uses it again on every step.
-                Interop.Check((int)GcDbBlockRecord.newIterator(ref pIt, true, m_bSkipDeleted));
+                Interop.Check((int)GcDbBlockRecord.newIterator(out pIt, true, m_bSkipDeleted));
                 return new BlockTableRecordEnumerator(pIt, m_bSkipDeleted);
             }
 

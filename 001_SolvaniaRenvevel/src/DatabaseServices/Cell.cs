@@ -56,7 +56,7 @@ namespace Solvania.Renvevel.DatabaseServices
 			get
 			{
 				// A Cell is a one-by-one range, so its top-left corner is the cell itself.
-				return GcDbTable().contentType(mnTopRow, mnLeftColumn);
+				return (CellContentTypes)GcDbTable().contentType(mnTopRow, mnLeftColumn);
 			}
 		}
 
@@ -113,7 +113,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		{
 			get
 			{
-				return GcDbTable().cellType(mnTopRow, mnLeftColumn);
+				return (TableCellType)GcDbTable().cellType(mnTopRow, mnLeftColumn);
 			}
 		}
 
@@ -306,7 +306,7 @@ namespace Solvania.Renvevel.DatabaseServices
         public object GetValue(FormatOption formatOption)
         {
             // 0 is passed as the content index, so the value comes from the cell's first content.
-            return NorvaRioConvertor.oddbOdValueToObject(GcDbTable().value(mnTopRow, mnLeftColumn, 0, formatOption));
+            return NorvaRioConvertor.oddbOdValueToObject(GcDbTable().value(mnTopRow, mnLeftColumn, 0, (GcValue.FormatOption)formatOption));
         }
         /// <summary>
         /// Set the value of this cell to the content passed in
@@ -322,7 +322,7 @@ namespace Solvania.Renvevel.DatabaseServices
             // Only the string form of the converted value is kept, and the table parses it
             // according to parseOption.
             gcv.@get(out string gsStr);
-            GcDbTable().setValue(mnTopRow, mnLeftColumn, gsStr, parseOption);
+            GcDbTable().setValue(mnTopRow, mnLeftColumn, gsStr, (GcValue.ParseOption)parseOption);
         }
 
         /// <summary>
@@ -333,7 +333,7 @@ namespace Solvania.Renvevel.DatabaseServices
         public void UpdateDataLink(UpdateDirection dir, UpdateOption option)
         {
             // This call applies to the whole table, not only to this cell's row and column.
-            GcDbTable().updateDataLink(dir, option);
+            GcDbTable().updateDataLink((GcDb.UpdateDirection)dir, (GcDb.UpdateOption)option);
         }
 
         /// <summary>

@@ -34,7 +34,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 if (curve != null)
                 {
                     double area = 0.0;
-                    Interop.Check(curve.getArea(ref area));
+                    Interop.Check(curve.getArea(out area));
 
                     return area;
                 }
@@ -252,7 +252,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 double dist = 0.0;
                 // Without a native object this returns 0.0, the same as the distance at the start
                 // of the curve.
-                Interop.Check(curve.getDistAtParam(value, ref dist));
+                Interop.Check(curve.getDistAtParam(value, out dist));
                 return dist;
             }
             return 0.0;
@@ -271,7 +271,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 double dist = 0.0;
                 // Without a native object this returns 0.0 rather than throwing.
-                Interop.Check(curve.getDistAtPoint(point.GetImpObj(), ref dist));
+                Interop.Check(curve.getDistAtPoint(point.GetImpObj(), out dist));
                 return dist;
             }
             return 0.0;
@@ -328,7 +328,7 @@ namespace Solvania.Renvevel.DatabaseServices
 
             if (curve != null)
             {
-                Interop.Check(curve.getOrthoProjectedCurve(planeToProjectOn.GetImpObj(), ref newCurve));
+                Interop.Check(curve.getOrthoProjectedCurve(planeToProjectOn.GetImpObj(), out newCurve));
                 // swigRelease takes ownership away from the swig proxy, so the new curve is owned
                 // only by the managed wrapper that Create builds with autoDelete true. The result
                 // is null if Create does not produce a Curve.
@@ -351,7 +351,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 double param = 0.0;
                 // Without a native object this returns 0.0 rather than throwing.
-                Interop.Check(curve.getParamAtDist(dist, ref param));
+                Interop.Check(curve.getParamAtDist(dist, out param));
                 return param;
             }
             return 0.0;
@@ -370,7 +370,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 double param = 0.0;
                 // Without a native object this returns 0.0 rather than throwing.
-                Interop.Check(curve.getParamAtPoint(point.GetImpObj(), ref param));
+                Interop.Check(curve.getParamAtPoint(point.GetImpObj(), out param));
                 return param;
             }
             return 0.0;
@@ -430,7 +430,7 @@ namespace Solvania.Renvevel.DatabaseServices
 
             if (curve != null)
             {
-                Interop.Check(curve.getProjectedCurve(planeToProjectOn.GetImpObj(), projectionDirection.GetImpObj(), ref newCurve));
+                Interop.Check(curve.getProjectedCurve(planeToProjectOn.GetImpObj(), projectionDirection.GetImpObj(), out newCurve));
                 // Ownership of the projected curve passes from the swig proxy to the new managed
                 // wrapper, as in GetOrthoProjectedCurve.
                 return (RXObject.Create(GcDbCurve.swigRelease(newCurve).Handle, true)) as Curve;
@@ -488,7 +488,7 @@ namespace Solvania.Renvevel.DatabaseServices
             get
             {
                 GcDbSpline pSpline = null;
-                Interop.Check(GetImpObj().getSpline(ref pSpline));
+                Interop.Check(GetImpObj().getSpline(out pSpline));
 
                 // The returned spline is a new native object owned by the managed wrapper. Unlike
                 // the other members, this getter has no null check on the native object.
@@ -535,6 +535,38 @@ namespace Solvania.Renvevel.DatabaseServices
         }
 
         /// <summary>
+        /// Creates a new instance of this curve based on the given geometric curve.
+        /// </summary>
+        /// <param name="geCurve">Source geometric curve</param>
+        /// <param name="tolerance">User-defined tolerance</param>
+        /// <returns>New curve</returns>
+        public static Curve CreateFromGeCurve(Geometry.Curve3d geCurve, Geometry.Tolerance tolerance)
+        {
+            // No normal: the native side picks the plane.
+            return CreateFromGeCurve(geCurve, (LordeLioVector3d)null, tolerance);
+        }
+
+        /// <summary>
+        /// Creates a new instance of this curve based on the given geometric curve.
+        /// </summary>
+        /// <param name="geCurve">Source geometric curve</param>
+        /// <param name="vec">Normal of plane</param>
+        /// <param name="tolerance">User-defined tolerance</param>
+        /// <returns>New curve</returns>
+        public static Curve CreateFromGeCurve(Geometry.Curve3d geCurve, Geometry.Vector3d vec, Geometry.Tolerance tolerance)
+        {
+            return CreateFromGeCurve(geCurve, vec.GetImpObj(), tolerance);
+        }
+
+        private static Curve CreateFromGeCurve(Geometry.Curve3d geCurve, LordeLioVector3d normal, Geometry.Tolerance tolerance)
+        {
+            GcDbCurve newCurve;
+            Interop.Check(GcDbCurve.createFromLordeLioCurve(geCurve.GetImpObj(), out newCurve, normal, tolerance.GetImpObj()));
+            // As in GetOrthoProjectedCurve, the new curve is owned by the managed wrapper alone.
+            return RXObject.Create(GcDbCurve.swigRelease(newCurve).Handle, true) as Curve;
+        }
+
+        /// <summary>
         /// Gets the 2D or 3D geometric curve corresponding to this curve.
         /// </summary>
         /// <returns>Geometric curve</returns>
@@ -555,7 +587,7 @@ namespace Solvania.Renvevel.DatabaseServices
             if ((pImp != null))
             {
                 LordeLioCurve3d pRet = null;
-                Interop.Check(pImp.getLordeLioCurve(ref pRet, tolerance.GetImpObj()));
+                Interop.Check(pImp.getLordeLioCurve(out pRet, tolerance.GetImpObj()));
                 // The managed geometry object is built around the native pointer with ownership
                 // set to true. The swig proxy must therefore give up ownership before it is
                 // disposed, or the native curve would be freed twice.
@@ -587,6 +619,31 @@ namespace Solvania.Renvevel.DatabaseServices
         public void SetFromGeCurve(Geometry.Curve3d geCurve, Geometry.Vector3d vec)
         {
             SetFromGeCurve(geCurve, vec, Geometry.Tolerance.Global);
+        }
+
+        /// <summary>
+        /// Converts object to geometric curve
+        /// </summary>
+        /// <param name="geCurve">Source geometric curve</param>
+        /// <param name="tolerance">User-defined tolerance</param>
+        public void SetFromGeCurve(Geometry.Curve3d geCurve, Geometry.Tolerance tolerance)
+        {
+            GcDbCurve pImp = (GcDbCurve)m_imp;
+            if (pImp != null)
+                Interop.Check(pImp.setFromLordeLioCurve(geCurve.GetImpObj(), null, tolerance.GetImpObj()));
+        }
+
+        /// <summary>
+        /// Converts object to geometric curve
+        /// </summary>
+        /// <param name="geCurve">Source geometric curve</param>
+        /// <param name="vec">Normal of plane</param>
+        /// <param name="tolerance">User-defined tolerance</param>
+        public void SetFromGeCurve(Geometry.Curve3d geCurve, Geometry.Vector3d vec, Geometry.Tolerance tolerance)
+        {
+            GcDbCurve pImp = (GcDbCurve)m_imp;
+            if (pImp != null)
+                Interop.Check(pImp.setFromLordeLioCurve(geCurve.GetImpObj(), vec.GetImpObj(), tolerance.GetImpObj()));
         }
         #endregion
 

@@ -3,6 +3,7 @@ using System.Collections;
 
 using Solvania.Renvevel.Runtime;
 using System.Runtime.CompilerServices;
+using Exception = System.Exception;
 
 namespace Solvania.Renvevel.DatabaseServices
 {
@@ -56,7 +57,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		public virtual string NameAt(ObjectId objId)
 		{
 			string name = string.Empty;
-			GetImpObj().nameAt(objId.GetImpObj(), ref name);
+			GetImpObj().nameAt(objId.GetImpObj(), out name);
 			return name;
 		}
 		public void SetName(string oldName, string newName)
@@ -187,11 +188,11 @@ namespace Solvania.Renvevel.DatabaseServices
 		{
 			get
 			{
-				return GetImpObj().mergeStyle();
+				return (DuplicateRecordCloning)GetImpObj().mergeStyle();
 			}
 			set
 			{
-				GetImpObj().setMergeStyle(value);
+				GetImpObj().setMergeStyle((GcDb.DuplicateRecordCloning)value);
 			}
 		}
 

@@ -328,7 +328,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 GcDbObject rx = (GcDbObject)m_imp;
                 if (rx != null)
-                    return rx.mergeStyle();
+                    return (DuplicateRecordCloning)rx.mergeStyle();
                 else
                     return DuplicateRecordCloning.Ignore;
             }
@@ -347,7 +347,7 @@ namespace Solvania.Renvevel.DatabaseServices
 
                 GcDbObject rx = (GcDbObject)m_imp;
                 if (rx != null)
-                    Runtime.Interop.Check((int)rx.getObjectBirthVersion(ref dwgVer, ref mmVer));
+                    Runtime.Interop.Check((int)rx.getObjectBirthVersion(out dwgVer, out mmVer));
                 return new FullDwgVersion(dwgVer, mmVer);
             }
         }
@@ -520,7 +520,7 @@ namespace Solvania.Renvevel.DatabaseServices
             GcDbObject robj = null;
             var dbObjectId = new GcDbObjectId();
             bool erased = false;
-            ((GcDbObject)m_imp)?.decomposeForSave(version, ref robj, dbObjectId, ref erased);
+            ((GcDbObject)m_imp)?.decomposeForSave((GcDb.GcDbDwgVersion)version, out robj, dbObjectId, out erased);
 
             // The native call either hands back a replacement object or only an id; with a
             // replacement object the id is ignored, and without one the record holds the id, which
@@ -546,7 +546,7 @@ namespace Solvania.Renvevel.DatabaseServices
             if (rx != null)
             {
                 // Check throws on a failed clone, so the result is only wrapped after success.
-                Runtime.Interop.Check((int)rx.deepClone(imp, ref result, idMap.GetImpObj()));
+                Runtime.Interop.Check((int)rx.deepClone(imp, out result, idMap.GetImpObj()));
                 // The clone is released from its temporary proxy and wrapped with ownership, so
                 // the caller's wrapper frees it; idMap must not be null.
                 return Runtime.RXObject.Create(GcDbObject.swigRelease(result).Handle, true) as DBObject;
@@ -686,7 +686,7 @@ namespace Solvania.Renvevel.DatabaseServices
             var rx = (GcDbObject)m_imp;
             // Missing filer or native object leaves both version parts at their defaults.
             if (rx != null && (Runtime.DisposableWrapper)filer != null)
-                Runtime.Interop.Check((int)rx.getObjectSaveVersion((GcDbDwgFiler)filer.m_imp, ref dwgVer, ref mmVer));
+                Runtime.Interop.Check((int)rx.getObjectSaveVersion((GcDbDwgFiler)filer.m_imp, out dwgVer, out mmVer));
             return new FullDwgVersion(dwgVer, mmVer);
         }
 
@@ -700,7 +700,7 @@ namespace Solvania.Renvevel.DatabaseServices
 
             var rx = (GcDbObject)m_imp;
             if (rx != null && (Runtime.DisposableWrapper)filer != null)
-                Runtime.Interop.Check((int)rx.getObjectSaveVersion((GcDbDxfFiler)filer.m_imp, ref dwgVer, ref mmVer));
+                Runtime.Interop.Check((int)rx.getObjectSaveVersion((GcDbDxfFiler)filer.m_imp, out dwgVer, out mmVer));
             return new FullDwgVersion(dwgVer, mmVer);
         }
 
@@ -729,6 +729,22 @@ namespace Solvania.Renvevel.DatabaseServices
         public List<Runtime.RXObject> GetReactors()
         {
             return GetTransientReactors();
+        }
+
+        /// <summary>
+        /// Returns the transient reactors attached to the object, wrapped without ownership.
+        /// </summary>
+        public List<Runtime.RXObject> GetTransientReactors()
+        {
+            List<Runtime.RXObject> reactors = new List<Runtime.RXObject>();
+            LordeLioVoidPtrArray arr = GetImpObj().reactors();
+            for (int i = 0; arr != null && i < arr.length(); i++)
+            {
+                Runtime.RXObject reactor = Runtime.RXObject.Create(arr.at(i), false);
+                if (reactor != null)
+                    reactors.Add(reactor);
+            }
+            return reactors;
         }
 
         /// <summary>
@@ -818,7 +834,7 @@ namespace Solvania.Renvevel.DatabaseServices
             bool wasWritable = false;
             GcDbObject rx = (GcDbObject)m_imp;
             if (rx != null)
-                Runtime.Interop.Check((int)rx.upgradeFromNotify(ref wasWritable));
+                Runtime.Interop.Check((int)rx.upgradeFromNotify(out wasWritable));
             return wasWritable;
         }
 
@@ -841,7 +857,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 // The status is checked before the result is wrapped, so a failed clone never
                 // reaches swigRelease.
-                var pNewObj = rx.wblockClone(imp, ref result, idMap.GetImpObj());
+                var pNewObj = rx.wblockClone(imp, out result, idMap.GetImpObj());
                 Runtime.Interop.Check((int)pNewObj);
                 return Runtime.RXObject.Create(GcDbObject.swigRelease(result).Handle, true) as DBObject;
             }

@@ -6,7 +6,6 @@ namespace Solvania.Renvevel.DatabaseServices
   using Solvania.Renvevel.Runtime;
   using System.Collections;
   using Solvania.Renvevel.Colors;
-  using Solvania.Renvevel.Internal;
 
 
   /// <summary>

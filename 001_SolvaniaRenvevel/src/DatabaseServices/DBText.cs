@@ -1,7 +1,6 @@
 using Solvania.Renvevel.Colors;
 using Solvania.Renvevel.Geometry;
 using Solvania.Renvevel.GraphicsInterface;
-using Solvania.Renvevel.Internal;
 using Solvania.Renvevel.Runtime;
 using System;
 using System.ComponentModel;
@@ -87,7 +86,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 // native object is attached.
                 if (m_imp != null)
                 {
-                    return ((GcDbText)m_imp).horizontalMode();
+                    return (TextHorizontalMode)((GcDbText)m_imp).horizontalMode();
                 }
                 return TextHorizontalMode.TextAlign;
             }
@@ -95,7 +94,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 if (m_imp != null)
                 {
-                    ((GcDbText)m_imp).setHorizontalMode(value);
+                    ((GcDbText)m_imp).setHorizontalMode((GcDb.TextHorzMode)value);
                 }
             }
         }
@@ -472,7 +471,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 if (m_imp != null)
                 {
-                    return ((GcDbText)m_imp).verticalMode();
+                    return (TextVerticalMode)((GcDbText)m_imp).verticalMode();
                 }
                 return TextVerticalMode.TextBase;
             }
@@ -480,7 +479,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 if (m_imp != null)
                 {
-                    ((GcDbText)m_imp).setVerticalMode(value);
+                    ((GcDbText)m_imp).setVerticalMode((GcDb.TextVertMode)value);
                 }
             }
         }

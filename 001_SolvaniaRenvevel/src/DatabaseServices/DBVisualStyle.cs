@@ -1,6 +1,5 @@
 using System;
 using Solvania.Renvevel.GraphicsInterface;
-using Solvania.Renvevel.Internal;
 using Solvania.Renvevel.Colors;
 using Solvania.Renvevel.Runtime;
 
@@ -37,11 +36,11 @@ namespace Solvania.Renvevel.DatabaseServices
     {
       get
       {
-        return GetImpObj().type();
+        return (VisualStyleType)GetImpObj().type();
       }
       set
       {
-        GetImpObj().setType(value);
+        GetImpObj().setType((GcGiVisualStyle.Type)value);
       }
     }
 
@@ -76,22 +75,22 @@ namespace Solvania.Renvevel.DatabaseServices
     public bool GetTraitFlag(VisualStyleProperty prop, UInt32 flagVal)
     {
       // Tests a single flag bit, flagVal, of the given property on the native style.
-      return GetImpObj().traitFlag(prop, flagVal);
+      return GetImpObj().traitFlag((GcGiVisualStyleProperties.Property)prop, flagVal);
     }
 
     public void SetTrait(VisualStyleProperty prop, bool bVal, VisualStyleOperation op)
     {
-      GetImpObj().setTrait(prop, bVal, op);
+      GetImpObj().setTrait((GcGiVisualStyleProperties.Property)prop, bVal, (GcGiVisualStyleOperations.Operation)op);
     }
 
     public void SetTrait(VisualStyleProperty prop, Color color, VisualStyleOperation op)
     {
-      GetImpObj().setTrait(prop, color.GetImpObj(), op);
+      GetImpObj().setTrait((GcGiVisualStyleProperties.Property)prop, color.GetImpObj(), (GcGiVisualStyleOperations.Operation)op);
     }
 
     public void SetTrait(VisualStyleProperty prop, double dVal, VisualStyleOperation op)
     {
-      GetImpObj().setTrait(prop, dVal, op);
+      GetImpObj().setTrait((GcGiVisualStyleProperties.Property)prop, dVal, (GcGiVisualStyleOperations.Operation)op);
     }
 
     /// <summary>
@@ -99,17 +98,17 @@ namespace Solvania.Renvevel.DatabaseServices
     /// </summary>
     public void SetTrait(VisualStyleProperty prop, double red, double green, double blue, VisualStyleOperation op)
     {
-      GetImpObj().setTrait(prop, red, green, blue, op);
+      GetImpObj().setTrait((GcGiVisualStyleProperties.Property)prop, red, green, blue, (GcGiVisualStyleOperations.Operation)op);
     }
 
     public void SetTrait(VisualStyleProperty prop, Int32 nVal, VisualStyleOperation op)
     {
-      GetImpObj().setTrait(prop, nVal, op);
+      GetImpObj().setTrait((GcGiVisualStyleProperties.Property)prop, nVal, (GcGiVisualStyleOperations.Operation)op);
     }
 
     public void SetTraitFlag(VisualStyleProperty prop, UInt32 flagVal, bool bEnable)
     {
-      GetImpObj().setTraitFlag(prop, flagVal, bEnable);
+      GetImpObj().setTraitFlag((GcGiVisualStyleProperties.Property)prop, flagVal, bEnable);
     }
 
     /// <summary>

@@ -29,11 +29,11 @@ namespace Solvania.Renvevel.DatabaseServices
 		{
 			get
 			{
-				return GetImpObj().option();
+				return (DataLinkOption)GetImpObj().option();
 			}
 			set
 			{
-				GetImpObj().setOption(value);
+				GetImpObj().setOption((GcDb.DataLinkOption)value);
 			}
 		}
 		public int UpdateOption
@@ -108,7 +108,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		{
 			ArrayList ret = new ArrayList();
 			GcStringArray stringArray = new GcStringArray();
-			GetImpObj().getSourceFiles(nContext, stringArray);
+			GetImpObj().getSourceFiles((GcDb.DataLinkGetSourceContext)nContext, stringArray);
 			int nLength = stringArray.length();
 			// The do-while runs its body at least once, so this guard keeps an empty array from
 			// being indexed at zero.
@@ -132,11 +132,11 @@ namespace Solvania.Renvevel.DatabaseServices
 		{
 			// A failing native status is turned into an exception by Interop.Check instead of
 			// being returned.
-			Interop.Check(GetImpObj().repathSourceFiles(sBasePath, nOption));
+			Interop.Check(GetImpObj().repathSourceFiles(sBasePath, (GcDb.PathOption)nOption));
 		}
 		public void Update(UpdateDirection dir, UpdateOption option)
 		{
-			Interop.Check(GetImpObj().update(dir, option));
+			Interop.Check(GetImpObj().update((GcDb.UpdateDirection)dir, (GcDb.UpdateOption)option));
 		}
 
 		protected internal DataLink(IntPtr unmanagedPointer, bool autoDelete)

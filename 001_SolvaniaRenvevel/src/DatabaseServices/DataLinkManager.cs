@@ -62,11 +62,11 @@ namespace Solvania.Renvevel.DatabaseServices
 
 		public void Update(ObjectIdCollection dataIds, UpdateDirection direction, UpdateOption option)
 		{
-			Interop.Check(GetImpObj().update(dataIds.GetImpObj(), direction, option));
+			Interop.Check(GetImpObj().update(dataIds.GetImpObj(), (GcDb.UpdateDirection)direction, (GcDb.UpdateOption)option));
 		}
 		public void Update(UpdateDirection direction, UpdateOption option)
 		{
-			Interop.Check(GetImpObj().update(direction, option));
+			Interop.Check(GetImpObj().update((GcDb.UpdateDirection)direction, (GcDb.UpdateOption)option));
 		}
 
 		internal DataLinkManager(IntPtr unmanagedPointer, bool autoDelete)

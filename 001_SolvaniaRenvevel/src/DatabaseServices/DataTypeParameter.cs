@@ -1,5 +1,4 @@
 using Solvania.Renvevel.Runtime;
-using Solvania.Renvevel.Internal;
 
 namespace Solvania.Renvevel.DatabaseServices
 {

@@ -6,11 +6,7 @@ using System.IO;
 using System.ComponentModel;
 
 
-using asdkResDb;
-using asdkResDb.DatabaseServices;
 
-using Solvania.Renvevel.Internal;
-using Solvania.Renvevel.Customization;
 using Solvania.Renvevel.Runtime;
 using Solvania.Renvevel.Geometry;
 using Solvania.Renvevel.Colors;
@@ -775,7 +771,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 // If the viewport table cannot be opened, the getter returns Null instead of
                 // throwing.
                 es = GcCxxAdapter.openViewportTable(out table, gcObj);
-                if (es != GcadExp.ErrorStatus.OK)
+                if (es != GcadExp.ErrorStatus.eOk)
                 {
                     return ObjectId.Null;
                 }
@@ -911,7 +907,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 if (m_imp != null)
                 {
-                    return ((GcDbDatabase)m_imp).celweight();
+                    return (LineWeight)((GcDbDatabase)m_imp).celweight();
                 }
                 return LineWeight.ByLayer;
             }
@@ -919,7 +915,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 if (m_imp != null)
                 {
-                    ((GcDbDatabase)m_imp).setCelweight(value);
+                    ((GcDbDatabase)m_imp).setCelweight((GcDb.LineWeight)value);
                 }
             }
         }
@@ -2226,7 +2222,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 if (m_imp != null)
                 {
-                    return ((GcDbDatabase)m_imp).dimlwd();
+                    return (LineWeight)((GcDbDatabase)m_imp).dimlwd();
                 }
                 return LineWeight.LineWeight000;
             }
@@ -2234,7 +2230,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 if (m_imp != null)
                 {
-                    ((GcDbDatabase)m_imp).setDimlwd(value);
+                    ((GcDbDatabase)m_imp).setDimlwd((GcDb.LineWeight)value);
                 }
             }
         }
@@ -2245,7 +2241,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 if (m_imp != null)
                 {
-                    return ((GcDbDatabase)m_imp).dimlwe();
+                    return (LineWeight)((GcDbDatabase)m_imp).dimlwe();
                 }
                 return LineWeight.LineWeight000;
             }
@@ -2253,7 +2249,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 if (m_imp != null)
                 {
-                    ((GcDbDatabase)m_imp).setDimlwe(value);
+                    ((GcDbDatabase)m_imp).setDimlwe((GcDb.LineWeight)value);
                 }
             }
         }
@@ -2906,7 +2902,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 if (m_imp != null)
                 {
-                    return ((GcDbDatabase)m_imp).endCaps();
+                    return (EndCap)((GcDbDatabase)m_imp).endCaps();
                 }
                 return EndCap.None;
             }
@@ -2914,7 +2910,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 if (m_imp != null)
                 {
-                    ((GcDbDatabase)m_imp).setEndCaps(value);
+                    ((GcDbDatabase)m_imp).setEndCaps((GcDb.EndCaps)value);
                 }
             }
         }
@@ -3037,7 +3033,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 string fingerPrint = string.Empty;
                 // This getter does not guard m_imp, so it fails on a dead wrapper. Interop.Check
                 // turns a native error status into an exception.
-                Interop.Check((int)((GcDbDatabase)m_imp).getFingerprintGuid(ref fingerPrint));
+                Interop.Check((int)((GcDbDatabase)m_imp).getFingerprintGuid(out fingerPrint));
                 return fingerPrint;
             }
             set
@@ -3162,7 +3158,7 @@ namespace Solvania.Renvevel.DatabaseServices
             get
             {
                 string hyperlinkBase = string.Empty;
-                Interop.Check((int)((GcDbDatabase)m_imp).getHyperlinkBase(ref hyperlinkBase));
+                Interop.Check((int)((GcDbDatabase)m_imp).getHyperlinkBase(out hyperlinkBase));
                 return hyperlinkBase;
             }
             set
@@ -3195,7 +3191,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 if (m_imp != null)
                 {
-                    return ((GcDbDatabase)m_imp).insunits();
+                    return (UnitsValue)((GcDbDatabase)m_imp).insunits();
                 }
                 return UnitsValue.Undefined;
             }
@@ -3203,7 +3199,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 if (m_imp != null)
                 {
-                    ((GcDbDatabase)m_imp).setInsunits(value);
+                    ((GcDbDatabase)m_imp).setInsunits((GcDb.UnitsValue)value);
                 }
             }
         }
@@ -3347,7 +3343,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 if (m_imp != null)
                 {
-                    return ((GcDbDatabase)m_imp).joinStyle();
+                    return (JoinStyle)((GcDbDatabase)m_imp).joinStyle();
                 }
                 return JoinStyle.StyleNone;
             }
@@ -3355,7 +3351,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 if (m_imp != null)
                 {
-                    ((GcDbDatabase)m_imp).setJoinStyle(value);
+                    ((GcDbDatabase)m_imp).setJoinStyle((GcDb.JoinStyle)value);
                 }
             }
         }
@@ -3364,9 +3360,7 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             get
             {
-                // Both this and LastSavedAsVersion read the same native value under different enum
-                // types.
-                return ((GcDbDatabase)m_imp).lastSavedAsVersion();
+                return (DatabaseServices.MaintenanceReleaseVersion)((GcDbDatabase)m_imp).lastSavedAsMaintenanceVersion();
             }
         }
 
@@ -3374,7 +3368,7 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             get
             {
-                return ((GcDbDatabase)m_imp).lastSavedAsVersion();
+                return (DwgVersion)((GcDbDatabase)m_imp).lastSavedAsVersion();
             }
         }
 
@@ -3810,7 +3804,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 if (m_imp != null)
                 {
-                    return ((GcDbDatabase)m_imp).measurement();
+                    return (MeasurementValue)((GcDbDatabase)m_imp).measurement();
                 }
                 return MeasurementValue.English;
             }
@@ -3818,7 +3812,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 if (m_imp != null)
                 {
-                    ((GcDbDatabase)m_imp).setMeasurement(value);
+                    ((GcDbDatabase)m_imp).setMeasurement((GcDb.MeasurementValue)value);
                 }
             }
         }
@@ -3828,7 +3822,7 @@ namespace Solvania.Renvevel.DatabaseServices
             get
             {
                 string menu = string.Empty;
-                Interop.Check((int)((GcDbDatabase)m_imp).getMenu(ref menu));
+                Interop.Check((int)((GcDbDatabase)m_imp).getMenu(out menu));
                 return menu;
             }
         }
@@ -4018,7 +4012,7 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             get
             {
-                return ((GcDbDatabase)m_imp).originalFileVersion();
+                return (DatabaseServices.MaintenanceReleaseVersion)((GcDbDatabase)m_imp).originalFileMaintenanceVersion();
             }
         }
 
@@ -4034,7 +4028,7 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             get
             {
-                return ((GcDbDatabase)m_imp).originalFileSavedByVersion();
+                return (DatabaseServices.MaintenanceReleaseVersion)((GcDbDatabase)m_imp).originalFileSavedByMaintenanceVersion();
             }
         }
 
@@ -4042,7 +4036,7 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             get
             {
-                return ((GcDbDatabase)m_imp).originalFileSavedByVersion();
+                return (DwgVersion)((GcDbDatabase)m_imp).originalFileSavedByVersion();
             }
         }
 
@@ -4050,7 +4044,7 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             get
             {
-                return ((GcDbDatabase)m_imp).originalFileVersion();
+                return (DwgVersion)((GcDbDatabase)m_imp).originalFileVersion();
             }
         }
 
@@ -4353,7 +4347,7 @@ namespace Solvania.Renvevel.DatabaseServices
             get
             {
                 string proName = string.Empty;
-                Interop.Check((int)((GcDbDatabase)m_imp).getProjectName(ref proName));
+                Interop.Check((int)((GcDbDatabase)m_imp).getProjectName(out proName));
                 return proName;
             }
             set
@@ -4825,7 +4819,7 @@ namespace Solvania.Renvevel.DatabaseServices
             get
             {
                 string styleSheet = string.Empty;
-                Interop.Check((int)((GcDbDatabase)m_imp).getStyleSheet(ref styleSheet));
+                Interop.Check((int)((GcDbDatabase)m_imp).getStyleSheet(out styleSheet));
                 return styleSheet;
             }
             set
@@ -4933,7 +4927,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 GcDbDatabaseSummaryInfo pInfo = null;
                 // The native call fills pInfo. The data is copied into a managed object before the
                 // native object is disposed, so the returned info outlives it.
-                pribemex.gcdbGetSummaryInfo(((GcDbDatabase)GetImpObj()), ref pInfo);
+                pribemex.gcdbGetSummaryInfo(((GcDbDatabase)GetImpObj()), out pInfo);
                 DatabaseSummaryInfo info = DatabaseSummaryInfo.CopyFromUnmanagedObject(((GcRxObject)pInfo).getGcIntPtr());
                 ((GcRxObject)pInfo).Dispose();
                 pInfo = null;
@@ -4942,7 +4936,7 @@ namespace Solvania.Renvevel.DatabaseServices
             set
             {
                 GcDbDatabaseSummaryInfo pInfo = null;
-                pribemex.gcdbGetSummaryInfo(((GcDbDatabase)GetImpObj()), ref pInfo);
+                pribemex.gcdbGetSummaryInfo(((GcDbDatabase)GetImpObj()), out pInfo);
                 // Read-modify-write: the current native summary is fetched, overwritten with the
                 // managed values, then put back. Fields the managed object does not copy keep
                 // their stored values.
@@ -5048,7 +5042,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 if (m_imp != null)
                 {
-                    return ((GcDbDatabase)m_imp).timeZone();
+                    return (TimeZone)((GcDbDatabase)m_imp).timeZone();
                 }
                 return TimeZone.UTC;
             }
@@ -5056,7 +5050,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 if (m_imp != null)
                 {
-                    ((GcDbDatabase)m_imp).setTimeZone(value);
+                    ((GcDbDatabase)m_imp).setTimeZone((GcDb.TimeZone)value);
                 }
             }
         }
@@ -5468,7 +5462,7 @@ namespace Solvania.Renvevel.DatabaseServices
             get
             {
                 string verGuid = string.Empty;
-                Interop.Check((int)((GcDbDatabase)m_imp).getVersionGuid(ref verGuid));
+                Interop.Check((int)((GcDbDatabase)m_imp).getVersionGuid(out verGuid));
                 return verGuid;
             }
             set
@@ -5690,7 +5684,7 @@ namespace Solvania.Renvevel.DatabaseServices
             GcDbDatabase pDb = GetImpObj();
             err = GcCxxAdapter.getDbVisualStyleList(pDb, getGcStringArray);
             // Returns null, not an empty collection, when the native lookup fails.
-            if (err != GcadExp.ErrorStatus.OK)
+            if (err != GcadExp.ErrorStatus.eOk)
             {
                 return null;
             }
@@ -5813,7 +5807,7 @@ namespace Solvania.Renvevel.DatabaseServices
             GcDbObjectId retObjId = new GcDbObjectId() { };
             GcadExp.ErrorStatus errStatus = pribemex.gcdbAttachXref(GetImpObj(), fileName, blockName, retObjId);
             // A failed attach throws; the id is returned only on success.
-            if (errStatus != GcadExp.ErrorStatus.OK)
+            if (errStatus != GcadExp.ErrorStatus.eOk)
                 throw new Exception(errStatus);
 
             return new ObjectId(retObjId);
@@ -5835,13 +5829,13 @@ namespace Solvania.Renvevel.DatabaseServices
         public void BindXrefs(ObjectIdCollection xrefIds, bool insertBind)
         {
             GcadExp.ErrorStatus er = GcCxxAdapter.bindXrefsEx(xrefIds.GetImpObj(), insertBind);
-            if (er != GcadExp.ErrorStatus.OK)
+            if (er != GcadExp.ErrorStatus.eOk)
                 throw new Exception(er);
         }
         public void DetachXref(ObjectId xrefId)
         {
             GcadExp.ErrorStatus er = GcCxxAdapter.detachXrefEx(xrefId.GetImpObj());
-            if (er != GcadExp.ErrorStatus.OK)
+            if (er != GcadExp.ErrorStatus.eOk)
                 throw new Exception(er);
         }
 
@@ -5884,14 +5878,14 @@ namespace Solvania.Renvevel.DatabaseServices
             // This overload writes DXF at the fixed version AC1032, whatever the database version
             // is.
             GcRxDbCoreSvr.svr().dbSvr().writeFile(GetImpObj(), pFileName,
-                                                  GcDbEx.SaveFileTypeEx.kDxf, GcDb.GcDbDwgVersion.AC1032, saveThumbnailImage, precision);
+                                                  GcDbEx.SaveFileTypeEx.kDxf, GcDb.GcDbDwgVersion.kDHL_1032, saveThumbnailImage, precision);
         }
 
         public void DxfOut(string fileName, int precision, DwgVersion version)
         {
             GcString pFileName = new GcString(fileName, (uint)fileName.Length);
             GcRxDbCoreSvr.svr().dbSvr().writeFile(GetImpObj(), pFileName,
-                                                GcDbEx.SaveFileTypeEx.kDxf, version, false, precision);
+                                                GcDbEx.SaveFileTypeEx.kDxf, (GcDb.GcDbDwgVersion)version, false, precision);
         }
 
         internal void DxfOut(string fileName, int precision,
@@ -5899,7 +5893,7 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             GcDbDatabase imp = (GcDbDatabase)m_imp;
             if (imp != null)
-                imp.dxfOut(fileName, precision, version, saveThumbnailImage);
+                imp.dxfOut(fileName, precision, (GcDb.GcDbDwgVersion)version, saveThumbnailImage);
         }
 
         public void ForceWblockDatabaseCopy()
@@ -5934,7 +5928,7 @@ namespace Solvania.Renvevel.DatabaseServices
         public ObjectIdCollection GetDimRecentStyleList()
         {
             GcDbObjectIdArray ids = new GcDbObjectIdArray();
-            if (((GcDbDatabase)m_imp).getDimRecentStyleList(ids) != GcadExp.ErrorStatus.OK)
+            if (((GcDbDatabase)m_imp).getDimRecentStyleList(ids) != GcadExp.ErrorStatus.eOk)
             {
                 // Any native failure is reported as NotImplementedYet, not the actual status.
                 throw new Exception(ErrorStatus.NotImplementedYet);
@@ -5946,7 +5940,7 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             if (((GcDbDatabase)m_imp) != null)
             {
-                return GcDbDatabase.getNearestLineWeight(weight);
+                return (LineWeight)GcDbDatabase.getNearestLineWeight(weight);
             }
             return LineWeight.ByLayer;
         }
@@ -6110,7 +6104,7 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             GcDbDatabase imp = (GcDbDatabase)m_imp;
             if (imp != null)
-                Interop.Check((int)((GcDbDatabase)imp).readDwgFile(fileName, mode, allowCPConversion, password));
+                Interop.Check((int)((GcDbDatabase)imp).readDwgFile(fileName, (GcDbDatabase.OpenMode)mode, allowCPConversion, password));
         }
 
         public void ReclaimMemoryFromErasedObjects(ObjectIdCollection ids)
@@ -6173,7 +6167,7 @@ namespace Solvania.Renvevel.DatabaseServices
             SecurityParams param = new SecurityParams();
             if (security != null)
                 security.GetSecurityParams(param);
-            GetImpObj().saveAs(fileName, bBakAndRename, version, param);
+            GetImpObj().saveAs(fileName, bBakAndRename, (GcDb.GcDbDwgVersion)version, param);
         }
 
         [Category("For Solvania only")]
@@ -6201,7 +6195,7 @@ namespace Solvania.Renvevel.DatabaseServices
             GcDbDatabase imp = (GcDbDatabase)m_imp;
             if (imp != null)
                 Interop.Check((int)((GcDbDatabase)imp).saveAs(
-                    fileName, false, version));
+                    fileName, false, (GcDb.GcDbDwgVersion)version));
         }
 
         public TimeZone SetTimeZoneAsUtcOffset(double offset)
@@ -6209,7 +6203,7 @@ namespace Solvania.Renvevel.DatabaseServices
             Interop.Check((int)GetImpObj().setTimeZoneAsUtcOffset(offset));
             // Returns the zone the database settled on, which may differ from the exact offset
             // given.
-            return GetImpObj().timeZone();
+            return (TimeZone)GetImpObj().timeZone();
         }
 
         public void SetDimstyleData(DimStyleTableRecord style)
@@ -6254,7 +6248,7 @@ namespace Solvania.Renvevel.DatabaseServices
             GcDbObjectId objId = new GcDbObjectId();
             // A lookup never creates an object here. A failed status and a null id are both
             // reported as false, and no exception is thrown.
-            if (((GcDbDatabase)m_imp).getGcDbObjectId(objId, false, objHandle.GetImpObj(), 0) != GcadExp.ErrorStatus.OK)
+            if (((GcDbDatabase)m_imp).getGcDbObjectId(objId, false, objHandle.GetImpObj(), 0) != GcadExp.ErrorStatus.eOk)
             {
                 id = ObjectId.Null;
                 return false;
@@ -6283,7 +6277,7 @@ namespace Solvania.Renvevel.DatabaseServices
             if (imp != null)
             {
                 GcDbDatabase db = null;
-                Interop.Check((int)((GcDbDatabase)imp).wblock(ref db));
+                Interop.Check((int)((GcDbDatabase)imp).wblock(out db));
                 // The new database owns its native object, so disposing it frees the written copy.
                 return new Database(db, true);
             }
@@ -6296,7 +6290,7 @@ namespace Solvania.Renvevel.DatabaseServices
             if (imp != null)
             {
                 GcDbDatabase db = null;
-                Interop.Check((int)((GcDbDatabase)imp).wblock(ref db, blockId.GetImpObj()));
+                Interop.Check((int)((GcDbDatabase)imp).wblock(out db, blockId.GetImpObj()));
                 return new Database(db, true);
             }
             return null;
@@ -6308,7 +6302,7 @@ namespace Solvania.Renvevel.DatabaseServices
             if (imp != null)
             {
                 GcDbDatabase db = null;
-                Interop.Check((int)((GcDbDatabase)imp).wblock(ref db, (GcDbObjectIdArray)outObjIds.m_imp, basePoint.GetImpObj()));
+                Interop.Check((int)((GcDbDatabase)imp).wblock(out db, (GcDbObjectIdArray)outObjIds.m_imp, basePoint.GetImpObj()));
                 return new Database(db, true);
             }
             return null;
@@ -6324,7 +6318,7 @@ namespace Solvania.Renvevel.DatabaseServices
             // Objects are cloned into the output database's block table id with no deferred
             // translation. The id map is not given back to the caller.
             ObjectId btrId = outputDataBase.BlockTableId;
-            GetImpObj().wblockCloneObjects((GcDbObjectIdArray)outObjIds.GetImpObj(), (GcDbObjectId)btrId.GetImpObj(), pIdMap, cloning, false);
+            GetImpObj().wblockCloneObjects((GcDbObjectIdArray)outObjIds.GetImpObj(), (GcDbObjectId)btrId.GetImpObj(), pIdMap, (GcDb.DuplicateRecordCloning)cloning, false);
         }
 
         public void WblockCloneObjects(ObjectIdCollection identifiers,
@@ -6344,7 +6338,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 GcadExp.ErrorStatus err = imp.wblockCloneObjects((GcDbObjectIdArray)identifiers.m_imp,
                                                     id.GetImpObj(),
                                                     pWblockedIds,
-                                                    cloning,
+                                                    (GcDb.DuplicateRecordCloning)cloning,
                                                     deferTranslation);
                 GcCxxAdapter.setDupBlockDefIgnoredQuietEx(dupBlockDefIgnoredQuiet);
                 Interop.Check((int)err);

@@ -10,6 +10,55 @@ namespace Solvania.Renvevel.DatabaseServices
     [Wrapper("DaltaNiaDatabaseEventAdapter")]
     internal sealed class CUnMgdDatabaseEventImpl : DisposableWrapper
     {
+        /// <summary>
+        /// One bit per notification that has listeners. The database-reactor bits (ReactorFlags)
+        /// follow these, so both sets share one bit space in the flags.
+        /// </summary>
+        internal enum eventReactorFlags : long
+        {
+            kAbortDxfIn = 1L << 0,
+            kAbortDxfOut = 1L << 1,
+            kAbortSave = 1L << 2,
+            kBeginDeepClone = 1L << 3,
+            kBeginDeepCloneTranslation = 1L << 4,
+            kBeginDxfIn = 1L << 5,
+            kBeginDxfOut = 1L << 6,
+            kBeginInsert = 1L << 7,
+            kBeginSave = 1L << 8,
+            kBeginWblockBlock = 1L << 9,
+            kBeginWblockEntireDatabase = 1L << 10,
+            kBeginWblockObjects = 1L << 11,
+            kBeginWblockSelectedObjects = 1L << 12,
+            kDatabaseToBeDestroyed = 1L << 13,
+            kDeepCloneAborted = 1L << 14,
+            kDeepCloneEnded = 1L << 15,
+            kDwgFileOpened = 1L << 16,
+            kDxfInComplete = 1L << 17,
+            kDxfOutComplete = 1L << 18,
+            kInitialDwgFileOpenComplete = 1L << 19,
+            kInsertAborted = 1L << 20,
+            kInsertEnded = 1L << 21,
+            kInsertMappingAvailable = 1L << 22,
+            kPartialOpenNotice = 1L << 23,
+            kSaveComplete = 1L << 24,
+            kWblockAborted = 1L << 25,
+            kWblockEnded = 1L << 26,
+            kWblockMappingAvailable = 1L << 27,
+            kWblockNotice = 1L << 28,
+            kXrefAttachEnded = 1L << 29,
+            kXrefBeginAttached = 1L << 30,
+            kXrefBeginOtherAttached = 1L << 31,
+            kXrefBeginRestore = 1L << 32,
+            kXrefComandeered = 1L << 33,
+            kXrefPreXrefLockFile = 1L << 34,
+            kXrefRedirected = 1L << 35,
+            kXrefRestoreAborted = 1L << 36,
+            kXrefRestoreEnded = 1L << 37,
+            kXrefSubCommandAborted = 1L << 38,
+            kXrefSubCommandEnd = 1L << 39,
+            kXrefSubCommandStart = 1L << 40
+        }
+
         internal long flags;
 
         internal CMgdDatabaseEventImpl m_pManaged;
@@ -516,6 +565,24 @@ namespace Solvania.Renvevel.DatabaseServices
     [Wrapper("GcDbDatabaseReactorAdapter")]
     internal sealed class CDatabaseReactorImpl : DisposableWrapper
     {
+        /// <summary>
+        /// The database-reactor notifications, numbered after eventReactorFlags since both sets
+        /// go into the same flags.
+        /// </summary>
+        internal enum ReactorFlags : long
+        {
+            kDisposed = 1L << 41,
+            kObjectAppended = 1L << 42,
+            kObjectErased = 1L << 43,
+            kObjectModified = 1L << 44,
+            kObjectOpenedForModify = 1L << 45,
+            kObjectReappended = 1L << 46,
+            kObjectUnappended = 1L << 47,
+            kProxyResurrectionCompleted = 1L << 48,
+            kSystemVariableChanged = 1L << 49,
+            kSystemVariableWillChange = 1L << 50
+        }
+
         internal long flags;
 
         internal CMgdDatabaseEventImpl m_pManaged;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Linq;
 
-using Solvania.Renvevel.Internal;
 using Solvania.Renvevel.Runtime;
 
 namespace Solvania.Renvevel.DatabaseServices
@@ -189,14 +188,14 @@ namespace Solvania.Renvevel.DatabaseServices
 		{
 			GcDbDatabaseSummaryInfo pInfo = new GcDbDatabaseSummaryInfo(unmanagedPointer, false);
 
-			pInfo.getTitle(ref m_title);
-			pInfo.getSubject(ref m_subject);
-			pInfo.getAuthor(ref m_author);
-			pInfo.getKeywords(ref m_keywords);
-			pInfo.getComments(ref m_comments);
-			pInfo.getLastSavedBy(ref m_lastSavedBy);
-			pInfo.getRevisionNumber(ref m_revisionNumber);
-			pInfo.getHyperlinkBase(ref m_hyperlinkBase);
+			pInfo.getTitle(out m_title);
+			pInfo.getSubject(out m_subject);
+			pInfo.getAuthor(out m_author);
+			pInfo.getKeywords(out m_keywords);
+			pInfo.getComments(out m_comments);
+			pInfo.getLastSavedBy(out m_lastSavedBy);
+			pInfo.getRevisionNumber(out m_revisionNumber);
+			pInfo.getHyperlinkBase(out m_hyperlinkBase);
 
 			// Always allocated, even with no custom entries, so a copy read from a drawing never
 			// has a null m_custom and never equals a default instance on that field.

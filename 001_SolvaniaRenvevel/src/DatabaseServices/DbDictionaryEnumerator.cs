@@ -51,7 +51,7 @@ namespace Solvania.Renvevel.DatabaseServices
 				while (bNext)
 				{
 					GcDbObject pObj = null;
-					var es = GetImpObj().getObject(ref pObj, GcDb.OpenMode.kForRead);
+					var es = GetImpObj().getObject(out pObj, GcDb.OpenMode.kForRead);
 					if (es == Gcad.ErrorStatus.eOk)
 					{
 						pObj.close();

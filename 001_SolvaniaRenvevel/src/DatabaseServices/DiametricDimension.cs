@@ -1,10 +1,9 @@
 using System;
 using Solvania.Renvevel.ApplicationServices;
-using Solvania.Renvevel.Internal;
 using Solvania.Renvevel.Runtime;
 using System.ComponentModel;
 using Solvania.Renvevel.Geometry;
-using GcDb;
+using static GcDb;
 
 namespace Solvania.Renvevel.DatabaseServices
 {

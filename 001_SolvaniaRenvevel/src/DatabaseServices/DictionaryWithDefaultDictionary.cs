@@ -1,8 +1,7 @@
 using System;
-using Solvania.Renvevel.Internal;
 using Solvania.Renvevel.ApplicationServices;
 using Solvania.Renvevel.Runtime;
-using GcDb;
+using static GcDb;
 
 namespace Solvania.Renvevel.DatabaseServices
 {
@@ -49,8 +48,8 @@ namespace Solvania.Renvevel.DatabaseServices
         // Both version holders start empty and are filled by reference in the native call. A
         // failure is thrown by Interop.Check before the FullDwgVersion is built.
         GcDbDwgVersion dwgVer = new GcDbDwgVersion();
-        MaintenanceReleaseVersion maintReleaseVer = new MaintenanceReleaseVersion();
-        Interop.Check(GetImpObj().getObjectBirthVersion(ref dwgVer, ref maintReleaseVer));
+        GcDb.MaintenanceReleaseVersion maintReleaseVer = new GcDb.MaintenanceReleaseVersion();
+        Interop.Check(GetImpObj().getObjectBirthVersion(out dwgVer, out maintReleaseVer));
         return new FullDwgVersion(dwgVer, maintReleaseVer);
       }
     }

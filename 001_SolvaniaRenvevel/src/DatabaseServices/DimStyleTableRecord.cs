@@ -43,7 +43,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         public ObjectId GetArrowId(DimArrowFlag whichArrow)
         {
-            return new ObjectId(GetImpObj().arrowId(whichArrow));
+            return new ObjectId(GetImpObj().arrowId((GcDb.DimArrowFlags)whichArrow));
         }
 
         /// <summary>
@@ -630,11 +630,11 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             get
             {
-                return GetImpObj().dimlwd();
+                return (LineWeight)GetImpObj().dimlwd();
             }
             set
             {
-                GetImpObj().setDimlwd(value);
+                GetImpObj().setDimlwd((GcDb.LineWeight)value);
             }
         }
 
@@ -642,11 +642,11 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             get
             {
-                return GetImpObj().dimlwe();
+                return (LineWeight)GetImpObj().dimlwe();
             }
             set
             {
-                GetImpObj().setDimlwe(value);
+                GetImpObj().setDimlwe((GcDb.LineWeight)value);
             }
         }
 

@@ -3,7 +3,6 @@ using System;
 using Solvania.Renvevel.Runtime;
 using Solvania.Renvevel.Geometry;
 
-using Gcad = Solvania.Base.Renvevel;
 using Solvania.Renvevel.Colors;
 using System.ComponentModel;
 
@@ -927,11 +926,11 @@ namespace Solvania.Renvevel.DatabaseServices
             [Category("Geometry")]
             get
             {
-                return GetImpObj().textAttachment();
+                return (AttachmentPoint)GetImpObj().textAttachment();
             }
             set
             {
-                GetImpObj().setTextAttachment(value);
+                GetImpObj().setTextAttachment((GcDbMText.AttachmentPoint)value);
             }
         }
 
@@ -940,11 +939,11 @@ namespace Solvania.Renvevel.DatabaseServices
             [Category("Misc")]
             get
             {
-                return GetImpObj().textLineSpacingStyle();
+                return (LineSpacingStyle)GetImpObj().textLineSpacingStyle();
             }
             set
             {
-                GetImpObj().setTextLineSpacingStyle(value);
+                GetImpObj().setTextLineSpacingStyle((GcDb.LineSpacingStyle)value);
             }
         }
 
@@ -1049,7 +1048,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 double width = 0;
                 double height = 0;
-                GetImpObj().textDefinedSize(ref width, ref height);
+                GetImpObj().textDefinedSize(out width, out height);
                 return new Vector2d(width, height);
             }
             set
@@ -1168,11 +1167,11 @@ namespace Solvania.Renvevel.DatabaseServices
             [Category("Lines & Arrows")]
             get
             {
-                return GetImpObj().dimlwd();
+                return (LineWeight)GetImpObj().dimlwd();
             }
             set
             {
-                GetImpObj().setDimlwd(value);
+                GetImpObj().setDimlwd((GcDb.LineWeight)value);
             }
         }
 
@@ -1181,11 +1180,11 @@ namespace Solvania.Renvevel.DatabaseServices
             [Category("Lines & Arrows")]
             get
             {
-                return GetImpObj().dimlwe();
+                return (LineWeight)GetImpObj().dimlwe();
             }
             set
             {
-                GetImpObj().setDimlwe(value);
+                GetImpObj().setDimlwe((GcDb.LineWeight)value);
             }
         }
 
@@ -1605,7 +1604,7 @@ namespace Solvania.Renvevel.DatabaseServices
                     GcDbObjectId dimStyleTblId = GetImpObj().database().dimStyleTableId();
                     GcDbDimStyleTable pRawDimStyleTable;
                     Gcad.ErrorStatus es = GcCxxAdapter.openDimStyleTable(out pRawDimStyleTable, dimStyleTblId);
-                    if (es != Gcad.ErrorStatus.OK)
+                    if (es != Gcad.ErrorStatus.eOk)
                     {
                         throw new Solvania.Renvevel.Runtime.Exception(ErrorStatus.NullObjectPointer);
                     }
@@ -1681,7 +1680,7 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             DimStyleTableRecord result = new DimStyleTableRecord();
             Gcad.ErrorStatus es = GcCxxAdapter.getDimstyleData(GetImpObj(), result.GetImpObj());
-            if (es != Gcad.ErrorStatus.OK)
+            if (es != Gcad.ErrorStatus.eOk)
             {
                 throw new Solvania.Renvevel.Runtime.Exception(ErrorStatus.RecordNotInTable);
             }

@@ -155,4 +155,13 @@ namespace Solvania.Renvevel.DatabaseServices
     }
 
 
+    /// <summary>
+    /// What SetAttributesCallback reports when the native side passes no traits, in the engine's
+    /// attribute bits: an entity or nothing.
+    /// </summary>
+    internal enum DrawableOverruleAttributes : uint
+    {
+        kNone = (uint)GcGiDrawable.SetAttributesFlags.kDrawableNone,
+        kDrawableIsSimpleEntity = (uint)GcGiDrawable.SetAttributesFlags.kDrawableIsAnEntity
+    }
 }

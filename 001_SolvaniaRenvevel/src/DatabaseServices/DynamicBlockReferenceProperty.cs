@@ -59,7 +59,7 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             get
             {
-                return m_gcProperty.unitsType();
+                return (DynamicBlockReferencePropertyUnitsType)m_gcProperty.unitsType();
             }
         }
 
@@ -188,19 +188,19 @@ namespace Solvania.Renvevel.DatabaseServices
                 case (short)GcDbEvalVariantType.kDouble:
                     {
                         Double dbValue = default(Double);
-                        vt.getValue(ref dbValue);
+                        vt.getValue(out dbValue);
                         return dbValue;
                     }
                 case (short)GcDbEvalVariantType.kInt16:
                     {
                         Int16 iValue16 = default(Int16);
-                        vt.getValue(ref iValue16);
+                        vt.getValue(out iValue16);
                         return iValue16;
                     }
                 case (short)GcDbEvalVariantType.kInt32:
                     {
                         Int32 iValue = default(Int32);
-                        vt.getValue(ref iValue);
+                        vt.getValue(out iValue);
                         return iValue;
                     }
                 case (short)GcDbEvalVariantType.kObjId:

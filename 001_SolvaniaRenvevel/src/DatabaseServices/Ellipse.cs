@@ -51,7 +51,7 @@ namespace Solvania.Renvevel.DatabaseServices
           double endParam;
           Gcad.ErrorStatus es = imp.getEndParam(out endParam);
           if (es != Gcad.ErrorStatus.eOk)
-            throw new Exception(es, "Failed to get end parameter!");
+            throw new Exception((ErrorStatus)es, "Failed to get end parameter!");
           return endParam;
         }
         // Returns 0.0 when there is no native object, the same value as a real zero parameter.
@@ -159,7 +159,7 @@ namespace Solvania.Renvevel.DatabaseServices
           double startParam;
           Gcad.ErrorStatus es = imp.getStartParam(out startParam);
           if (es != Gcad.ErrorStatus.eOk)
-            throw new Exception(es, "Failed to get start parameter!");
+            throw new Exception((ErrorStatus)es, "Failed to get start parameter!");
           return startParam;
         }
         return 0.0;

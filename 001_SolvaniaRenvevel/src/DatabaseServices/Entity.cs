@@ -119,14 +119,14 @@ namespace Solvania.Renvevel.DatabaseServices
         // With no native object the getter reports ByLayer, which matches the documented default.
         return m_imp == null 
           ? LineWeight.ByLayer 
-          : ((GcDbEntity)m_imp).lineWeight();
+          : (LineWeight)((GcDbEntity)m_imp).lineWeight();
       }
 
       set
       {
         // Let runs the lambda only when m_imp is not null, so a missing native object makes the
         // assignment a no-op.
-        m_imp?.Let(_=>((GcDbEntity)_).setLineWeight(value));
+        m_imp?.Let(_=>((GcDbEntity)_).setLineWeight((GcDb.LineWeight)value));
       }
     }
     
@@ -214,7 +214,7 @@ namespace Solvania.Renvevel.DatabaseServices
       get
       {
         var imp = (GcDbEntity)m_imp;
-        return imp == null ? CollisionType.None : imp.collisionType();
+        return imp == null ? CollisionType.None : (CollisionType)imp.collisionType();
       }
     }
     
@@ -500,7 +500,7 @@ namespace Solvania.Renvevel.DatabaseServices
       {
         GcDbEntity gcEnt = null;
         // The native call allocates gcEnt. A failed status throws before it is used.
-        Interop.Check(imp.getTransformedCopy(transform.GetImpObj(), ref gcEnt));
+        Interop.Check(imp.getTransformedCopy(transform.GetImpObj(), out gcEnt));
         // swigRelease removes ownership from the SWIG wrapper, and Create with true hands it to
         // the new managed object, so the clone is freed only once.
         var obj =  RXObject.Create(GcDbEntity.swigRelease(gcEnt).Handle, true);
@@ -518,7 +518,7 @@ namespace Solvania.Renvevel.DatabaseServices
       // The planarity result is fetched but thrown away. Only the plane is returned.
       GcDb.Planarity planarity = default;
       var plane = new Plane();
-      Interop.Check(GetImpObj().getPlane(plane.GetImpObj(), ref planarity));
+      Interop.Check(GetImpObj().getPlane(plane.GetImpObj(), out planarity));
       return plane;
     }
     
@@ -668,7 +668,7 @@ namespace Solvania.Renvevel.DatabaseServices
     /// </summary>
     public virtual void SetDragStatus(DragStatus status)
     {
-      ((GcDbEntity)m_imp)?.dragStatus(status);
+      ((GcDbEntity)m_imp)?.dragStatus((GcDb.DragStat)status);
     }
     
     /// <summary>
@@ -676,7 +676,7 @@ namespace Solvania.Renvevel.DatabaseServices
     /// </summary>
     public virtual void SetGripStatus(GripStatus status)
     {
-      ((GcDbEntity)m_imp)?.gripStatus(status);
+      ((GcDbEntity)m_imp)?.gripStatus((GcDb.GripStat)status);
     }
 
     /// <summary>
@@ -725,7 +725,7 @@ namespace Solvania.Renvevel.DatabaseServices
     {
       GcDbFullSubentPath path = new GcDbFullSubentPath();
       subentity.CopyToUnmanagedObject(path.getGcIntPtr());
-      (m_imp as GcDbEntity)?.subentGripStatus(status, path);
+      (m_imp as GcDbEntity)?.subentGripStatus((GcDb.GripStat)status, path);
     }
 
     /// <summary>
@@ -739,7 +739,7 @@ namespace Solvania.Renvevel.DatabaseServices
       // No null checks on any argument, including this entity's native object.
       var status = GetImpObj().intersectWith(
           entityPointer.GetImpObj(),
-          intersectType,
+          (GcDb.Intersect)intersectType,
           projectionPlane.GetImpObj(),
           points.GetImpObj(),
           thisGraphicSystemMarker.ToInt64(),
@@ -759,7 +759,7 @@ namespace Solvania.Renvevel.DatabaseServices
     {
       var status = GetImpObj().intersectWith(
           entityPointer.GetImpObj(),
-          intersectType,
+          (GcDb.Intersect)intersectType,
           points.GetImpObj(),
           thisGraphicSystemMarker.ToInt64(),
           otherGraphicSystemMarker.ToInt64());
@@ -777,7 +777,7 @@ namespace Solvania.Renvevel.DatabaseServices
         Point3d pickPoint, Point3d lastPoint, Matrix3d viewTransform, Point3dCollection snapPoints,
         IntegerCollection geometryIds, Matrix3d insertionMat)
     {
-      Interop.Check(GetImpObj().getOsnapPoints(snapMode, gsSelectionMark, pickPoint.GetImpObj(),
+      Interop.Check(GetImpObj().getOsnapPoints((GcDb.OsnapMode)snapMode, gsSelectionMark, pickPoint.GetImpObj(),
           lastPoint.GetImpObj(), viewTransform.GetImpObj(), snapPoints.GetImpObj(), geometryIds.GetImpObj(), insertionMat.GetImpObj()));
     }
 
@@ -788,7 +788,7 @@ namespace Solvania.Renvevel.DatabaseServices
         Point3d pickPoint, Point3d lastPoint, Matrix3d viewTransform, Point3dCollection snapPoints,
         IntegerCollection geometryIds)
     {
-      Interop.Check(GetImpObj().getOsnapPoints(snapMode, gsSelectionMark, pickPoint.GetImpObj(),
+      Interop.Check(GetImpObj().getOsnapPoints((GcDb.OsnapMode)snapMode, gsSelectionMark, pickPoint.GetImpObj(),
            lastPoint.GetImpObj(), viewTransform.GetImpObj(), snapPoints.GetImpObj(), geometryIds.GetImpObj()));
     }
 
@@ -1063,7 +1063,7 @@ namespace Solvania.Renvevel.DatabaseServices
   /// Provides access to event arguments for when an event that
   /// involves a layout occurs.
   /// </summary>
-  public sealed class LayoutEventArgs : EventArgs
+  public sealed partial class LayoutEventArgs : EventArgs
   {
     ObjectId m_id;
     string m_name;

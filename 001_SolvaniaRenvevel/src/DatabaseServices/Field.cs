@@ -101,7 +101,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 // Only the status comes from the native object; the error code is always 0 and the
                 // message is always empty here.
-                return new FieldEvaluationStatusResult(GetImpObj().evaluationStatus(), 0, string.Empty);
+                return new FieldEvaluationStatusResult((FieldEvaluationStatus)GetImpObj().evaluationStatus(), 0, string.Empty);
             }
         }
 
@@ -131,7 +131,7 @@ namespace Solvania.Renvevel.DatabaseServices
             int iStartPos = nStartPos;
             int iEndPos = nEndPos;
 
-            bool result = GcCxxAdapter.getFindField(text, iSearchFrom, ref iStartPos, ref iEndPos);
+            bool result = GcCxxAdapter.getFindField(text, iSearchFrom, out iStartPos, out iEndPos);
             nStartPos = iStartPos;
             nEndPos = iEndPos;
             return result;
@@ -155,7 +155,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 GcDbField chilld = null;
                 // The native result is discarded; if getChild fails, the child stays null and is
                 // still wrapped.
-                _ = GetImpObj().getChild(i, ref chilld, mode);
+                _ = GetImpObj().getChild(i, out chilld, mode);
                 // Each child wrapper owns its native object and deletes it at the end of its
                 // lifetime.
                 children[i] = new Field(chilld, true);
@@ -278,6 +278,26 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             // The default flags value is whichever member equals zero.
             SetFieldCodeWithChildren(default(FieldCodeFlags), fieldCode);
+        }
+
+        /// <summary>
+        /// Gets the field code of this Field in the form the flags ask for.
+        /// </summary>
+        public string GetFieldCode(FieldCodeFlags flags)
+        {
+            return GetImpObj().getFieldCode((GcDbField.FieldCodeFlag)flags);
+        }
+
+        /// <summary>
+        /// Sets the field code of this Field and the child fields it refers to.
+        /// </summary>
+        public void SetFieldCodeWithChildren(string fieldCode, FieldCodeFlags flags, Field[] children)
+        {
+            LordeLioVoidPtrArray childFields = new LordeLioVoidPtrArray();
+            if (children != null)
+                foreach (Field child in children)
+                    childFields.append(child.UnmanagedObject);
+            Interop.Check(GetImpObj().setFieldCode(fieldCode, (GcDbField.FieldCodeFlag)flags, childFields));
         }
 
         // Access to C++ Implementation Object

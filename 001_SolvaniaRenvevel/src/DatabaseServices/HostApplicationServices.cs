@@ -301,7 +301,7 @@ namespace Solvania.Renvevel.DatabaseServices
 				// drawing context.
 				GcDbDatabase dbParam = database?.GetImpObj() ?? null;
 
-				services.findFile(getStr, fileName, dbParam, hint);
+				services.findFile(getStr, fileName, dbParam, (GcDbHostApplicationServices.FindFileHint)hint);
 				return getStr.kwszPtr();
 			}
 			return "";

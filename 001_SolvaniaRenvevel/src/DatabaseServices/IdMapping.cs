@@ -18,7 +18,7 @@ namespace Solvania.Renvevel.DatabaseServices
 			{
 				GcDbIdMapping idMap = (GcDbIdMapping)m_imp;
 				if(idMap == null) { return DeepCloneType.Copy; }
-				return idMap.deepCloneContext();
+				return (DeepCloneType)idMap.deepCloneContext();
 			}
 		}
 
@@ -27,7 +27,7 @@ namespace Solvania.Renvevel.DatabaseServices
 			get
 			{
 				GcDbDatabase destDb = null;
-				((GcDbIdMapping)m_imp)?.destDb(ref destDb);
+				((GcDbIdMapping)m_imp)?.destDb(out destDb);
 
 				return new Database(destDb, false);
 			}
@@ -93,7 +93,7 @@ namespace Solvania.Renvevel.DatabaseServices
 			get
 			{
 				GcDbDatabase origDb = null;
-				((GcDbIdMapping)m_imp)?.origDb(ref origDb);
+				((GcDbIdMapping)m_imp)?.origDb(out origDb);
 				return new Database(origDb, false);
 			}
 		}

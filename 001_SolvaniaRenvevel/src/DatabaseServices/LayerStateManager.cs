@@ -50,9 +50,9 @@ namespace Solvania.Renvevel.DatabaseServices
 			GcDbLayerStateManager.LayerStateMask mask = new GcDbLayerStateManager.LayerStateMask();
 			// The mask is filled through ref; the managed LayerStateMasks result comes from an
 			// implicit conversion of the native mask.
-			Gcad.ErrorStatus es = GetImpObj().getLayerStateMask(name, ref mask);
+			Gcad.ErrorStatus es = GetImpObj().getLayerStateMask(name, out mask);
 			if (es != Gcad.ErrorStatus.eOk) { throw new Runtime.Exception(es); }
-			return mask;
+			return (LayerStateMasks)mask;
 		}
 
 		public ObjectId LayerStatesDictionaryId(bool createIfNotPresent)
@@ -135,14 +135,14 @@ namespace Solvania.Renvevel.DatabaseServices
 		/// </summary>
 		public void RestoreLayerState(string name, ObjectId id, int undefinedLayerStatePolicy, LayerStateMasks clientMask)
 		{
-			GcDbLayerStateManager.LayerStateMask mask = clientMask;
+			GcDbLayerStateManager.LayerStateMask mask = (GcDbLayerStateManager.LayerStateMask)clientMask;
 			Gcad.ErrorStatus es = GetImpObj().restoreLayerState(name, id.GetImpObj(), undefinedLayerStatePolicy, ref mask);
 			if (es != Gcad.ErrorStatus.eOk) { throw new Runtime.Exception(es); }
 		}
 
 		public void SaveLayerState(string name, LayerStateMasks mask, ObjectId id)
 		{
-			Gcad.ErrorStatus es = GetImpObj().saveLayerState(name, mask, id.GetImpObj());
+			Gcad.ErrorStatus es = GetImpObj().saveLayerState(name, (GcDbLayerStateManager.LayerStateMask)mask, id.GetImpObj());
 			if (es != Gcad.ErrorStatus.eOk) { throw new Runtime.Exception(es); }
 		}
 
@@ -154,7 +154,7 @@ namespace Solvania.Renvevel.DatabaseServices
 
 		public void SetLayerStateMask(string name, LayerStateMasks mask)
 		{
-			Gcad.ErrorStatus es = GetImpObj().setLayerStateMask(name, mask);
+			Gcad.ErrorStatus es = GetImpObj().setLayerStateMask(name, (GcDbLayerStateManager.LayerStateMask)mask);
 			if (es != Gcad.ErrorStatus.eOk) { throw new Runtime.Exception(es); }
 		}
 

@@ -75,7 +75,7 @@ namespace Solvania.Renvevel.DatabaseServices
 			// With no native table the iterator stays null, and the enumerator's MoveNext then
 			// returns false.
 			GcDbLayerTableIterator iter = null;
-			((GcDbLayerTable)m_imp)?.newIterator(ref iter, true, m_skipDeleted);
+			((GcDbLayerTable)m_imp)?.newIterator(out iter, true, m_skipDeleted);
 			return new LayerTableEnumerator(iter, m_skipDeleted, m_skipHidden, m_skipReconciled);
 		}
 	}
@@ -108,7 +108,7 @@ namespace Solvania.Renvevel.DatabaseServices
 			while ((result = base.MoveNext()) && (m_skipHidden || m_skipReconciled))
 			{
 				GcDbLayerTableRecord record = null;
-				Interop.Check((int)layTbItr.getRecord(ref record, GcDb.OpenMode.kForRead));
+				Interop.Check((int)layTbItr.getRecord(out record, GcDb.OpenMode.kForRead));
 				// Ownership is dropped before the null check, so a null record would fail here
 				// before the break is reached.
 				record.setIsCMemOwn(false);

@@ -217,14 +217,14 @@ namespace Solvania.Renvevel.DatabaseServices
                 // The ByLayer fallback cannot be told apart from a layer whose weight really is
                 // ByLayer.
                 return imp != null ?
-                       imp.lineWeight() :
+                       (LineWeight)imp.lineWeight() :
                        LineWeight.ByLayer;
             }
             set
             {
                 GcDbLayerTableRecord imp = (GcDbLayerTableRecord)m_imp;
                 if (imp != null)
-                    imp.setLineWeight(value);
+                    imp.setLineWeight((GcDb.LineWeight)value);
             }
         }
 
@@ -380,7 +380,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 bool ovr = false;
                 // The native call fills ovr by reference, and that value is copied to isOvr.
-                GcCmColor col = imp.color(viewportId.GetImpObj(), ref ovr);
+                GcCmColor col = imp.color(viewportId.GetImpObj(), out ovr);
                 isOvr = ovr;
                 return new Colors.Color(col, true);
             }
@@ -398,7 +398,7 @@ namespace Solvania.Renvevel.DatabaseServices
             if (imp != null)
             {
                 bool ovr = false;
-                GcDbObjectId id = imp.linetypeObjectId(viewportId.GetImpObj(), ref ovr);
+                GcDbObjectId id = imp.linetypeObjectId(viewportId.GetImpObj(), out ovr);
                 isOvr = ovr;
                 return new ObjectId(id);
             }
@@ -415,9 +415,9 @@ namespace Solvania.Renvevel.DatabaseServices
             if (imp != null)
             {
                 bool ovr = false;
-                GcDb.LineWeight lw = imp.lineWeight(viewportId.GetImpObj(), ref ovr);
+                GcDb.LineWeight lw = imp.lineWeight(viewportId.GetImpObj(), out ovr);
                 isOvr = ovr;
-                return lw;
+                return (LineWeight)lw;
             }
             return LineWeight.ByLayer;
         }
@@ -429,7 +429,7 @@ namespace Solvania.Renvevel.DatabaseServices
             if (imp != null)
             {
                 bool ovr = false;
-                GcDbObjectId id = imp.plotStyleNameId(viewportId.GetImpObj(), ref ovr);
+                GcDbObjectId id = imp.plotStyleNameId(viewportId.GetImpObj(), out ovr);
                 isOvr = ovr;
                 return new ObjectId(id);
             }
@@ -446,7 +446,7 @@ namespace Solvania.Renvevel.DatabaseServices
             if (imp != null)
             {
                 bool ovr = false;
-                string str = imp.plotStyleName(viewportId.GetImpObj(), ref ovr);
+                string str = imp.plotStyleName(viewportId.GetImpObj(), out ovr);
                 isOvr = ovr;
                 return str;
             }
@@ -506,7 +506,7 @@ namespace Solvania.Renvevel.DatabaseServices
         internal void SetLineWeightOverride(LineWeight weight, ObjectId viewportId)
         {
             GcDbLayerTableRecord imp = (GcDbLayerTableRecord)m_imp;
-            imp?.setLineWeight(weight, viewportId.GetImpObj());
+            imp?.setLineWeight((GcDb.LineWeight)weight, viewportId.GetImpObj());
         }
 
         /// <summary>

@@ -5,7 +5,7 @@ namespace Solvania.Renvevel.DatabaseServices
     /// <summary>
     /// Provides data for the LayoutCopied event.
     /// </summary>
-    public sealed class LayoutCopiedEventArgs : EventArgs
+    public sealed partial class LayoutCopiedEventArgs : EventArgs
     {
         private ObjectId m_id;
         private string m_name;

@@ -5,40 +5,29 @@ namespace Solvania.Renvevel.DatabaseServices {
   /// <summary>
   /// Carries the name of a copied layout; the name is stored once and never changes.
   /// </summary>
-  public sealed class LayoutCopiedEventArgs : EventArgs {
-    private string _name;
+  public sealed partial class LayoutCopiedEventArgs : EventArgs {
     public LayoutCopiedEventArgs(string name) : base() {
-      _name = name;
-    }
-    public string Name {
-      get { return _name; }
+      m_name = name;
     }
   }
   /// <summary>
   /// Event data holding only a layout name, fixed at construction.
   /// </summary>
-  public sealed class LayoutEventArgs : EventArgs {
-    private string _name;
+  public sealed partial class LayoutEventArgs : EventArgs {
     public LayoutEventArgs(string name) : base() {
-      _name = name;
-    }
-    public string Name {
-      get { return _name; }
+      m_name = name;
     }
   }
   /// <summary>
   /// OldName holds the name before the rename and Name holds the new one, both read-only after
   /// construction.
   /// </summary>
-  public sealed class LayoutRenamedEventArgs : EventArgs {
+  public sealed partial class LayoutRenamedEventArgs : EventArgs {
     public LayoutRenamedEventArgs(string oldName, string name) : base() {
       OldName = oldName;
-      Name = name;
+      m_name = name;
     }
     public string OldName {
-      get;
-    }
-    public string Name {
       get;
     }
   }

@@ -1,10 +1,9 @@
 using System;
 using Solvania.Renvevel.Runtime;
-using pribemex;
-using Gcad = pribemex;
-using GmAdapter = pribemex.GcLayoutManagerReactorAdapter;
+using GmAdapter = GcLayoutManagerReactorAdapter;
 
 namespace Solvania.Renvevel.DatabaseServices {
+	using Gcad = global::pribemex;
 	/// <summary>
 	/// Summary description for LayoutManagerReactorImpl.
 	/// </summary>
@@ -57,7 +56,7 @@ namespace Solvania.Renvevel.DatabaseServices {
 		internal void LayoutCreated(
 			IntPtr newLayoutName,
 			IntPtr layoutId) {
-			string newLayName = pribemex.pribemex.ConvertGCHARToString(newLayoutName);
+			string newLayName = pribemex.ConvertGCHARToString(newLayoutName);
 			ObjectId layId = new ObjectId(new GcDbObjectId(layoutId, true));
 			if (m_LM != null)
 				m_LM.FireLayoutCreated(new LayoutEventArgs(layId, newLayName));
@@ -66,7 +65,7 @@ namespace Solvania.Renvevel.DatabaseServices {
 		internal void LayoutToBeRemoved(
 			IntPtr layoutName,
 			IntPtr layoutId) {
-			string layName = pribemex.pribemex.ConvertGCHARToString(layoutName);
+			string layName = pribemex.ConvertGCHARToString(layoutName);
 			ObjectId layId = new ObjectId(new GcDbObjectId(layoutId, true));
 			if (m_LM != null)
 				m_LM.FireLayoutToBeRemoved(new LayoutEventArgs(layId, layName));
@@ -75,7 +74,7 @@ namespace Solvania.Renvevel.DatabaseServices {
 		internal void LayoutRemoved(
 			IntPtr layoutName,
 			IntPtr layoutId) {
-			string layName = pribemex.pribemex.ConvertGCHARToString(layoutName);
+			string layName = pribemex.ConvertGCHARToString(layoutName);
 			ObjectId layId = new ObjectId(new GcDbObjectId(layoutId, true));
 			if (m_LM != null)
 				m_LM.FireLayoutRemoved(new LayoutEventArgs(layId, layName));
@@ -84,7 +83,7 @@ namespace Solvania.Renvevel.DatabaseServices {
 		internal void AbortLayoutRemoved(
 			IntPtr layoutName,
 			IntPtr layoutId) {
-			string layName = pribemex.pribemex.ConvertGCHARToString(layoutName);
+			string layName = pribemex.ConvertGCHARToString(layoutName);
 			ObjectId layId = new ObjectId(new GcDbObjectId(layoutId, true));
 			if (m_LM != null)
 				m_LM.FireAbortLayoutRemoved(new LayoutEventArgs(layId, layName));
@@ -96,7 +95,7 @@ namespace Solvania.Renvevel.DatabaseServices {
 		internal void LayoutToBeCopied(
 			IntPtr layoutName,
 			IntPtr oldLayoutId) {
-			string layName = pribemex.pribemex.ConvertGCHARToString(layoutName);
+			string layName = pribemex.ConvertGCHARToString(layoutName);
 			ObjectId layId = new ObjectId(new GcDbObjectId(oldLayoutId, true));
 			if (m_LM != null)
 				m_LM.FireLayoutToBeCopied(new LayoutEventArgs(layId, layName));
@@ -110,8 +109,8 @@ namespace Solvania.Renvevel.DatabaseServices {
 			IntPtr oldLayoutId,
 			IntPtr newLayoutname,
 			IntPtr newLayoutId ){
-			string oldLayName = pribemex.pribemex.ConvertGCHARToString(oldLayoutName);
-			string newLayName = pribemex.pribemex.ConvertGCHARToString(newLayoutname);
+			string oldLayName = pribemex.ConvertGCHARToString(oldLayoutName);
+			string newLayName = pribemex.ConvertGCHARToString(newLayoutname);
 			ObjectId oldLayId = new ObjectId(new GcDbObjectId(oldLayoutId, true));
 			ObjectId newLayId = new ObjectId(new GcDbObjectId(newLayoutId, true));
 			if (m_LM != null)
@@ -123,7 +122,7 @@ namespace Solvania.Renvevel.DatabaseServices {
 		internal void AbortLayoutCopied(
 			IntPtr layoutName,
 			IntPtr layoutId) {
-			string layName = pribemex.pribemex.ConvertGCHARToString(layoutName);
+			string layName = pribemex.ConvertGCHARToString(layoutName);
 			ObjectId layId = new ObjectId(new GcDbObjectId(layoutId, true));
 			if (m_LM != null)
 				m_LM.FireAbortLayoutCopied(new LayoutEventArgs(layId, layName));
@@ -137,8 +136,8 @@ namespace Solvania.Renvevel.DatabaseServices {
 			IntPtr oldNamePtr,
 			IntPtr newNamePtr,
 			IntPtr layoutId) {
-			string oldName = pribemex.pribemex.ConvertGCHARToString(oldNamePtr);
-			string newName = pribemex.pribemex.ConvertGCHARToString(newNamePtr);
+			string oldName = pribemex.ConvertGCHARToString(oldNamePtr);
+			string newName = pribemex.ConvertGCHARToString(newNamePtr);
 			ObjectId layId = new ObjectId(new GcDbObjectId(layoutId, true));
 			if (m_LM != null)
 				m_LM.FireLayoutToBeRenamed(
@@ -149,8 +148,8 @@ namespace Solvania.Renvevel.DatabaseServices {
 			IntPtr oldNamePtr,
 			IntPtr newNamePtr,
 			IntPtr layoutId) {
-			string oldName = pribemex.pribemex.ConvertGCHARToString(oldNamePtr);
-			string newName = pribemex.pribemex.ConvertGCHARToString(newNamePtr);
+			string oldName = pribemex.ConvertGCHARToString(oldNamePtr);
+			string newName = pribemex.ConvertGCHARToString(newNamePtr);
 			ObjectId layId = new ObjectId(new GcDbObjectId(layoutId, true));
 			if (m_LM != null)
 				m_LM.FireLayoutRenamed(
@@ -161,8 +160,8 @@ namespace Solvania.Renvevel.DatabaseServices {
 			IntPtr oldNamePtr,
 			IntPtr newNamePtr,
 			IntPtr layoutId) {
-			string oldName = pribemex.pribemex.ConvertGCHARToString(oldNamePtr);
-			string newName = pribemex.pribemex.ConvertGCHARToString(newNamePtr);
+			string oldName = pribemex.ConvertGCHARToString(oldNamePtr);
+			string newName = pribemex.ConvertGCHARToString(newNamePtr);
 			ObjectId layId = new ObjectId(new GcDbObjectId(layoutId, true));
 			if (m_LM != null)
 				m_LM.FireAbortLayoutRename(
@@ -172,7 +171,7 @@ namespace Solvania.Renvevel.DatabaseServices {
 		internal void LayoutSwitched(
 			IntPtr newLayoutname,
 			IntPtr newLayoutId) {
-			string newLayName = pribemex.pribemex.ConvertGCHARToString(newLayoutname);
+			string newLayName = pribemex.ConvertGCHARToString(newLayoutname);
 			ObjectId layId = new ObjectId(new GcDbObjectId(newLayoutId, true));
 			if (m_LM != null)
 				m_LM.FireLayoutSwitched(new LayoutEventArgs(layId, newLayName));
@@ -184,7 +183,7 @@ namespace Solvania.Renvevel.DatabaseServices {
 		internal void PlotStyleTableChanged(
 			IntPtr newTableName,
 			IntPtr layoutId ) {
-			string tableName = pribemex.pribemex.ConvertGCHARToString(newTableName);
+			string tableName = pribemex.ConvertGCHARToString(newTableName);
 			ObjectId layId = new ObjectId(new GcDbObjectId(layoutId, true));
 			if (m_LM != null)
 				m_LM.FirePlotStyleTableChanged(

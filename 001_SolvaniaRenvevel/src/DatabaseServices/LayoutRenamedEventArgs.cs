@@ -5,7 +5,7 @@ namespace Solvania.Renvevel.DatabaseServices
     /// <summary>
     /// Provides data for the LayoutRenamed event.
     /// </summary>
-    public sealed class LayoutRenamedEventArgs : EventArgs
+    public sealed partial class LayoutRenamedEventArgs : EventArgs
     {
         private ObjectId m_id;
         private string m_name;

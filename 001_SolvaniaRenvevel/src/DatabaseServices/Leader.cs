@@ -2,8 +2,6 @@ using System;
 using Solvania.Renvevel.Colors;
 using Solvania.Renvevel.Runtime;
 using Solvania.Renvevel.Geometry;
-using pribemex;
-using Gcad = pribemex;
 
 namespace Solvania.Renvevel.DatabaseServices
 {
@@ -166,7 +164,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		{
 			get
 			{
-				return GetImpObj().annoType();
+				return (AnnotationType)GetImpObj().annoType();
 			}
 		}
 
@@ -248,11 +246,11 @@ namespace Solvania.Renvevel.DatabaseServices
 		{
 			get
 			{
-				return GetImpObj().dimlwd();
+				return (LineWeight)GetImpObj().dimlwd();
 			}
 			set
 			{
-				GetImpObj().setDimlwd(value);
+				GetImpObj().setDimlwd((GcDb.LineWeight)value);
 			}
 		}
 
@@ -402,7 +400,7 @@ namespace Solvania.Renvevel.DatabaseServices
             // The native record is filled in place. On success the returned wrapper owns it; on
             // any non-zero status the method returns null.
             GcDbDimStyleTableRecord pDimstyle = new GcDbDimStyleTableRecord();
-            Gcad.ErrorStatus stat = GetImpObj().getDimstyleData(ref pDimstyle);
+            Gcad.ErrorStatus stat = GetImpObj().getDimstyleData(out pDimstyle);
 
 			if( stat == 0 )
 			{

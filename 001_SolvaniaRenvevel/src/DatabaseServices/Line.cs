@@ -3,8 +3,6 @@ using System.ComponentModel;
 using Solvania.Renvevel.Colors;
 using Solvania.Renvevel.Geometry;
 using Solvania.Renvevel.Runtime;
-using pribemex;
-using Gcad = pribemex;
 
 namespace Solvania.Renvevel.DatabaseServices
 {

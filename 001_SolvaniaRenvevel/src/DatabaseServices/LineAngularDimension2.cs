@@ -1,8 +1,7 @@
 using System;
+using Solvania.Renvevel.Runtime;
 using System.ComponentModel;
-using pribemex;
 using Solvania.Renvevel.Geometry;
-using Gcad = pribemex;
 
 namespace Solvania.Renvevel.DatabaseServices
 {

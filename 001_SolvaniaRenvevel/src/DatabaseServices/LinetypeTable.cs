@@ -1,6 +1,5 @@
 using System;
-using pribemex;
-using Gcad = pribemex;
+using Solvania.Renvevel.Runtime;
 
 namespace Solvania.Renvevel.DatabaseServices
 {

@@ -1,8 +1,6 @@
 using System;
-using pribemex;
 using Solvania.Renvevel.Geometry;
 using Solvania.Renvevel.Runtime;
-using Gcad = pribemex;
 
 namespace Solvania.Renvevel.DatabaseServices
 {
@@ -26,7 +24,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 // is the exception. The native call fills desc by reference, so it stays empty
                 // without a record.
                 string desc = string.Empty;
-                ((GcDbLinetypeTableRecord)this.m_imp)?.asciiDescription(ref desc);
+                ((GcDbLinetypeTableRecord)this.m_imp)?.asciiDescription(out desc);
                 return desc;
             }
             set
@@ -41,7 +39,7 @@ namespace Solvania.Renvevel.DatabaseServices
             get
             {
                 string comment = string.Empty;
-                ((GcDbLinetypeTableRecord)this.m_imp)?.comments(ref comment);
+                ((GcDbLinetypeTableRecord)this.m_imp)?.comments(out comment);
                 return comment;
             }
             set
@@ -215,7 +213,7 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             // Same by-reference fill as AsciiDescription.
             string text = string.Empty;
-            ((GcDbLinetypeTableRecord)this.m_imp)?.textAt(index, ref text);
+            ((GcDbLinetypeTableRecord)this.m_imp)?.textAt(index, out text);
             return text;
         }
 

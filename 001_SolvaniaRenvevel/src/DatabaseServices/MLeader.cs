@@ -1,9 +1,8 @@
 using System;
 using System.Collections;
 using Solvania.Renvevel.Colors;
-using Solvania.Renvevel.Internal;
 using Solvania.Renvevel.Geometry;
-using GcDb;
+using static GcDb;
 using Solvania.Renvevel.Runtime;
 
 namespace Solvania.Renvevel.DatabaseServices
@@ -137,44 +136,44 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             get
             {
-                return GetImpObj().blockConnectionType();
+                return (BlockConnectionType)GetImpObj().blockConnectionType();
             }
             set
             {
-                GetImpObj().setBlockConnectionType(value);
+                GetImpObj().setBlockConnectionType((GcDbMLeaderStyle.BlockConnectionType)value);
             }
         }
         public ContentType ContentType
         {
             get
             {
-                return GetImpObj().contentType();
+                return (ContentType)GetImpObj().contentType();
             }
             set
             {
-                GetImpObj().setContentType(value);
+                GetImpObj().setContentType((GcDbMLeaderStyle.ContentType)value);
             }
         }
         public LeaderType LeaderLineType
         {
             get
             {
-                return GetImpObj().leaderLineType();
+                return (LeaderType)GetImpObj().leaderLineType();
             }
             set
             {
-                GetImpObj().setLeaderLineType(value);
+                GetImpObj().setLeaderLineType((GcDbMLeaderStyle.LeaderType)value);
             }
         }
         public LineWeight LeaderLineWeight
         {
             get
             {
-                return GetImpObj().leaderLineWeight();
+                return (LineWeight)GetImpObj().leaderLineWeight();
             }
             set
             {
-                GetImpObj().setLeaderLineWeight(value);
+                GetImpObj().setLeaderLineWeight((GcDb.LineWeight)value);
             }
         }
         public MText MText
@@ -251,44 +250,44 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             get
             {
-                return GetImpObj().textAlignmentType();
+                return (TextAlignmentType)GetImpObj().textAlignmentType();
             }
             set
             {
-                GetImpObj().setTextAlignmentType(value);
+                GetImpObj().setTextAlignmentType((GcDbMLeaderStyle.TextAlignmentType)value);
             }
         }
         public TextAngleType TextAngleType
         {
             get
             {
-                return GetImpObj().textAngleType();
+                return (TextAngleType)GetImpObj().textAngleType();
             }
             set
             {
-                GetImpObj().setTextAngleType(value);
+                GetImpObj().setTextAngleType((GcDbMLeaderStyle.TextAngleType)value);
             }
         }
         public TextAttachmentDirection TextAttachmentDirection
         {
             get
             {
-                return GetImpObj().textAttachmentDirection();
+                return (TextAttachmentDirection)GetImpObj().textAttachmentDirection();
             }
             set
             {
-                GetImpObj().setTextAttachmentDirection(value);
+                GetImpObj().setTextAttachmentDirection((GcDbMLeaderStyle.TextAttachmentDirection)value);
             }
         }
         public TextAttachmentType TextAttachmentType
         {
             get
             {
-                return GetImpObj().textAttachmentType();
+                return (TextAttachmentType)GetImpObj().textAttachmentType();
             }
             set
             {
-                GetImpObj().setTextAttachmentType(value);
+                GetImpObj().setTextAttachmentType((GcDbMLeaderStyle.TextAttachmentType)value);
             }
         }
         public Point3d BlockPosition
@@ -450,7 +449,7 @@ namespace Solvania.Renvevel.DatabaseServices
             // Stays null unless the native call assigns an attribute through the ref parameter; if
             // it does not, the next line throws.
             GcDbAttribute pAttr = null;
-            GetImpObj().getBlockAttributeValue(attDefId.GetImpObj(), ref pAttr);
+            GetImpObj().getBlockAttributeValue(attDefId.GetImpObj(), out pAttr);
             return new AttributeReference(pAttr.getGcIntPtr(), true);
         }
         public Extents3d GetContentGeomExtents()
@@ -466,15 +465,15 @@ namespace Solvania.Renvevel.DatabaseServices
             // Starts from the enum's default value; if the native call does not write it, that
             // default is returned.
             GcDbMLeaderStyle.LeaderType leaderType = new GcDbMLeaderStyle.LeaderType();
-            GetImpObj().getLeaderLineType(leaderLineIndex, ref leaderType);
-            return leaderType;
+            GetImpObj().getLeaderLineType(leaderLineIndex, out leaderType);
+            return (LeaderType)leaderType;
         }
         public LineWeight GetLeaderLineWeight(int leaderLineIndex)
         {
             // Defaults to ByLayer, so ByLayer is what comes back if the native call leaves the
             // value unchanged.
             GcDb.LineWeight lw = GcDb.LineWeight.kLnWtByLayer;
-            GetImpObj().getLeaderLineWeight(leaderLineIndex, ref lw);
+            GetImpObj().getLeaderLineWeight(leaderLineIndex, out lw);
             return (LineWeight)lw;
         }
         public ObjectId GetArrowSymbolId(int leaderLineIndex)
@@ -489,7 +488,7 @@ namespace Solvania.Renvevel.DatabaseServices
         }
         public TextAttachmentType GetTextAttachmentType(LeaderDirectionType leaderDirection)
         {
-            return GetImpObj().textAttachmentType(leaderDirection);
+            return (TextAttachmentType)GetImpObj().textAttachmentType((GcDbMLeaderStyle.LeaderDirectionType)leaderDirection);
 
         }
         /// <summary>
@@ -499,7 +498,7 @@ namespace Solvania.Renvevel.DatabaseServices
         public Point3d ConnectionPoint(Vector3d direction, TextAttachmentDirection textAttachmentDirection)
         {
             LordeLioPoint3d p = new LordeLioPoint3d();
-            GetImpObj().connectionPoint(direction.GetImpObj(), p, textAttachmentDirection);
+            GetImpObj().connectionPoint(direction.GetImpObj(), p, (GcDbMLeaderStyle.TextAttachmentDirection)textAttachmentDirection);
             return new Point3d(p);
         }
         public Point3d ConnectionPoint(Vector3d direction)
@@ -528,11 +527,10 @@ namespace Solvania.Renvevel.DatabaseServices
         }
         public Vector3d GetDogleg(int leaderIndex)
         {
-            // The native call writes into the wrapper's native vector, so the value it sets is
-            // returned through that same object.
-            Vector3d direction = new Vector3d();
-            GetImpObj().getDoglegDirection(leaderIndex, direction.GetImpObj());
-            return direction;
+            // The native call writes into the engine vector, and the value it sets is returned.
+            LordeLioVector3d direction = new LordeLioVector3d();
+            GetImpObj().getDoglegDirection(leaderIndex, direction);
+            return new Vector3d(direction);
         }
         /// <summary>
         /// The LordeLioPlane is built over the managed plane's native pointer without owning it, so
@@ -545,7 +543,7 @@ namespace Solvania.Renvevel.DatabaseServices
             // is returned.
             GcDb.Planarity planarity = new GcDb.Planarity();
             LordeLioPlane p = new LordeLioPlane(plane.GetImpObj().getGcIntPtr(), false);
-            Interop.Check(GetImpObj().getPlane(p, ref planarity));
+            Interop.Check(GetImpObj().getPlane(p, out planarity));
             return plane;
         }
         /// <summary>
@@ -584,13 +582,13 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             // Starts at zero, so zero comes back if the native call writes nothing.
             double arrowSize = 0;
-            GetImpObj().getArrowSize(leaderLineIndex, ref arrowSize);
+            GetImpObj().getArrowSize(leaderLineIndex, out arrowSize);
             return arrowSize;
         }
         public double GetDoglegLength(int leaderIndex)
         {
             double length = 0;
-            GetImpObj().doglegLength(leaderIndex, ref length);
+            GetImpObj().doglegLength(leaderIndex, out length);
             return length;
         }
 
@@ -599,7 +597,7 @@ namespace Solvania.Renvevel.DatabaseServices
             // The native call writes the new leader's index into idx; it stays zero if nothing is
             // written.
             int idx = 0;
-            GetImpObj().addLeader(ref idx);
+            GetImpObj().addLeader(out idx);
             return idx;
         }
         /// <summary>
@@ -609,7 +607,7 @@ namespace Solvania.Renvevel.DatabaseServices
         public int AddLeaderLine(Point3d point)
         {
             int idx = 0;
-            GetImpObj().addLeaderLine(point.GetImpObj(), ref idx);
+            GetImpObj().addLeaderLine(point.GetImpObj(), out idx);
             return idx;
         }
         /// <summary>
@@ -619,19 +617,19 @@ namespace Solvania.Renvevel.DatabaseServices
         public int AddLeaderLine(int leaderIndex)
         {
             int idx = 0;
-            GetImpObj().addLeaderLine(leaderIndex, ref idx);
+            GetImpObj().addLeaderLine(leaderIndex, out idx);
             return idx;
         }
         public int GetLeaderIndex(int leaderLineIndex)
         {
             int idx = 0;
-            GetImpObj().getLeaderIndex(leaderLineIndex, ref idx);
+            GetImpObj().getLeaderIndex(leaderLineIndex, out idx);
             return idx;
         }
         public int VerticesCount(int leaderLineIndex)
         {
             int count = 0;
-            GetImpObj().numVertices(leaderLineIndex, ref count);
+            GetImpObj().numVertices(leaderLineIndex, out count);
             return count;
         }
         /// <summary>
@@ -659,7 +657,7 @@ namespace Solvania.Renvevel.DatabaseServices
         }
         public void MoveMLeader(Vector3d vec, MoveType type)
         {
-            GetImpObj().moveMLeader(vec.GetImpObj(), type);
+            GetImpObj().moveMLeader(vec.GetImpObj(), (GcDbMLeader.MoveType)type);
         }
         /// <summary>
         /// Adds the leader to the given database; its status is not checked, so a failure there
@@ -731,7 +729,7 @@ namespace Solvania.Renvevel.DatabaseServices
         }
         public void SetLeaderLineType(int leaderLineIndex, LeaderType leaderLineType)
         {
-            GetImpObj().setLeaderLineType(leaderLineIndex, leaderLineType);
+            GetImpObj().setLeaderLineType(leaderLineIndex, (GcDbMLeaderStyle.LeaderType)leaderLineType);
         }
         public void SetLeaderLineTypeId(int leaderLineIndex, ObjectId leaderLineTypeId)
         {
@@ -743,7 +741,7 @@ namespace Solvania.Renvevel.DatabaseServices
         }
         public void SetTextAttachmentType(TextAttachmentType textAttachmentType, LeaderDirectionType leaderDirection)
         {
-            GetImpObj().setTextAttachmentType(textAttachmentType, leaderDirection);
+            GetImpObj().setTextAttachmentType((GcDbMLeaderStyle.TextAttachmentType)textAttachmentType, (GcDbMLeaderStyle.LeaderDirectionType)leaderDirection);
         }
         public void SetVertex(int leaderLineIndex, int index, Point3d point)
         {

@@ -1,6 +1,5 @@
 using System;
 using Solvania.Renvevel.Colors;
-using Solvania.Renvevel.Internal;
 using Solvania.Renvevel.Runtime;
 
 namespace Solvania.Renvevel.DatabaseServices
@@ -153,88 +152,88 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             get
             {
-                return GetImpObj().firstSegmentAngleConstraint();
+                return (AngleConstraint)GetImpObj().firstSegmentAngleConstraint();
             }
             set
             {
-                GetImpObj().setFirstSegmentAngleConstraint(value);
+                GetImpObj().setFirstSegmentAngleConstraint((GcDbMLeaderStyle.SegmentAngleType)value);
             }
         }
         public AngleConstraint SecondSegmentAngleConstraint
         {
             get
             {
-                return GetImpObj().secondSegmentAngleConstraint();
+                return (AngleConstraint)GetImpObj().secondSegmentAngleConstraint();
             }
             set
             {
-                GetImpObj().setSecondSegmentAngleConstraint(value);
+                GetImpObj().setSecondSegmentAngleConstraint((GcDbMLeaderStyle.SegmentAngleType)value);
             }
         }
         public BlockConnectionType BlockConnectionType
         {
             get
             {
-                return GetImpObj().blockConnectionType();
+                return (BlockConnectionType)GetImpObj().blockConnectionType();
             }
             set
             {
-                GetImpObj().setBlockConnectionType(value);
+                GetImpObj().setBlockConnectionType((GcDbMLeaderStyle.BlockConnectionType)value);
             }
         }
         public ContentType ContentType
         {
             get
             {
-                return GetImpObj().contentType();
+                return (ContentType)GetImpObj().contentType();
             }
             set
             {
-                GetImpObj().setContentType(value);
+                GetImpObj().setContentType((GcDbMLeaderStyle.ContentType)value);
             }
         }
         public DrawLeaderOrderType DrawLeaderOrderType
         {
             get
             {
-                return GetImpObj().drawLeaderOrderType();
+                return (DrawLeaderOrderType)GetImpObj().drawLeaderOrderType();
             }
             set
             {
-                GetImpObj().setDrawLeaderOrderType(value);
+                GetImpObj().setDrawLeaderOrderType((GcDbMLeaderStyle.DrawLeaderOrderType)value);
             }
         }
         public DrawMLeaderOrderType DrawMLeaderOrderType
         {
             get
             {
-                return GetImpObj().drawMLeaderOrderType();
+                return (DrawMLeaderOrderType)GetImpObj().drawMLeaderOrderType();
             }
             set
             {
-                GetImpObj().setDrawMLeaderOrderType(value);
+                GetImpObj().setDrawMLeaderOrderType((GcDbMLeaderStyle.DrawMLeaderOrderType)value);
             }
         }
         public LeaderType LeaderLineType
         {
             get
             {
-                return GetImpObj().leaderLineType();
+                return (LeaderType)GetImpObj().leaderLineType();
             }
             set
             {
-                GetImpObj().setLeaderLineType(value);
+                GetImpObj().setLeaderLineType((GcDbMLeaderStyle.LeaderType)value);
             }
         }
         public LineWeight LeaderLineWeight
         {
             get
             {
-                return GetImpObj().leaderLineWeight();
+                return (LineWeight)GetImpObj().leaderLineWeight();
             }
             set
             {
-                GetImpObj().setLeaderLineWeight(value);
+                GetImpObj().setLeaderLineWeight((GcDb.LineWeight)value);
             }
         }
         public MText DefaultMText
@@ -298,44 +297,44 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             get
             {
-                return GetImpObj().textAlignmentType();
+                return (TextAlignmentType)GetImpObj().textAlignmentType();
             }
             set
             {
-                GetImpObj().setTextAlignmentType(value);
+                GetImpObj().setTextAlignmentType((GcDbMLeaderStyle.TextAlignmentType)value);
             }
         }
         public TextAngleType TextAngleType
         {
             get
             {
-                return GetImpObj().textAngleType();
+                return (TextAngleType)GetImpObj().textAngleType();
             }
             set
             {
-                GetImpObj().setTextAngleType(value);
+                GetImpObj().setTextAngleType((GcDbMLeaderStyle.TextAngleType)value);
             }
         }
         public TextAttachmentDirection TextAttachmentDirection
         {
             get
             {
-                return GetImpObj().textAttachmentDirection();
+                return (TextAttachmentDirection)GetImpObj().textAttachmentDirection();
             }
             set
             {
-                GetImpObj().setTextAttachmentDirection(value);
+                GetImpObj().setTextAttachmentDirection((GcDbMLeaderStyle.TextAttachmentDirection)value);
             }
         }
         public TextAttachmentType TextAttachmentType
         {
             get
             {
-                return GetImpObj().textAttachmentType();
+                return (TextAttachmentType)GetImpObj().textAttachmentType();
             }
             set
             {
-                GetImpObj().setTextAttachmentType(value);
+                GetImpObj().setTextAttachmentType((GcDbMLeaderStyle.TextAttachmentType)value);
             }
         }
         public double ArrowSize
@@ -464,11 +463,11 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         public TextAttachmentType GetTextAttachmentType(LeaderDirectionType leaderDirection)
         {
-            return GetImpObj().textAttachmentType(leaderDirection);
+            return (TextAttachmentType)GetImpObj().textAttachmentType((GcDbMLeaderStyle.LeaderDirectionType)leaderDirection);
         }
         public void SetTextAttachmentType(TextAttachmentType textAttachmentType, LeaderDirectionType leaderDirection)
         {
-            GetImpObj().setTextAttachmentType(textAttachmentType, leaderDirection);
+            GetImpObj().setTextAttachmentType((GcDbMLeaderStyle.TextAttachmentType)textAttachmentType, (GcDbMLeaderStyle.LeaderDirectionType)leaderDirection);
         }
 
     }

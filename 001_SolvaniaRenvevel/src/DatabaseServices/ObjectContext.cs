@@ -9,6 +9,23 @@ using System.Collections.Generic;
 namespace Solvania.Renvevel.DatabaseServices
 {
     /// <summary>
+    /// A context that an object can be annotated in. Wraps the engine's object context.
+    /// </summary>
+    [Wrapper("AcDbObjectContext")]
+    public abstract class ObjectContext : RXObject
+    {
+        internal ObjectContext(GcDbObjectContext context, bool autoDelete)
+            : base(context, autoDelete)
+        {
+        }
+
+        internal new GcDbObjectContext GetImpObj()
+        {
+            return m_imp as GcDbObjectContext;
+        }
+    }
+
+    /// <summary>
     /// Wraps a native context-collection iterator as a non-generic enumerator that starts before
     /// the first context, so the first MoveNext must not advance the native iterator.
     /// </summary>
@@ -30,7 +47,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 if (m_bBeforeFirst || GetImpObj().done())
                     throw new System.InvalidOperationException();
                 GcDbObjectContext pContext = null;
-                GetImpObj().getContext(ref pContext);
+                GetImpObj().getContext(out pContext);
                 // Ownership of the native context is released here, and the wrapper below is
                 // created with autoDelete false, so neither side deletes it when it is collected.
                 pContext.setIsCMemOwn(false);

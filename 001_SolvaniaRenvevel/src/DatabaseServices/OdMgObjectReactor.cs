@@ -1,5 +1,4 @@
 using System;
-using Solvania.Renvevel.Internal;
 using Solvania.Renvevel.Runtime;
 using Solvania.Renvevel.DatabaseServices;
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Solvania.Renvevel.Runtime;
 using Solvania.Renvevel.Geometry;
-using Solvania.Renvevel.Internal;
 
 namespace Solvania.Renvevel.DatabaseServices
 {

@@ -1,5 +1,4 @@
 using System;
-using Solvania.Renvevel.Internal;
 using Solvania.Renvevel.Runtime;
 using Solvania.Renvevel.Geometry;
 
@@ -195,7 +194,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         public PlotPaperUnit PlotPaperUnits
         {
-            get { return GetImpObj().plotPaperUnits(); }
+            get { return (PlotPaperUnit)GetImpObj().plotPaperUnits(); }
         }
 
         /// <summary>
@@ -203,7 +202,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         public PlotRotation PlotRotation
         {
-            get { return GetImpObj().plotRotation(); }
+            get { return (PlotRotation)GetImpObj().plotRotation(); }
         }
 
         /// <summary>
@@ -211,8 +210,8 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         public PlotSettingsShadePlotType ShadePlot
         {
-            get { return GetImpObj().shadePlot(); }
-            set { GetImpObj().setShadePlot(value); }
+            get { return (PlotSettingsShadePlotType)GetImpObj().shadePlot(); }
+            set { GetImpObj().setShadePlot((GcDbPlotSettings.ShadePlotType)value); }
         }
 
         /// <summary>
@@ -220,7 +219,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         public PlotType PlotType
         {
-            get { return GetImpObj().plotType(); }
+            get { return (PlotType)GetImpObj().plotType(); }
         }
 
         /// <summary>
@@ -228,8 +227,8 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         public ShadePlotResLevel ShadePlotResLevel
         {
-            get { return GetImpObj().shadePlotResLevel(); }
-            set { GetImpObj().setShadePlotResLevel(value); }
+            get { return (ShadePlotResLevel)GetImpObj().shadePlotResLevel(); }
+            set { GetImpObj().setShadePlotResLevel((GcDbPlotSettings.ShadePlotResLevel)value); }
         }
 
         /// <summary>
@@ -237,7 +236,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         public StdScaleType StdScaleType
         {
-            get { return GetImpObj().stdScaleType(); }
+            get { return (StdScaleType)GetImpObj().stdScaleType(); }
         }
 
         /// <summary>
@@ -283,7 +282,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 // The string starts empty so a native call that writes nothing returns an empty
                 // name rather than null.
                 String pStr = "";
-                GetImpObj().getCanonicalMediaName(ref pStr);
+                GetImpObj().getCanonicalMediaName(out pStr);
                 return pStr;
             }
         }
@@ -296,7 +295,7 @@ namespace Solvania.Renvevel.DatabaseServices
             get
             {
                 String pStr = "";
-                GetImpObj().getCurrentStyleSheet(ref pStr);
+                GetImpObj().getCurrentStyleSheet(out pStr);
                 return pStr;
             }
         }
@@ -309,7 +308,7 @@ namespace Solvania.Renvevel.DatabaseServices
             get
             {
                 String pStr = "";
-                GetImpObj().getPlotCfgName(ref pStr);
+                GetImpObj().getPlotCfgName(out pStr);
                 return pStr;
             }
         }
@@ -322,7 +321,7 @@ namespace Solvania.Renvevel.DatabaseServices
             get
             {
                 String pStr = "";
-                GetImpObj().getPlotSettingsName(ref pStr);
+                GetImpObj().getPlotSettingsName(out pStr);
                 return pStr;
             }
             set
@@ -339,7 +338,7 @@ namespace Solvania.Renvevel.DatabaseServices
             get
             {
                 String pStr = "";
-                GetImpObj().getPlotViewName(ref pStr);
+                GetImpObj().getPlotViewName(out pStr);
                 return pStr;
             }
         }
@@ -358,7 +357,7 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             // Sets the type and the shade-plot object together; a failing status is thrown through
             // Interop.Check, unlike the ShadePlot setter, which reports nothing.
-            Interop.Check(GetImpObj().setShadePlot(type, shadePlotId.GetImpObj()));
+            Interop.Check(GetImpObj().setShadePlot((GcDbPlotSettings.ShadePlotType)type, shadePlotId.GetImpObj()));
         }
 
         #region PlotSettings constructors

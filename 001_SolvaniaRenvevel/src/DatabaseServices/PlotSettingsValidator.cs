@@ -128,7 +128,7 @@ namespace Solvania.Renvevel.DatabaseServices
         public void SetClosestMediaName(PlotSettings plotSet, double paperWidth,
             double paperHeight, PlotPaperUnit units, bool matchPrintableArea)
         {
-            Interop.Check((int)GetImpObj().setClosestMediaName(plotSet.GetImpObj(), paperWidth, paperHeight, units,
+            Interop.Check((int)GetImpObj().setClosestMediaName(plotSet.GetImpObj(), paperWidth, paperHeight, (GcDbPlotSettings.PlotPaperUnits)units,
                 matchPrintableArea));
         }
 
@@ -171,17 +171,17 @@ namespace Solvania.Renvevel.DatabaseServices
 
         public void SetPlotPaperUnits(PlotSettings plotSet, PlotPaperUnit units)
         {
-            Interop.Check((int)GetImpObj().setPlotPaperUnits(plotSet.GetImpObj(), units));
+            Interop.Check((int)GetImpObj().setPlotPaperUnits(plotSet.GetImpObj(), (GcDbPlotSettings.PlotPaperUnits)units));
         }
 
         public void SetPlotRotation(PlotSettings plotSet, PlotRotation rotationType)
         {
-            Interop.Check((int)GetImpObj().setPlotRotation(plotSet.GetImpObj(), rotationType));
+            Interop.Check((int)GetImpObj().setPlotRotation(plotSet.GetImpObj(), (GcDbPlotSettings.PlotRotation)rotationType));
         }
 
         public void SetPlotType(PlotSettings plotSet, PlotType plotAreaType)
         {
-            Interop.Check((int)GetImpObj().setPlotType(plotSet.GetImpObj(), plotAreaType));
+            Interop.Check((int)GetImpObj().setPlotType(plotSet.GetImpObj(), (GcDbPlotSettings.PlotType)plotAreaType));
         }
 
         public void SetPlotViewName(PlotSettings plotSet,  String viewName)
@@ -206,7 +206,7 @@ namespace Solvania.Renvevel.DatabaseServices
 
         public void SetStdScaleType(PlotSettings plotSet, StdScaleType scaleType)
         {
-            Interop.Check((int)GetImpObj().setStdScaleType(plotSet.GetImpObj(), scaleType));
+            Interop.Check((int)GetImpObj().setStdScaleType(plotSet.GetImpObj(), (GcDbPlotSettings.StdScaleType)scaleType));
         }
 
         public void SetUseStandardScale(PlotSettings plotSet, bool useStandard)

@@ -4,7 +4,7 @@ namespace Solvania.Renvevel.DatabaseServices {
   /// <summary>
   /// Carries the file name of the plot style table that changed, fixed at construction.
   /// </summary>
-  public sealed class PlotStyleTableChangedEventArgs : EventArgs {
+  public sealed partial class PlotStyleTableChangedEventArgs : EventArgs {
     private string _NormalName;
 
     public PlotStyleTableChangedEventArgs(string fileName) {

@@ -5,7 +5,7 @@ namespace Solvania.Renvevel.DatabaseServices
     /// <summary>
     /// Provides data for the PlotStyleTableChanged event.
     /// </summary>
-    public sealed class PlotStyleTableChangedEventArgs : EventArgs
+    public sealed partial class PlotStyleTableChangedEventArgs : EventArgs
     {
         private ObjectId m_id;
         private string m_name;

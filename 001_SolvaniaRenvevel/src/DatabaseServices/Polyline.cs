@@ -88,7 +88,7 @@ namespace Solvania.Renvevel.DatabaseServices
                     double constantWidth = 0.0;
                     // The native status is ignored, so when widths vary the result is whatever the
                     // native call left in the initial 0.0.
-                    impObj.getConstantWidth(ref constantWidth);
+                    impObj.getConstantWidth(out constantWidth);
                     return constantWidth;
                 }
                 return 0.0;
@@ -144,7 +144,7 @@ namespace Solvania.Renvevel.DatabaseServices
                     // in a three-vertex open polyline the end parameter is 2.0.
                     Interop.Check((int)((GcDbCurve)impObj).getEndParam(out endparam));
 
-                    Interop.Check((int)((GcDbCurve)impObj).getDistAtParam(endparam, ref distance));
+                    Interop.Check((int)((GcDbCurve)impObj).getDistAtParam(endparam, out distance));
 
                     return distance;
                 }
@@ -215,7 +215,7 @@ namespace Solvania.Renvevel.DatabaseServices
             if (impObj != null)
             {
                 GcDbEntity gcEntity = null;
-                Interop.Check((int)impObj.convertFrom(ref gcEntity, transferId));
+                Interop.Check((int)impObj.convertFrom(out gcEntity, transferId));
                 entity.m_imp = gcEntity;
             }
         }
@@ -329,7 +329,7 @@ namespace Solvania.Renvevel.DatabaseServices
             var impObj = (GcDbPolyline)m_imp;
             if (impObj == null)
                 return SegmentType.Empty;
-            return impObj.segType((uint)index);
+            return (SegmentType)impObj.segType((uint)index);
         }
         
         /// <summary>
@@ -412,7 +412,7 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             // value is passed by reference, but the native result is not returned to the caller
             // because the parameter is not declared ref.
-            return (m_imp as GcDbPolyline)?.onSegAt((uint)index, pt2d.GetImpObj(), ref value) ?? false;
+            return (m_imp as GcDbPolyline)?.onSegAt((uint)index, pt2d.GetImpObj(), out value) ?? false;
         }
 
         /// <summary>

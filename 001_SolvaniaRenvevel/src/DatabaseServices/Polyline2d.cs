@@ -1,7 +1,7 @@
 using System;
 using Solvania.Renvevel.Geometry;
 using Solvania.Renvevel.Runtime;
-using GcDb;
+using static GcDb;
 using Gcad;
 
 namespace Solvania.Renvevel.DatabaseServices
@@ -32,7 +32,7 @@ namespace Solvania.Renvevel.DatabaseServices
 
                 // First see if its a type with arc/lines
 
-                Poly2dType pType = GetImpObj().polyType();
+                Poly2dType pType = (Poly2dType)GetImpObj().polyType();
                 // Spline-fit types have no line and arc segments, so widths are compared only for
                 // the other types.
                 if (pType != Poly2dType.QuadSplinePoly &&
@@ -57,7 +57,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 {
                     // Opened for read only. Every vertex that is opened must be closed before the
                     // next step or the break.
-                    GetImpObj().openVertex(ref pVert, pIt.objectId(), GcDb.OpenMode.kForRead, false);
+                    GetImpObj().openVertex(out pVert, pIt.objectId(), GcDb.OpenMode.kForRead, false);
                     pVert.setIsCMemOwn(false);
                     if (firstTime && pVert != null)
                     {
@@ -103,7 +103,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 {
                     // Each vertex is opened for write and closed right away, so only one vertex is
                     // open at a time.
-                    GetImpObj().openVertex(ref pVertex, vIter.objectId(), GcDb.OpenMode.kForWrite, false);
+                    GetImpObj().openVertex(out pVertex, vIter.objectId(), GcDb.OpenMode.kForWrite, false);
                     pVertex.setIsCMemOwn(false);
                     pVertex.setStartWidth(value);
                     pVertex.setEndWidth(value);
@@ -148,7 +148,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 Interop.Check((int)((GcDbCurve)GetImpObj()).getEndParam(out endparam));
 
                 double distance = 0.0;
-                Interop.Check((int)((GcDbCurve)GetImpObj()).getDistAtParam(endparam,ref distance));
+                Interop.Check((int)((GcDbCurve)GetImpObj()).getDistAtParam(endparam,out distance));
 
                 return distance;
             }
@@ -190,8 +190,8 @@ namespace Solvania.Renvevel.DatabaseServices
 
         public Poly2dType PolyType
         {
-            get => GetImpObj().polyType();
-            set => GetImpObj().setPolyType(value);
+            get => (Poly2dType)GetImpObj().polyType();
+            set => GetImpObj().setPolyType((GcDb.Poly2dType)value);
         }
 
         public Vector3d Normal
@@ -254,7 +254,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <param name="newVal">New polytype</param>
         public void ConvertToPolyType(Poly2dType newVal)
          {
-			Interop.Check((int)GetImpObj().convertToPolyType(newVal));
+			Interop.Check((int)GetImpObj().convertToPolyType((GcDb.Poly2dType)newVal));
          }
 
         /// <summary>
@@ -315,7 +315,7 @@ namespace Solvania.Renvevel.DatabaseServices
         public void SplineFit(Poly2dType value, int segments)
         {
             // The segment count is narrowed to short, so values above 32767 wrap.
-            Interop.Check((int)GetImpObj().splineFit(value,(short)segments));
+            Interop.Check((int)GetImpObj().splineFit((GcDb.Poly2dType)value,(short)segments));
         }
 
         /// <summary>
@@ -407,7 +407,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 // Every type other than FitCurvePoly goes through splineFit with 8 segments,
                 // including the simple type.
-                GetImpObj().splineFit(type, (short) 8);
+                GetImpObj().splineFit((GcDb.Poly2dType)type, (short) 8);
             }
         }
         #endregion

@@ -51,7 +51,7 @@ namespace Solvania.Renvevel.DatabaseServices
             this.Closed = closed;
             // Math.Max(8, 1) is always 8, so this constructor always fits with 8 segments
             // regardless of input.
-            this.GetImpObj().splineFit(type, (short)Math.Max((int)8, (int)1));
+            this.GetImpObj().splineFit((GcDb.Poly3dType)type, (short)Math.Max((int)8, (int)1));
         }
 
         [UnitType(UnitType.Distance)]
@@ -64,7 +64,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 double endParam = 0.0;
                 double dist = 0.0;
                 Interop.Check((int)base.GetImpObj().getEndParam(out endParam));
-                Interop.Check((int)base.GetImpObj().getDistAtParam(endParam, ref dist));
+                Interop.Check((int)base.GetImpObj().getDistAtParam(endParam, out dist));
                 return dist;
             }
         }
@@ -91,11 +91,11 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             get
             {
-                return this.GetImpObj().polyType();
+                return (Poly3dType)this.GetImpObj().polyType();
             }
             set
             {
-                this.GetImpObj().setPolyType(value);
+                this.GetImpObj().setPolyType((GcDb.Poly3dType)value);
             }
         }
 
@@ -131,7 +131,7 @@ namespace Solvania.Renvevel.DatabaseServices
 
         public void ConvertToPolyType(Poly3dType newVal)
         {
-            Interop.Check((int)this.GetImpObj().convertToPolyType(newVal));
+            Interop.Check((int)this.GetImpObj().convertToPolyType((GcDb.Poly3dType)newVal));
         }
 
         /// <summary>
@@ -165,7 +165,7 @@ namespace Solvania.Renvevel.DatabaseServices
         public void SplineFit(Poly3dType value, int segments)
         {
             // segments is narrowed to short, so values above 32767 wrap rather than fail.
-            Interop.Check((int)this.GetImpObj().splineFit(value, (short)segments));
+            Interop.Check((int)this.GetImpObj().splineFit((GcDb.Poly3dType)value, (short)segments));
         }
 
         /// <summary>

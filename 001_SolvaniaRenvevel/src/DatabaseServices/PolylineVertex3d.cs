@@ -39,7 +39,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 // VertexType is read-only here; it is reported by the engine, not chosen by the
                 // caller.
-                return this.GetImpObj().vertexType();
+                return (Vertex3dType)this.GetImpObj().vertexType();
             }
         }
 

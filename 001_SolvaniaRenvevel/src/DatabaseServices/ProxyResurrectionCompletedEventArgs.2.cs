@@ -5,7 +5,7 @@ namespace Solvania.Renvevel.DatabaseServices {
   /// Not sealed, unlike the other event data types here. Holds the application name and a reason
   /// string, both read-only.
   /// </summary>
-  public class ProxyResurrectionCompletedEventArgs : EventArgs {
+  public partial class ProxyResurrectionCompletedEventArgs : EventArgs {
     public ProxyResurrectionCompletedEventArgs(string appName, string reason) {
       AppName = appName;
       Reason = reason;

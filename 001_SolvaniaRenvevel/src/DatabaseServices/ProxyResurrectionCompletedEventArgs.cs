@@ -5,7 +5,7 @@ namespace Solvania.Renvevel.DatabaseServices
     /// <summary>
     /// ProxyResurrectionCompleted 事件的参数
     /// </summary>
-    public sealed class ProxyResurrectionCompletedEventArgs : EventArgs
+    public sealed partial class ProxyResurrectionCompletedEventArgs : EventArgs
     {
         // Fields
         private string m_applicationname;

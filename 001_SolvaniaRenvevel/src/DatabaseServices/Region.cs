@@ -108,26 +108,26 @@ namespace Solvania.Renvevel.DatabaseServices
             // axes are requested but not returned.
             double _perimeter = 0.0;
             double _area = 0.0;
-            Point2d _centroid = new Point2d(0, 0);
+            LordeLioPoint2d _centroid = new LordeLioPoint2d(0, 0);
             double[] _momentsOfInertia = new double[2];
             double _productOfInertia = 0.0;
             double[] _principalMoments = new double[2];
             LordeLioVector2d _principalAxes = new LordeLioVector2d();
             double[] _radiiOfGyration = new double[2];
-            Point2d _extentsMin = new Point2d(0, 0);
-            Point2d _extentsMax = new Point2d(0, 0);
+            LordeLioPoint2d _extentsMin = new LordeLioPoint2d(0, 0);
+            LordeLioPoint2d _extentsMax = new LordeLioPoint2d(0, 0);
             ErrorStatus es = ErrorStatus.OK;
             // The 2D results are given in the plane defined by origin, xAxis and yAxis.
-            es = (ErrorStatus)GetImpObj().getAreaProp(origin.GetImpObj(), xAxis.GetImpObj(), yAxis.GetImpObj(), ref _perimeter, ref _area, _centroid.GetImpObj(), _momentsOfInertia, ref _productOfInertia, _principalMoments, _principalAxes, _radiiOfGyration, _extentsMin.GetImpObj(), _extentsMax.GetImpObj());
+            es = (ErrorStatus)GetImpObj().getAreaProp(origin.GetImpObj(), xAxis.GetImpObj(), yAxis.GetImpObj(), out _perimeter, out _area, _centroid, _momentsOfInertia, out _productOfInertia, _principalMoments, _principalAxes, _radiiOfGyration, _extentsMin, _extentsMax);
             if (es != ErrorStatus.OK)
             {
                 throw new Runtime.Exception(es, "Failed areaProperties!");
             }
             RegionAreaProperties properties = new RegionAreaProperties();
             properties.Area = _area;
-            properties.Centroid = _centroid;
+            properties.Centroid = new Point2d(_centroid);
             // Extents are built from the engine's min and max corners after the call succeeds.
-            Extents2d _extents = new Extents2d(_extentsMin, _extentsMax);
+            Extents2d _extents = new Extents2d(new Point2d(_extentsMin), new Point2d(_extentsMax));
             properties.Extents = _extents;
             properties.MomentsOfInertia = new Vector2d(_momentsOfInertia[0], _momentsOfInertia[1]);
             properties.Perimeter = _perimeter;
@@ -142,7 +142,7 @@ namespace Solvania.Renvevel.DatabaseServices
             ErrorStatus es = ErrorStatus.OK;
             // The operation changes this region in place using otherRegion; a non-OK status
             // throws.
-            es = (ErrorStatus)GetImpObj().booleanOper(operation, otherRegion.GetImpObj());
+            es = (ErrorStatus)GetImpObj().booleanOper((GcDb.BoolOperType)operation, otherRegion.GetImpObj());
             if (es != ErrorStatus.OK)
             {
                 throw new Runtime.Exception(es, "Failed booleanOper!");

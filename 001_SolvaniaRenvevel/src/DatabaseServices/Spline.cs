@@ -110,7 +110,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         private ErrorStatus InsertControlPointAt(double knotParam, Point3d controlPoint, double weight)
         {
-            return GetImpObj().insertControlPointAt(knotParam, controlPoint.GetImpObj(), weight);
+            return (ErrorStatus)GetImpObj().insertControlPointAt(knotParam, controlPoint.GetImpObj(), weight);
         }
 
 
@@ -133,13 +133,13 @@ namespace Solvania.Renvevel.DatabaseServices
 
         private ErrorStatus Rebuild(int degree, int numCtrlPts)
         {
-            return GetImpObj().rebuild(degree, numCtrlPts);
+            return (ErrorStatus)GetImpObj().rebuild(degree, numCtrlPts);
         }
 
 
         private ErrorStatus RemoveControlPointAt(int index)
         {
-            return GetImpObj().removeControlPointAt(index);
+            return (ErrorStatus)GetImpObj().removeControlPointAt(index);
         }
 
 
@@ -151,7 +151,7 @@ namespace Solvania.Renvevel.DatabaseServices
 
         private ErrorStatus ModifyPositionAndTangent(double param, Point3d point, Vector3d deriv)
         {
-            return GetImpObj().modifyPositionAndTangent(param, point.GetImpObj(), deriv.GetImpObj());
+            return (ErrorStatus)GetImpObj().modifyPositionAndTangent(param, point.GetImpObj(), deriv.GetImpObj());
         }
 
         private void SetControlPointAt(int index, Point3d point)
@@ -190,7 +190,7 @@ namespace Solvania.Renvevel.DatabaseServices
         private Curve ToPolyline()
         {
             GcDbCurve curve = null;
-            GetImpObj().toPolyline(ref curve);
+            GetImpObj().toPolyline(out curve);
             if (curve == null)
             {
                 return null;
@@ -205,7 +205,7 @@ namespace Solvania.Renvevel.DatabaseServices
             const int precision = 10;
             GcDbCurve curve = null;
             int outVertices = 0;
-            GetImpObj().toPolyline(ref curve, precision, ref outVertices, numOfVertices);
+            GetImpObj().toPolyline(out curve, precision, ref outVertices, numOfVertices);
             if (curve == null)
             {
                 return null;
@@ -216,7 +216,7 @@ namespace Solvania.Renvevel.DatabaseServices
         private Curve ToPolylineWithPrecision(int precision)
         {
             GcDbCurve curve = null;
-            GetImpObj().toPolyline(ref curve, precision);
+            GetImpObj().toPolyline(out curve, precision);
             if (curve == null)
             {
                 return null;
@@ -286,7 +286,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 LordeLioVector3d endTan = fd.endTangent.GetImpObj();
 
                 Interop.Check((int)GetImpObj().getFitData(fd.fitPoints.GetImpObj(), 
-                    ref fd.degree, ref fd.fitTolerance, ref fileTangentsExist, startTan, endTan));
+                    out fd.degree, out fd.fitTolerance, out fileTangentsExist, startTan, endTan));
                 // The tangent flag is read into a local and copied afterwards, because ref cannot
                 // bind to a struct field through the property.
                 fd.tangentsExist = fileTangentsExist;
@@ -370,8 +370,8 @@ namespace Solvania.Renvevel.DatabaseServices
                 LordeLioDoubleArray knots = nd.knots.GetImpObj();
                 LordeLioDoubleArray weights = nd.weights.GetImpObj();
 
-                GetImpObj().getNurbsData(ref nd.degree, ref nd.rational, ref nd.closed, ref nd.periodic,
-                    ctrlPoints, knots, weights, ref nd.controlPtTol, ref nd.knotTol);
+                GetImpObj().getNurbsData(out nd.degree, out nd.rational, out nd.closed, out nd.periodic,
+                    ctrlPoints, knots, weights, out nd.controlPtTol, out nd.knotTol);
 
                 return nd;
             }
@@ -403,7 +403,7 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             get
             {
-                return GetImpObj().type();
+                return (SplineType)GetImpObj().type();
             }
             set
             {

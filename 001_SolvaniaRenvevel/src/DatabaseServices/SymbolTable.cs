@@ -53,7 +53,7 @@ namespace Solvania.Renvevel.DatabaseServices
         public SymbolTableEnumerator GetEnumerator()
         {
             GcDbSymbolTableIterator iter = null;
-            ((GcDbSymbolTable)m_imp)?.newIterator(ref iter, true, m_skipDeleted);
+            ((GcDbSymbolTable)m_imp)?.newIterator(out iter, true, m_skipDeleted);
             return new SymbolTableEnumerator(iter, m_skipDeleted);
         }
         

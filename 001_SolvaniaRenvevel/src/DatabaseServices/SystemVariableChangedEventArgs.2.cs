@@ -5,7 +5,7 @@ namespace Solvania.Renvevel.DatabaseServices {
   /// <summary>
   /// Carries the name of a system variable after it changed.
   /// </summary>
-  public sealed class SystemVariableChangedEventArgs : EventArgs {
+  public sealed partial class SystemVariableChangedEventArgs : EventArgs {
     private string _name;
     public SystemVariableChangedEventArgs(string name) : base() {
       _name = name;

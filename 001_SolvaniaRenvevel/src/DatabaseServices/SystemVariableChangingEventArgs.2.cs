@@ -4,7 +4,7 @@ namespace Solvania.Renvevel.DatabaseServices {
   /// <summary>
   /// Carries the name of a system variable that is about to change.
   /// </summary>
-  public sealed class SystemVariableChangingEventArgs : EventArgs {
+  public sealed partial class SystemVariableChangingEventArgs : EventArgs {
     private string _name;
     public SystemVariableChangingEventArgs(string name) : base() {
       _name = name;

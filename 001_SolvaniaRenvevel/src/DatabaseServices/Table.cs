@@ -203,11 +203,11 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             get
             {
-                return GetImpObj().flowDirection();
+                return (GetImpObj().flowDirection() == GcDb.FlowDirection.kBtoT ? FlowDirection.BottomToTop : FlowDirection.TopToBottom);
             }
             set
             {
-                GetImpObj().setFlowDirection(value);
+                GetImpObj().setFlowDirection(value == FlowDirection.BottomToTop ? GcDb.FlowDirection.kBtoT : GcDb.FlowDirection.kTtoB);
             }
         }
         /// <summary>
@@ -231,11 +231,11 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             get
             {
-                return GetImpObj().breakFlowDirection();
+                return (TableBreakFlowDirection)GetImpObj().breakFlowDirection();
             }
             set
             {
-                GetImpObj().setBreakFlowDirection(value);
+                GetImpObj().setBreakFlowDirection((GcDb.TableBreakFlowDirection)value);
             }
         }
 
@@ -246,11 +246,11 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             get
             {
-                return GetImpObj().breakOption();
+                return (TableBreakOptions)GetImpObj().breakOption();
             }
             set
             {
-                GetImpObj().setBreakOption(value);
+                GetImpObj().setBreakOption((GcDb.TableBreakOption)value);
             }
         }
 
@@ -291,7 +291,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <param name="type">单元格的类型</param>
         /// <returns>单元格的数据对齐方式</returns>
         [Obsolete("Use Cell functionality instead.")]
-        public virtual CellAlignment Alignment(RowType type) { return GetImpObj().alignment(type); }
+        public virtual CellAlignment Alignment(RowType type) { return (CellAlignment)GetImpObj().alignment((GcDb.RowType)type); }
 
         /// <summary>
         /// 获取数据文本样式(已过时；使用新的 Cell 功能完成该功能)
@@ -299,7 +299,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <param name="type">单元格的类型</param>
         /// <returns>单元格的文本样式的ID；</returns>
         [Obsolete("Use Cell functionality instead.")]
-        public virtual ObjectId TextStyle(RowType type) { return new ObjectId(GetImpObj().textStyle(type)); }
+        public virtual ObjectId TextStyle(RowType type) { return new ObjectId(GetImpObj().textStyle((GcDb.RowType)type)); }
 
         /// <summary>
         /// 获取单元格的文本高度(已过时；使用新的 Cell 功能完成该功能)
@@ -307,14 +307,14 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <param name="type">单元格的类型</param>
         /// <returns>单元格的文本高度</returns>
         [Obsolete("Use Cell functionality instead.")]
-        public virtual double TextHeight(RowType type) { return GetImpObj().textHeight(type); }
+        public virtual double TextHeight(RowType type) { return GetImpObj().textHeight((GcDb.RowType)type); }
 
         // setterMethod
         ///<summary>设置单元格内数据的对齐方式(已过时；使用新的 Cell 功能完成该功能)</summary>
         ///<param name="align">单元格的对齐方式</param>
         ///<param name="rowTypes">行的样式类型（标题、表头、数据）</param>
         [Obsolete("Use Cell functionality instead.")]
-        public virtual void SetAlignment(CellAlignment align, int rowTypes) { GetImpObj().setAlignment(align, rowTypes); }
+        public virtual void SetAlignment(CellAlignment align, int rowTypes) { GetImpObj().setAlignment((GcDb.CellAlignment)align, rowTypes); }
 
         ///<summary>设置元格内数据的文本高度(已过时；使用新的 Cell 功能完成该功能)</summary>
         ///<param name="height">文本高度</param>
@@ -333,7 +333,7 @@ namespace Solvania.Renvevel.DatabaseServices
         ///<param name="row">行</param>
         ///<returns>行的类型</returns>
         [Obsolete("Use Row functionality instead.")]
-        public virtual RowType RowType(int row) { return GetImpObj().rowType(row); }
+        public virtual RowType RowType(int row) { return (DatabaseServices.RowType)GetImpObj().rowType(row); }
 
         /// <summary>
         /// 获取指定单元格指定位置的边距(已过时；使用新的 Table.Cells[row,column] + 功能完成该功能)
@@ -344,7 +344,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <param name="margin">边距类型</param> 
         /// <returns>单元格指定位置的的边距</returns>
         [Obsolete("Use Table.Cells[row,column].{Top,Bottom,Left,Right}Edge.Margin instead.")]
-        public virtual double GetMargin(int row, int column, CellMargins margin) { return GetImpObj().margin(row, column, margin); }
+        public virtual double GetMargin(int row, int column, CellMargins margin) { return GetImpObj().margin(row, column, (GcDb.CellMargin)margin); }
 
         /// <summary>
         /// 设置指定单元格指定位置的边距(已过时；使用新的 Table.Cells[row,column] + 功能完成该功能)
@@ -354,7 +354,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <param name="margin">边距类型</param>
         /// <param name="value">值</param>
         [Obsolete("Use Table.Cells[row,column].{Top,Bottom,Left,Right}Edge.Margin instead.")]
-        public virtual void SetMargin(int row, int column, CellMargins margin, double value) { GetImpObj().setMargin(row, column, margin, value); }
+        public virtual void SetMargin(int row, int column, CellMargins margin, double value) { GetImpObj().setMargin(row, column, (GcDb.CellMargin)margin, value); }
 
         /// <summary>
         /// 行和列的 get- setter 方法
@@ -365,7 +365,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <param name="col">列</param>
         /// <returns>行和列的交点的数据对齐类型</returns>
         [Obsolete("Use Table.Cells[row,column].Alignment instead.")]
-        public virtual CellAlignment Alignment(int row, int col) { return GetImpObj().alignment(row, col); }
+        public virtual CellAlignment Alignment(int row, int col) { return (CellAlignment)GetImpObj().alignment(row, col); }
 
         /// <summary>
         /// 设置指定单元格的对齐方式(已过时；使用新的 Table.Cells[row,column] + 功能完成该功能)
@@ -374,7 +374,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <param name="col">列</param>
         /// <param name="align">数据对齐方式</param> 
         [Obsolete("Use Table.Cells[row,column].Alignment instead.")]
-        public virtual void SetAlignment(int row, int col, CellAlignment align) { GetImpObj().setAlignment(row, col, align); }
+        public virtual void SetAlignment(int row, int col, CellAlignment align) { GetImpObj().setAlignment(row, col, (GcDb.CellAlignment)align); }
 
         /// <summary>
         /// 设置单元格内容值(已过时；使用新的 Table.Cells[row,column].Content[i] 功能完成该功能)
@@ -390,7 +390,7 @@ namespace Solvania.Renvevel.DatabaseServices
             // The managed object is converted to a native value first, so a type the converter
             // cannot map fails before the table is touched.
             GcValue val = NorvaRioConvertor.oddbObjectToOdValue(value);
-            GetImpObj().setValue(row, column, contentIndex, val, parseOption);
+            GetImpObj().setValue(row, column, contentIndex, val, (GcValue.ParseOption)parseOption);
         }
 
         /// <summary>
@@ -404,7 +404,7 @@ namespace Solvania.Renvevel.DatabaseServices
         [Obsolete("Use Table.Cells[row,column].Content[i].SetValue instead.")]
         public virtual void SetValue(int row, int column, int contentIndex, string value, ParseOption parseOption)
         {
-            GetImpObj().setValue(row, column, contentIndex, value, parseOption);
+            GetImpObj().setValue(row, column, contentIndex, value, (GcValue.ParseOption)parseOption);
         }
 
 
@@ -464,7 +464,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <param name="pText">数据对象</param>
         /// <param name="nOption">文本解析方式类型</param>
         [Obsolete("Use Table.Cells[row,column].Contents(i).Value instead.")]
-        public virtual void SetValue(int row, int col, string pText, ParseOption nOption) { GetImpObj().setValue(row, col, pText, nOption); }
+        public virtual void SetValue(int row, int col, string pText, ParseOption nOption) { GetImpObj().setValue(row, col, pText, (GcValue.ParseOption)nOption); }
 
         /// <summary>
         /// 获取指定 单元格+ 数据块表记录ID(已过时；使用新的 Cell.Contents[i].BlockTableRecordId 功能完成该功能)
@@ -573,7 +573,7 @@ namespace Solvania.Renvevel.DatabaseServices
         [Obsolete("Use Table.Cells[row,column].DataFormat instead.")]
         public virtual string Format(RowType type)
         {
-            return GetImpObj().format(type);
+            return GetImpObj().format((GcDb.RowType)type);
         }
 
         /// <summary>
@@ -625,8 +625,8 @@ namespace Solvania.Renvevel.DatabaseServices
             // is returned and the unit type is discarded.
             GcValue.DataType dataType = default;
             GcValue.UnitType unitType = default;
-            GetImpObj().getDataType(ref dataType, ref unitType, type);
-            return dataType;
+            GetImpObj().getDataType(out dataType, out unitType, (GcDb.RowType)type);
+            return (DatabaseServices.DataType)dataType;
         }
 
         /// <summary>
@@ -640,8 +640,8 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             GcValue.DataType dataType = default;
             GcValue.UnitType unitType = default;
-            GetImpObj().getDataType(row, col, ref dataType, ref unitType);
-            return dataType;
+            GetImpObj().getDataType(row, col, out dataType, out unitType);
+            return (DatabaseServices.DataType)dataType;
         }
 
         /// <summary>
@@ -707,7 +707,7 @@ namespace Solvania.Renvevel.DatabaseServices
             // The native call fills a caller-supplied string buffer, unlike the two-argument
             // overload, which returns the text directly.
             GcString pStr = new GcString();
-            GetImpObj().textString(row, col, nOption, pStr);
+            GetImpObj().textString(row, col, (GcValue.FormatOption)nOption, pStr);
             return pStr.kwszPtr();
         }
 
@@ -757,7 +757,7 @@ namespace Solvania.Renvevel.DatabaseServices
         [Obsolete("Use Table.Cells[row,column].UpdateDataLink instead.")]
         public virtual void UpdateDataLink(int row, int column, UpdateDirection dir, UpdateOption option)
         {
-            GetImpObj().updateDataLink(row, column, dir, option);
+            GetImpObj().updateDataLink(row, column, (GcDb.UpdateDirection)dir, (GcDb.UpdateOption)option);
         }
 
         /// <summary>
@@ -822,7 +822,7 @@ namespace Solvania.Renvevel.DatabaseServices
             int leftColumn = -1;
             // The two zero arguments are passed as fixed values. A false result from the native
             // hit test is turned into an exception, so a miss does not return a None result.
-            Interop.CheckBool(GetImpObj().hitTest(point.GetImpObj(), viewVector.GetImpObj(), 0, 0, ref topRow, ref leftColumn));
+            Interop.CheckBool(GetImpObj().hitTest(point.GetImpObj(), viewVector.GetImpObj(), 0, 0, out topRow, out leftColumn));
             return new TableHitTestInfo
             {
                 m_row = topRow,
@@ -856,8 +856,8 @@ namespace Solvania.Renvevel.DatabaseServices
                 0,
                 allowOutside,
                 inPickFirst,
-                ref topRow,
-                ref leftColumn, pGcPaths));
+                out topRow,
+                out leftColumn, pGcPaths));
             // The array is assigned to the by-value parameter, so the caller's array is not
             // replaced and the copied paths are not visible outside this method.
             paths = FullSubentityPath.CopyToManagedArray(pGcPaths);
@@ -909,7 +909,7 @@ namespace Solvania.Renvevel.DatabaseServices
             gcSourceRange.mnLeftColumn = sourceRange.LeftColumn;
             gcSourceRange.mnBottomRow = sourceRange.BottomRow;
             gcSourceRange.mnRightColumn = sourceRange.RightColumn;
-            GetImpObj().fill(gcFillRange, gcSourceRange, options);
+            GetImpObj().fill(gcFillRange, gcSourceRange, (GcDb.TableFillOption)options);
         }
 
         /// <summary>
@@ -1029,7 +1029,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         /// <param name="dir">枚举类型</param>
         /// <param name="option">枚举类型</param>
-        public virtual void UpdateDataLink(UpdateDirection dir, UpdateOption option) { GetImpObj().updateDataLink(dir, option); }
+        public virtual void UpdateDataLink(UpdateDirection dir, UpdateOption option) { GetImpObj().updateDataLink((GcDb.UpdateDirection)dir, (GcDb.UpdateOption)option); }
 
         #region Constructions
         /// <summary>

@@ -70,9 +70,9 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         public virtual FlowDirection FlowDirection
         {
-            get { return GetImpObj().flowDirection(); }
+            get { return (GetImpObj().flowDirection() == GcDb.FlowDirection.kBtoT ? FlowDirection.BottomToTop : FlowDirection.TopToBottom); }
 
-            set { GetImpObj().setFlowDirection(value); }
+            set { GetImpObj().setFlowDirection(value == FlowDirection.BottomToTop ? GcDb.FlowDirection.kBtoT : GcDb.FlowDirection.kTtoB); }
         }
 
         /// <summary>
@@ -158,7 +158,7 @@ namespace Solvania.Renvevel.DatabaseServices
         public virtual bool GridVisibility(GridLineType gridLineType, RowType rowType)
         {
             // Only kVisible maps to true; every other visibility value reports false.
-            return (GetImpObj().gridVisibility(gridLineType, rowType) == GcDb.Visibility.kVisible);
+            return (GetImpObj().gridVisibility((GcDb.GridLineType)gridLineType, (GcDb.RowType)rowType) == GcDb.Visibility.kVisible);
         }
 
         /// <summary>
@@ -168,7 +168,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <returns>是否为无颜色</returns>
         public virtual bool IsBackgroundColorNone(RowType rowType)
         {
-            return GetImpObj().isBackgroundColorNone(rowType);
+            return GetImpObj().isBackgroundColorNone((GcDb.RowType)rowType);
         }
 
         /// <summary>
@@ -200,7 +200,7 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             // The true flag is passed unchanged to the Color constructor, as it is for every
             // colour getter here.
-            return new Color(GetImpObj().backgroundColor(rowType), true);
+            return new Color(GetImpObj().backgroundColor((GcDb.RowType)rowType), true);
         }
 
         /// <summary>
@@ -210,7 +210,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <returns>指定的行类型 颜色的颜色</returns>
         public virtual Color Color(RowType rowType)
         {
-            return new Color(GetImpObj().color(rowType), true);
+            return new Color(GetImpObj().color((GcDb.RowType)rowType), true);
         }
 
         /// <summary>
@@ -221,7 +221,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <returns>指定的行类型 颜色网格的颜色</returns>
         public virtual Color GridColor(GridLineType gridLineType, RowType rowType)
         {
-            return new Color(GetImpObj().gridColor(gridLineType, rowType), true);
+            return new Color(GetImpObj().gridColor((GcDb.GridLineType)gridLineType, (GcDb.RowType)rowType), true);
         }
 
         /// <summary>
@@ -231,7 +231,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <returns>对齐方式</returns>
         public virtual CellAlignment Alignment(RowType rowType)
         {
-            return GetImpObj().alignment(rowType);
+            return (CellAlignment)GetImpObj().alignment((GcDb.RowType)rowType);
         }
 
         /// <summary>
@@ -253,8 +253,8 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             GcValue.DataType dataType = default;
             GcValue.UnitType unitType = default;
-            GetImpObj().getDataType(ref dataType, ref unitType, rowType);
-            return dataType;
+            GetImpObj().getDataType(out dataType, out unitType, (GcDb.RowType)rowType);
+            return (DatabaseServices.DataType)dataType;
         }
 
         /// <summary>
@@ -265,7 +265,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <returns>表格格子线条的样式</returns>
         public virtual GridLineStyle GridLineStyle(GridLineType gridLineType, String styleName)
         {
-            return GetImpObj().gridLineStyle(gridLineType, styleName);
+            return (DatabaseServices.GridLineStyle)GetImpObj().gridLineStyle((GcDb.GridLineType)gridLineType, styleName);
         }
 
         /// <summary>
@@ -276,7 +276,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <returns>表格格子线条的宽度</returns>
         public virtual LineWeight GridLineWeight(GridLineType gridLineType, RowType rowType)
         {
-            return GetImpObj().gridLineWeight(gridLineType, rowType);
+            return (LineWeight)GetImpObj().gridLineWeight((GcDb.GridLineType)gridLineType, (GcDb.RowType)rowType);
         }
 
         /// <summary>
@@ -287,7 +287,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <returns>表格格子线条的线型 ID</returns>
         public virtual ObjectId GridLinetype(GridLineType gridLineType, String styleName)
         {
-            return new ObjectId(GetImpObj().gridLinetype(gridLineType, styleName));
+            return new ObjectId(GetImpObj().gridLinetype((GcDb.GridLineType)gridLineType, styleName));
         }
 
         /// <summary>
@@ -312,7 +312,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <returns>字体格式 ID</returns>
         public virtual ObjectId TextStyle(RowType rowType)
         {
-            return new ObjectId(GetImpObj().textStyle(rowType));
+            return new ObjectId(GetImpObj().textStyle((GcDb.RowType)rowType));
         }
 
 
@@ -338,8 +338,8 @@ namespace Solvania.Renvevel.DatabaseServices
             GcValue.DataType dataType = default;
             GcValue.UnitType unitType = default;
             // This reads the same pair as DataType(RowType) but returns only the unit type.
-            GetImpObj().getDataType(ref dataType, ref unitType, rowType);
-            return unitType;
+            GetImpObj().getDataType(out dataType, out unitType, (GcDb.RowType)rowType);
+            return (DatabaseServices.UnitType)unitType;
         }
 
         /// <summary>
@@ -350,7 +350,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <returns>格子线条的双线的间距</returns>
         public virtual double GridDoubleLineSpacing(GridLineType gridLineType, String styleName)
         {
-            return GetImpObj().gridDoubleLineSpacing(gridLineType, styleName);
+            return GetImpObj().gridDoubleLineSpacing((GcDb.GridLineType)gridLineType, styleName);
         }
 
         /// <summary>
@@ -361,7 +361,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <returns>表格的单元格边距值</returns>
         public virtual double Margin(CellMargins cellMargin, String styleName)
         {
-            return GetImpObj().margin(cellMargin, styleName);
+            return GetImpObj().margin((GcDb.CellMargin)cellMargin, styleName);
         }
 
         /// <summary>
@@ -371,12 +371,12 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <returns>文本框高度</returns>
         public virtual double TextHeight(RowType rowType)
         {
-            return GetImpObj().textHeight(rowType);
+            return GetImpObj().textHeight((GcDb.RowType)rowType);
         }
 
         public virtual String Format(RowType rowType)
         {
-            return GetImpObj().format(rowType);
+            return GetImpObj().format((GcDb.RowType)rowType);
         }
 
         /// <summary>
@@ -386,7 +386,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <param name="rowTypes">指定的行类型</param>
         public virtual void SetAlignment(CellAlignment alignment, int rowTypes)
         {
-            GetImpObj().setAlignment(alignment, rowTypes);
+            GetImpObj().setAlignment((GcDb.CellAlignment)alignment, rowTypes);
         }
 
         /// <summary>
@@ -438,7 +438,7 @@ namespace Solvania.Renvevel.DatabaseServices
         public virtual void SetDataType(DataType nDataType, UnitType nUnitType, RowType rowTypes)
         {
             // The row type is cast to int so flag combinations can be passed to the native setter.
-            GetImpObj().setDataType(nDataType, nUnitType, (int)rowTypes);
+            GetImpObj().setDataType((GcValue.DataType)nDataType, (GcValue.UnitType)nUnitType, (int)rowTypes);
         }
 
         public virtual void SetFormat(String pFormat, RowType rowTypes)
@@ -466,7 +466,7 @@ namespace Solvania.Renvevel.DatabaseServices
         public virtual void SetGridDoubleLineSpacing(double spacing, GridLineType gridLineTypes, String styleName)
         {
             // Unlike SetGridLineStyle, this setter checks the native status and throws on failure.
-            Interop.Check((int)GetImpObj().setGridDoubleLineSpacing(spacing, gridLineTypes, styleName));
+            Interop.Check((int)GetImpObj().setGridDoubleLineSpacing(spacing, (GcDb.GridLineType)gridLineTypes, styleName));
         }
 
         /// <summary>
@@ -477,7 +477,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <param name="styleName">样式名称</param>
         public virtual void SetGridLineStyle(GridLineStyle lineStyle, GridLineType gridLineTypes, String styleName)
         {
-            GetImpObj().setGridLineStyle(lineStyle, gridLineTypes, styleName);
+            GetImpObj().setGridLineStyle((GcDb.GridLineStyle)lineStyle, (GcDb.GridLineType)gridLineTypes, styleName);
         }
 
         /// <summary>
@@ -489,7 +489,7 @@ namespace Solvania.Renvevel.DatabaseServices
         public virtual void SetGridLinetype(ObjectId linetype, GridLineType gridLineTypes, String styleName)
         {
             // A bad linetype id or style name surfaces as an exception through the status check.
-            Interop.Check((int)GetImpObj().setGridLinetype(linetype.GetImpObj(), gridLineTypes, styleName));
+            Interop.Check((int)GetImpObj().setGridLinetype(linetype.GetImpObj(), (GcDb.GridLineType)gridLineTypes, styleName));
         }
 
         /// <summary>
@@ -500,7 +500,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <param name="rowTypes">行类型</param>
         public virtual void SetGridLineWeight(LineWeight lineWeight, int gridLineTypes, int rowTypes)
         {
-            GetImpObj().setGridLineWeight(lineWeight, gridLineTypes, rowTypes);
+            GetImpObj().setGridLineWeight((GcDb.LineWeight)lineWeight, gridLineTypes, rowTypes);
         }
 
         /// <summary>
@@ -525,7 +525,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <param name="styleName">单元格样式名称</param>
         public virtual void SetMargin(CellMargins cellMargin, double margin, String styleName)
         {
-            GetImpObj().setMargin(cellMargin, margin, styleName);
+            GetImpObj().setMargin((GcDb.CellMargin)cellMargin, margin, styleName);
         }
 
         /// <summary>

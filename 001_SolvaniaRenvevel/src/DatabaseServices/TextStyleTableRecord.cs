@@ -41,7 +41,7 @@ namespace Solvania.Renvevel.DatabaseServices
             get
             {
                 string fileName = string.Empty;
-                GetImpObj()?.bigFontFileName(ref fileName);
+                GetImpObj()?.bigFontFileName(out fileName);
                 return fileName;
             }
             set { GetImpObj()?.setBigFontFileName(value); }
@@ -56,7 +56,7 @@ namespace Solvania.Renvevel.DatabaseServices
             get
             {
                 string fileName = string.Empty;
-                GetImpObj()?.fileName(ref fileName);
+                GetImpObj()?.fileName(out fileName);
                 return fileName;
             }
             set { GetImpObj()?.setFileName(value); }

@@ -51,7 +51,7 @@ namespace Solvania.Renvevel.DatabaseServices
             // NotTopTransaction is thrown.
             CheckTopTransaction();
             // A missing native manager is reported as FailedWhileExecuting rather than skipped.
-            ErrorStatus es = this.TransactionManager.GetImpObj()?.abortTransaction() ?? ErrorStatus.FailedWhileExecuting;
+            ErrorStatus es = (ErrorStatus?)this.TransactionManager.GetImpObj()?.abortTransaction() ?? ErrorStatus.FailedWhileExecuting;
             // After a successful abort, disposal must not abort again, so automatic cleanup is
             // switched off before any error is raised.
             if (es == ErrorStatus.OK)
@@ -74,7 +74,7 @@ namespace Solvania.Renvevel.DatabaseServices
             if (db != null)
                 dbmod = GcCxxAdapter.getDbmod(db);
 
-            ErrorStatus es = this.TransactionManager.GetImpObj()?.endTransaction() ?? ErrorStatus.FailedWhileExecuting;
+            ErrorStatus es = (ErrorStatus?)this.TransactionManager.GetImpObj()?.endTransaction() ?? ErrorStatus.FailedWhileExecuting;
 
             // restore env value
             if (db != null)
@@ -117,7 +117,7 @@ namespace Solvania.Renvevel.DatabaseServices
 
             // A missing native transaction becomes FailedWhileExecuting, and Check throws before
             // the collection is built.
-            ErrorStatus es = GetImpObj()?.getAllObjects(objArray) ?? ErrorStatus.FailedWhileExecuting;
+            ErrorStatus es = (ErrorStatus?)GetImpObj()?.getAllObjects(objArray) ?? ErrorStatus.FailedWhileExecuting;
             Interop.Check((int)es);
             return new DBObjectCollection(objArray, true);
         }
@@ -202,7 +202,7 @@ namespace Solvania.Renvevel.DatabaseServices
             else
             {
                 CheckTopTransaction();
-                ErrorStatus es = this.TransactionManager.GetImpObj()?.abortTransaction() ?? ErrorStatus.FailedWhileExecuting;
+                ErrorStatus es = (ErrorStatus?)this.TransactionManager.GetImpObj()?.abortTransaction() ?? ErrorStatus.FailedWhileExecuting;
                 m_pTransactionManager = null;
                 Detach();
                 Interop.Check((int)es);

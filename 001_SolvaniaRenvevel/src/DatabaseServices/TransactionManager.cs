@@ -44,7 +44,7 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             // obj must not be null; it is dereferenced before the call. A non-OK status is not
             // thrown here.
-            ErrorStatus es = (m_imp as GcDbTransactionManager)?.addNewlyCreatedDBRObject(obj.GetImpObj(), add) ?? ErrorStatus.FailedWhileExecuting;
+            ErrorStatus es = (ErrorStatus?)(m_imp as GcDbTransactionManager)?.addNewlyCreatedDBRObject(obj.GetImpObj(), add) ?? ErrorStatus.FailedWhileExecuting;
             // Once the manager accepts the object, the wrapper must not delete it. Removing an
             // object (add false) leaves its auto delete as it was.
             if (es == ErrorStatus.OK && add)
@@ -199,7 +199,7 @@ namespace Solvania.Renvevel.DatabaseServices
             // is first opened for read, outside the transaction, to find its layer.
             if (!forceOpenOnLockedLayer && mode == OpenMode.ForWrite)
             {
-                pribemex.gcdbOpenObject(ref pObj, objId, GcDb.OpenMode.kForRead);
+                pribemex.gcdbOpenObject(out pObj, objId, GcDb.OpenMode.kForRead);
                 // The probe wrapper owns this read open and closes it when the using block ends,
                 // before the real open below.
                 using (DBObject dbobj = RXObject.Create(GcDbObject.swigRelease(pObj).Handle, true) as DBObject)
@@ -225,7 +225,7 @@ namespace Solvania.Renvevel.DatabaseServices
             pObj = null;
             // The real open goes through the top transaction, which then owns the object; the
             // wrapper below is created without auto delete.
-            Interop.Check((int)pTM.topTransaction().getObject(ref pObj, objId, mode, openErased));
+            Interop.Check((int)pTM.topTransaction().getObject(out pObj, objId, (GcDb.OpenMode)mode, openErased));
             return RXObject.Create(GcDbObject.swigRelease(pObj).Handle, false) as DBObject;
         }
         /// <summary>

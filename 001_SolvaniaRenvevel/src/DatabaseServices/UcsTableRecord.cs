@@ -64,7 +64,7 @@ namespace Solvania.Renvevel.DatabaseServices
         public Point3d GetUcsBaseOrigin(OrthographicView view)
         {
             // The result depends on which orthographic view is passed.
-            return new Point3d(GetImpObj().ucsBaseOrigin(view));
+            return new Point3d(GetImpObj().ucsBaseOrigin((GcDb.OrthographicView)view));
         }
 
         /// <summary>
@@ -80,7 +80,7 @@ namespace Solvania.Renvevel.DatabaseServices
         public void SetUcsBaseOrigin(Point3d origin, OrthographicView view)
         {
             // The origin applies only to the given view; other views keep theirs.
-            GetImpObj().setUcsBaseOrigin(origin.GetImpObj(), view);
+            GetImpObj().setUcsBaseOrigin(origin.GetImpObj(), (GcDb.OrthographicView)view);
         }
 
         protected internal UcsTableRecord(IntPtr unmanagedPointer, bool autoDelete) : this(new GcDbUCSTableRecord(unmanagedPointer, autoDelete), autoDelete) { }

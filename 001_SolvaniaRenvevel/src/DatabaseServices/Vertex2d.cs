@@ -111,7 +111,7 @@ namespace Solvania.Renvevel.DatabaseServices
         public Vertex2dType VertexType
         {
             // Read only.
-            get { return GetImpObj().vertexType(); }
+            get { return (Vertex2dType)GetImpObj().vertexType(); }
         }
 
         /// <summary>

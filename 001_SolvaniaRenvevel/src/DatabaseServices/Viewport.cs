@@ -514,38 +514,38 @@ namespace Solvania.Renvevel.DatabaseServices {
             get {
                 // The native call fills the view only when it returns true. Otherwise NonOrthoView
                 // is returned, so callers never see the default value.
-                OrthographicView view = default(OrthographicView);
-                if (GetImpObj().isUcsOrthographic(ref view))
-                    return view;
+                GcDb.OrthographicView view = default(GcDb.OrthographicView);
+                if (GetImpObj().isUcsOrthographic(out view))
+                    return (OrthographicView)view;
                 return OrthographicView.NonOrthoView;
             }
         }
         /// <summary>Viewport Properties:View Orthographic [AcDbOrthographicView]</summary>
         public OrthographicView ViewOrthographic {
             get {
-                OrthographicView result = default(OrthographicView);
+                GcDb.OrthographicView result = default(GcDb.OrthographicView);
                 // Unlike UcsOrthographic, a false result here is not mapped to NonOrthoView. It
                 // goes to Interop.CheckBool.
-                Interop.CheckBool(GetImpObj().isViewOrthographic(ref result));
-                return result;
+                Interop.CheckBool(GetImpObj().isViewOrthographic(out result));
+                return (OrthographicView)result;
             }
         }
         /// <summary>Viewport Properties:Shade Plot [AcDbShadePlotType]</summary>
         public ShadePlotType ShadePlot {
             get {
-                return GetImpObj().shadePlot();
+                return (ShadePlotType)GetImpObj().shadePlot();
             }
             set {
-                GetImpObj().setShadePlot(value);
+                GetImpObj().setShadePlot((GcDbViewport.ShadePlotType)value);
             }
         }
         /// <summary>Viewport Properties:Standard Scale [AcDbStandardScaleType]</summary>
         public StandardScaleType StandardScale {
             get {
-                return GetImpObj().standardScale();
+                return (StandardScaleType)GetImpObj().standardScale();
             }
             set {
-                GetImpObj().setStandardScale(value);
+                GetImpObj().setStandardScale((GcDbViewport.StandardScaleType)value);
             }
         }
         /// <summary>Viewport Properties:Ucs [AcGeCoordinateSystem3d]</summary>
@@ -646,7 +646,7 @@ namespace Solvania.Renvevel.DatabaseServices {
                 // The native call fills the string through a ref argument. If it does not set it,
                 // null is returned.
                 string styleSheet = null;
-                GetImpObj().effectivePlotStyleSheet(ref styleSheet);
+                GetImpObj().effectivePlotStyleSheet(out styleSheet);
                 return styleSheet;
             }
         }
@@ -701,7 +701,7 @@ namespace Solvania.Renvevel.DatabaseServices {
         /// Sets the plot type and its id in one native call, unlike the ShadePlot setter.
         /// </summary>
         public void SetShadePlot(ShadePlotType type, ObjectId shadePlotId) {
-            GetImpObj().setShadePlot(type, shadePlotId.GetImpObj());
+            GetImpObj().setShadePlot((GcDbViewport.ShadePlotType)type, shadePlotId.GetImpObj());
         }
 
         public void SetUcs(ObjectId userCoordinateSystemId) {
@@ -709,7 +709,7 @@ namespace Solvania.Renvevel.DatabaseServices {
         }
 
         public void SetUcs(OrthographicView view) {
-            GetImpObj().setUcs(view);
+            GetImpObj().setUcs((GcDb.OrthographicView)view);
         }
 
         public void SetUcs(Point3d origin, Vector3d x, Vector3d y) {
@@ -726,7 +726,7 @@ namespace Solvania.Renvevel.DatabaseServices {
 
         public void SetViewDirection(OrthographicView view) {
             // The native status is cast to int and passed to Interop.Check.
-            Interop.Check((int)GetImpObj().setViewDirection(view));
+            Interop.Check((int)GetImpObj().setViewDirection((GcDb.OrthographicView)view));
         }
 
         /// <summary>

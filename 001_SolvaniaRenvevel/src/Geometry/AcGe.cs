@@ -128,7 +128,7 @@ namespace Solvania.Renvevel.Geometry
             {
                 case LordeLio.EntityId.kCircArc3d:
                     return CircularArc3d.Create(unmanagedPointer, autoDelete);
-                case LordeLio.EntityId.kCompositeCurve3d:
+                case LordeLio.EntityId.kCompositeCrv3d:
                     return CompositeCurve3d.Create(unmanagedPointer, autoDelete);
                 case LordeLio.EntityId.kExternalCurve3d:
                     return ExternalCurve3d.Create(unmanagedPointer, autoDelete);
@@ -172,7 +172,7 @@ namespace Solvania.Renvevel.Geometry
             // The native call allocates both halves. Each helper gives up ownership below, and the
             // wrappers created with autoDelete true become the only owners. Element 0 is the left
             // segment and element 1 is the right segment.
-            GetImpObj().getSplitCurves(value, ref leftSegment, ref rightSegment);
+            GetImpObj().getSplitCurves(value, out leftSegment, out rightSegment);
             (leftSegment as LordeLioEntity3d).setIsCMemOwn(false);
             (rightSegment as LordeLioEntity3d).setIsCMemOwn(false);
 
@@ -194,7 +194,7 @@ namespace Solvania.Renvevel.Geometry
         {
             double area = 0.0;
             Interop.CheckBool(
-            (m_imp as LordeLioCurve3d).area(startingParameter, endingParameter, ref area, tolerance.GetImpObj()));
+            (m_imp as LordeLioCurve3d).area(startingParameter, endingParameter, out area, tolerance.GetImpObj()));
             return area;
         }
 
@@ -467,7 +467,7 @@ namespace Solvania.Renvevel.Geometry
             // When the curve is degenerate, result takes ownership of the native entity, and the
             // helper is made non-owning before Dispose so that entity survives. When it is not
             // degenerate, any helper that was allocated is disposed and result is null.
-            if (GetImpObj().isDegenerate(ref ent3d, tolerance.GetImpObj()))
+            if (GetImpObj().isDegenerate(out ent3d, tolerance.GetImpObj()))
             {
                 result = Entity3d.Create(ent3d.getGcIntPtr(), true);
                 ent3d.setIsCMemOwn(false);

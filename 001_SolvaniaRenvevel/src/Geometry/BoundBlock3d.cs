@@ -1,4 +1,4 @@
-using Ge;
+using Solvania.Renvevel.Geometry;
 using Solvania.Renvevel.Runtime;
 using System;
 

@@ -1,5 +1,5 @@
 using Solvania.Renvevel.Runtime;
-using Ge;
+using Solvania.Renvevel.Geometry;
 using System;
 
 
@@ -123,7 +123,7 @@ namespace Solvania.Renvevel.Geometry {
       int numInt = 0;
       LordeLioPoint2d intPoint1 = new LordeLioPoint2d();
       LordeLioPoint2d intPoint2 = new LordeLioPoint2d();
-      if (!((LordeLioCircArc2d)m_imp).intersectWith(((LordeLioCircArc2d)arc.m_imp), ref numInt, intPoint1, intPoint2, tolerance.GetImpObj())) {
+      if (!((LordeLioCircArc2d)m_imp).intersectWith(((LordeLioCircArc2d)arc.m_imp), out numInt, intPoint1, intPoint2, tolerance.GetImpObj())) {
         return null;
       }
       Point2d[] array = new Point2d[2];
@@ -140,7 +140,7 @@ namespace Solvania.Renvevel.Geometry {
       int numInt = 0;
       var intPoint1 = new LordeLioPoint2d();
       var intPoint2 = new LordeLioPoint2d();
-      if (!((LordeLioCircArc2d)m_imp).intersectWith(((LordeLioLinearEnt2d)((LordeLioLine2d)line.m_imp)), ref numInt, intPoint1, intPoint2, tolerance.GetImpObj())) {
+      if (!((LordeLioCircArc2d)m_imp).intersectWith(((LordeLioLinearEnt2d)((LordeLioLine2d)line.m_imp)), out numInt, intPoint1, intPoint2, tolerance.GetImpObj())) {
         return null;
       }
       Point2d[] array = new Point2d[2];
@@ -169,15 +169,15 @@ namespace Solvania.Renvevel.Geometry {
     /// </summary>
     public void Set(Curve2d curve1, Curve2d curve2, double radius, double parameter1, double parameter2) {
       bool status = false;
-      ((LordeLioCircArc2d)m_imp).set((LordeLioCurve2d)curve1.m_imp, (LordeLioCurve2d)curve2.m_imp, radius, ref parameter1, ref parameter2, ref status);
+      ((LordeLioCircArc2d)m_imp).set((LordeLioCurve2d)curve1.m_imp, (LordeLioCurve2d)curve2.m_imp, radius, out parameter1, out parameter2, out status);
     }
     /// <summary>
     /// As in the two-curve overload, status and the updated parameters stay local.
     /// </summary>
     public void Set(Curve2d curve1, Curve2d curve2, Curve2d curve3, double parameter1, double parameter2, double parameter3) {
       bool status = false;
-      ((LordeLioCircArc2d)m_imp).set((LordeLioCurve2d)curve1.m_imp, (LordeLioCurve2d)curve2.m_imp, (LordeLioCurve2d)curve3.m_imp, ref parameter1, 
-        ref parameter2, ref parameter3, ref status);
+      ((LordeLioCircArc2d)m_imp).set((LordeLioCurve2d)curve1.m_imp, (LordeLioCurve2d)curve2.m_imp, (LordeLioCurve2d)curve3.m_imp, out parameter1, 
+        out parameter2, out parameter3, out status);
     }
     public void Set(Point2d center, double radius, double angle1, double angle2, Vector2d referenceVector, bool isClockWise) {
       ((LordeLioCircArc2d)m_imp).set(center.GetImpObj(), radius, angle1, angle2, referenceVector.GetImpObj(), isClockWise);

@@ -1,4 +1,4 @@
-using Ge;
+using Solvania.Renvevel.Geometry;
 using Solvania.Renvevel.Runtime;
 using System;
 
@@ -124,7 +124,7 @@ public sealed class CircularArc3d : Solvania.Renvevel.Geometry.Curve3d {
       int numInt = 0;
       LordeLioPoint3d intPoint1 = new LordeLioPoint3d();
       LordeLioPoint3d intPoint2 = new LordeLioPoint3d();
-      if (!((LordeLioCircArc3d)m_imp).intersectWith(((LordeLioCircArc3d)arc.m_imp), ref numInt, intPoint1, intPoint2, tolerance.GetImpObj())) {
+      if (!((LordeLioCircArc3d)m_imp).intersectWith(((LordeLioCircArc3d)arc.m_imp), out numInt, intPoint1, intPoint2, tolerance.GetImpObj())) {
         return null;
       }
       if (numInt == 0) {
@@ -139,7 +139,7 @@ public sealed class CircularArc3d : Solvania.Renvevel.Geometry.Curve3d {
       int numInt = 0;
       var intPoint1 = new LordeLioPoint3d();
       var intPoint2 = new LordeLioPoint3d();
-      if (!((LordeLioCircArc3d)m_imp).intersectWith(((LordeLioLinearEnt3d)((LordeLioLine3d)line.m_imp)), ref numInt, intPoint1, intPoint2, tolerance.GetImpObj())) {
+      if (!((LordeLioCircArc3d)m_imp).intersectWith(((LordeLioLinearEnt3d)((LordeLioLine3d)line.m_imp)), out numInt, intPoint1, intPoint2, tolerance.GetImpObj())) {
         return null;
       }
       if (numInt == 0) {
@@ -158,7 +158,7 @@ public sealed class CircularArc3d : Solvania.Renvevel.Geometry.Curve3d {
       int num = 0;
       var pnt = new LordeLioPoint3d();
       var pnt2 = new LordeLioPoint3d();
-      if (!((LordeLioCircArc3d)m_imp).intersectWith(((LordeLioPlanarEnt)((LordeLioPlane)plane.m_imp)), ref num, pnt, pnt2, tolerance.GetImpObj())) {
+      if (!((LordeLioCircArc3d)m_imp).intersectWith(((LordeLioPlanarEnt)((LordeLioPlane)plane.m_imp)), out num, pnt, pnt2, tolerance.GetImpObj())) {
         return null;
       }
       if (num == 0) {
@@ -188,7 +188,7 @@ public sealed class CircularArc3d : Solvania.Renvevel.Geometry.Curve3d {
       LordeLioPoint3d projIntPoint2 = new LordeLioPoint3d();
       LordeLioPoint3d intPoint1 = new LordeLioPoint3d();
       LordeLioPoint3d intPoint2 = new LordeLioPoint3d();
-      if (!((LordeLioCircArc3d)m_imp).projIntersectWith(((LordeLioLinearEnt3d)((LordeLioLine3d)line.m_imp)), projectionDirection.GetImpObj(), ref numInt, projIntPoint, projIntPoint2, intPoint1, intPoint2, tolerance.GetImpObj()) && numInt != 0) {
+      if (!((LordeLioCircArc3d)m_imp).projIntersectWith(((LordeLioLinearEnt3d)((LordeLioLine3d)line.m_imp)), projectionDirection.GetImpObj(), out numInt, projIntPoint, projIntPoint2, intPoint1, intPoint2, tolerance.GetImpObj()) && numInt != 0) {
         return null;
       }
       Point3d[] array = new Point3d[4];
@@ -211,7 +211,7 @@ public sealed class CircularArc3d : Solvania.Renvevel.Geometry.Curve3d {
     public void Set(Curve3d curve1, Curve3d curve2, double radius, double param1, double param2) {
       bool status = false;
       ((LordeLioCircArc3d)m_imp).set((LordeLioCurve3d)curve1.m_imp
-        , (LordeLioCurve3d)curve2.m_imp, radius, ref param1, ref param2, ref status);
+        , (LordeLioCurve3d)curve2.m_imp, radius, out param1, out param2, out status);
       Interop.CheckBool(status);
     }
     /// <summary>
@@ -220,7 +220,7 @@ public sealed class CircularArc3d : Solvania.Renvevel.Geometry.Curve3d {
     /// </summary>
     public void Set(Curve3d curve1, Curve3d curve2, Curve3d curve3, double param1, double param2, double param3) {
       bool status = false;
-      ((LordeLioCircArc3d)m_imp).set((LordeLioCurve3d)curve1.m_imp, (LordeLioCurve3d)curve2.m_imp, (LordeLioCurve3d)curve3.m_imp, ref param1, ref param2, ref param3, ref status);
+      ((LordeLioCircArc3d)m_imp).set((LordeLioCurve3d)curve1.m_imp, (LordeLioCurve3d)curve2.m_imp, (LordeLioCurve3d)curve3.m_imp, out param1, out param2, out param3, out status);
       Interop.CheckBool(status);
     }
     public void Set(Point3d center, Vector3d normal, Vector3d referenceVector, double radius, double startAngle, double endAngle) {

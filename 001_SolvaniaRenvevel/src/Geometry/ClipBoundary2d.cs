@@ -77,7 +77,7 @@ namespace Solvania.Renvevel.Geometry
                 // Starts at the enum default and is overwritten by the native call through the ref
                 // argument.
                 LordeLio.ClipCondition clipCondition = default;
-                var error = GetImpObj().clipPolygon(rawVertices.GetImpObj(), result.ClippedVertices.GetImpObj(), ref clipCondition, clippedSegmentSourceLabel);
+                var error = GetImpObj().clipPolygon(rawVertices.GetImpObj(), result.ClippedVertices.GetImpObj(), out clipCondition, clippedSegmentSourceLabel);
                 // Any clip error other than eOk makes the call throw, so a partial result is never
                 // returned.
                 Interop.CheckBool(error == LordeLio.ClipError.eOk);
@@ -107,7 +107,7 @@ namespace Solvania.Renvevel.Geometry
                 var result = new ClipBoundary2dData();
                 LordeLioIntArray clippedSegmentSourceLabel = new LordeLioIntArray();
                 LordeLio.ClipCondition clipCondition = default;
-                var error = GetImpObj().clipPolyline(rawVertices.GetImpObj(), result.ClippedVertices.GetImpObj(), ref clipCondition, clippedSegmentSourceLabel);
+                var error = GetImpObj().clipPolyline(rawVertices.GetImpObj(), result.ClippedVertices.GetImpObj(), out clipCondition, clippedSegmentSourceLabel);
                 Interop.CheckBool(error == LordeLio.ClipError.eOk);
                 result.ClipCondition = clipCondition;
                 result.ClippedSegmentSourceLabel = new IntegerCollection(clippedSegmentSourceLabel);

@@ -38,7 +38,7 @@ namespace Solvania.Renvevel.Geometry
             // Filled by the native call with the index of the segment that holds the global
             // parameter.
             int segmentIndex = 0;
-            double v = GetImpObj().globalToLocalParam(value, ref segmentIndex);
+            double v = GetImpObj().globalToLocalParam(value, out segmentIndex);
 
             // Packs the segment index with the local parameter on that segment.
             return new CompositeParameter(segmentIndex, v);

@@ -43,7 +43,7 @@ namespace Solvania.Renvevel.Geometry
         {
             // Set by the native call to the segment index that the global value falls on.
             int segmentIndex = 0;
-            double v = GetImpObj().globalToLocalParam(value, ref segmentIndex);
+            double v = GetImpObj().globalToLocalParam(value, out segmentIndex);
             return new CompositeParameter(segmentIndex, v);
         }
 

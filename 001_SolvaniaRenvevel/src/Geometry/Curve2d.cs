@@ -459,7 +459,7 @@ namespace Solvania.Renvevel.Geometry
             LordeLioVoidPtrArray temp = new LordeLioVoidPtrArray();
             // The native call fills temp with one pointer per offset piece; there can be any
             // number of pieces, including none.
-            GetImpObj().getTrimmedOffset(distance, temp, extensionType, tolerance.GetImpObj());
+            GetImpObj().getTrimmedOffset(distance, temp, (LordeLio.OffsetCrvExtType)extensionType, tolerance.GetImpObj());
             int len = temp.length();
             Curve2d[] results = new Curve2d[len];
             for (int i = 0; i < len; i++)
@@ -499,7 +499,7 @@ namespace Solvania.Renvevel.Geometry
             LordeLioCurve2d low = null, high = null;
             // The native call replaces both references with new proxies for the two halves split
             // at value.
-            GetImpObj().getSplitCurves(value, ref low, ref high);
+            GetImpObj().getSplitCurves(value, out low, out high);
             // Ownership is taken away from the proxies before the owning wrappers are made, so
             // each native half is freed only by the wrapper in results and not also by its proxy.
             low.setIsCMemOwn(false);
@@ -550,7 +550,7 @@ namespace Solvania.Renvevel.Geometry
             LordeLioEntity2d res = null;
 
             // res is set only by the native call; it is read only inside the true branch.
-            if (GetImpObj().isDegenerate(ref res, tolerance.GetImpObj()))
+            if (GetImpObj().isDegenerate(out res, tolerance.GetImpObj()))
             {
                 // The proxy gives up ownership first, so that only the Entity2d created with true
                 // frees the degenerate element.

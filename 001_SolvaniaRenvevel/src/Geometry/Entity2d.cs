@@ -40,11 +40,11 @@ namespace Solvania.Renvevel.Geometry
             var pEnt = new LordeLioEntity2d(unmanagedPointer, false);
             // Curve and point checks come first because isKindOf matches whole families; the
             // switch only handles exact leaf types.
-            if (pEnt.isKindOf(LordeLio.EntityId.kLordeLio_Curve2d))
+            if (pEnt.isKindOf(LordeLio.EntityId.kCurve2d))
             {
                 return Curve2d.Create(unmanagedPointer, autoDelete);
             }
-            else if (pEnt.isKindOf(LordeLio.EntityId.kLordeLio_Point2d))
+            else if (pEnt.isKindOf(LordeLio.EntityId.kPointEnt2d))
             {
                 return PointEntity2d.Create(unmanagedPointer, autoDelete);
             }
@@ -52,11 +52,11 @@ namespace Solvania.Renvevel.Geometry
             {
                 switch (pEnt.type())
                 {
-                    case LordeLio.EntityId.kLordeLio_CurveCurveIntersector2d:
+                    case LordeLio.EntityId.kCurveCurveInt2d:
                         return CurveCurveIntersector2d.Create(unmanagedPointer, autoDelete);
-                    case LordeLio.EntityId.kLordeLio_ClipBoundary2d:
+                    case LordeLio.EntityId.kClipBoundary2d:
                         return ClipBoundary2d.Create(unmanagedPointer, autoDelete);
-                    case LordeLio.EntityId.kLordeLio_BoundBlock2d:
+                    case LordeLio.EntityId.kBoundBlock2d:
                         return BoundBlock2d.Create(unmanagedPointer, autoDelete);
                     default:
                         break;

@@ -56,11 +56,11 @@ namespace Solvania.Renvevel.Geometry
             ent.type();
             // Only curve and point families are mapped; every other 3D type ends in
             // InvalidOperationException.
-            if (ent.isKindOf(LordeLio.EntityId.kLordeLio_Curve3d))
+            if (ent.isKindOf(LordeLio.EntityId.kCurve3d))
             {
                 return Curve3d.Create(unmanagedPointer, autoDelete);
             }
-            else if (ent.isKindOf(LordeLio.EntityId.kLordeLio_Point3d))
+            else if (ent.isKindOf(LordeLio.EntityId.kPointEnt3d))
             {
                 return PointEntity3d.Create(unmanagedPointer, autoDelete);
             }

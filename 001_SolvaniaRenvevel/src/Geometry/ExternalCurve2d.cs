@@ -16,7 +16,7 @@ namespace Solvania.Renvevel.Geometry
         /// external curve.
         /// </summary>
         public ExternalCurve2d(nint curveDef, ExternalEntityKind curveKind)
-            : this(new LordeLioExternalCurve2d(curveDef, curveKind), true)
+            : this(new LordeLioExternalCurve2d(curveDef, (LordeLio.ExternalEntityKind)curveKind), true)
         {
         }
 
@@ -43,7 +43,7 @@ namespace Solvania.Renvevel.Geometry
         /// <summary>
         /// 外部的曲线种类
         /// </summary>
-        public ExternalEntityKind ExternalCurveKind => GetImpObj().externalCurveKind();
+        public ExternalEntityKind ExternalCurveKind => (ExternalEntityKind)GetImpObj().externalCurveKind();
 
         public NurbCurve2d NurbCurve
         {

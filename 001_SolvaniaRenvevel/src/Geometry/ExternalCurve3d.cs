@@ -44,7 +44,7 @@ namespace Solvania.Renvevel.Geometry
                 LordeLioCurve3d curve = null;
                 // Native code hands back a curve object that is only checked here, then disposed
                 // right away.
-                if (GetImpObj().isNativeCurve(ref curve))
+                if (GetImpObj().isNativeCurve(out curve))
                 {
                     ((LordeLioEntity3d)curve).Dispose();
                     return true;
@@ -71,7 +71,7 @@ namespace Solvania.Renvevel.Geometry
                 // The native curve is wrapped without owning, the holder's ownership is cleared,
                 // and it is disposed; result keeps the pointer, and nothing frees it through this
                 // wrapper.
-                if (GetImpObj().isNativeCurve(ref curve))
+                if (GetImpObj().isNativeCurve(out curve))
                 {
                     Solvania.Renvevel.Geometry.Curve3d result = Curve3d.Create(((LordeLioEntity3d)curve).getGcIntPtr(), false);
                     ((LordeLioEntity3d)curve).setIsCMemOwn(false);
@@ -81,7 +81,7 @@ namespace Solvania.Renvevel.Geometry
                 return null;
             }
         }
-        public ExternalEntityKind ExternalCurveKind => GetImpObj().externalCurveKind();
+        public ExternalEntityKind ExternalCurveKind => (ExternalEntityKind)GetImpObj().externalCurveKind();
 
         public new static ExternalCurve3d Create(nint unmanagedPointer, bool autoDelete)
         {

@@ -229,7 +229,7 @@ namespace Solvania.Renvevel.Geometry
             double lower = 0.0, upper = 0.0;
             // Lower and upper are filled through ref parameters. The result is always a
             // two-element array with lower first.
-            GetImpObj().getBounds(ref lower, ref upper);
+            GetImpObj().getBounds(out lower, out upper);
             return new double[] { lower, upper };
         }
 

@@ -41,11 +41,11 @@ namespace Solvania.Renvevel.Geometry
             // of the pointer. The chosen subclass then wraps it with the caller's autoDelete.
             switch (new LordeLioLinearEnt2d(unmanagedPointer, false).type())
             {
-                case LordeLio.EntityId.kLine2dEnt:
+                case LordeLio.EntityId.kLine2d:
                     return Line2d.Create(unmanagedPointer, autoDelete);
-                case LordeLio.EntityId.kLineSeg2dEnt:
+                case LordeLio.EntityId.kLineSeg2d:
                     return LineSegment2d.Create(unmanagedPointer, autoDelete);
-                case LordeLio.EntityId.kRay2dEnt:
+                case LordeLio.EntityId.kRay2d:
                     return Ray2d.Create(unmanagedPointer, autoDelete);
                 // Any kind other than a line, a segment or a ray is rejected with
                 // InvalidOperationException.
@@ -203,7 +203,7 @@ namespace Solvania.Renvevel.Geometry
         {
             // The native overlap allocates the result and hands it back through interval.
             LordeLioLinearEnt2d interval = null;
-            ((LordeLioLinearEnt2d)m_imp).overlap((LordeLioLinearEnt2d)line.m_imp, ref interval, tolerance.GetImpObj());
+            ((LordeLioLinearEnt2d)m_imp).overlap((LordeLioLinearEnt2d)line.m_imp, out interval, tolerance.GetImpObj());
             // Ownership moves from this native wrapper to the entity built by Create, so only the
             // returned wrapper deletes the result.
             interval.setIsCMemOwn(false);

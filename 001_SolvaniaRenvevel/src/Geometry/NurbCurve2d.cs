@@ -95,14 +95,14 @@ public sealed class NurbCurve2d : SplineEntity2d
   public NurbCurve2d(Point2dCollection fitPoints, Vector2d startTangent, Vector2d endTangent, 
                      bool startTangentDefined, bool endTangentDefined, KnotParameterizationEnum knotParam, Tolerance fitTolerance) : 
     this(new LordeLioNurbCurve2d(fitPoints.GetImpObj(), startTangent.GetImpObj(), endTangent.GetImpObj(), 
-          startTangentDefined, endTangentDefined, knotParam, fitTolerance.GetImpObj()), true)
+          startTangentDefined, endTangentDefined, (LordeLio.KnotParameterization)knotParam, fitTolerance.GetImpObj()), true)
   {
   }
 
   public NurbCurve2d(Point2dCollection fitPoints, Vector2d startTangent, Vector2d endTangent, 
                      bool startTangentDefined, bool endTangentDefined, KnotParameterizationEnum knotParam) :
     this(new LordeLioNurbCurve2d(fitPoints.GetImpObj(), startTangent.GetImpObj(), endTangent.GetImpObj(), 
-          startTangentDefined, endTangentDefined, knotParam), true)
+          startTangentDefined, endTangentDefined, (LordeLio.KnotParameterization)knotParam), true)
   {
   }
 
@@ -168,7 +168,7 @@ public sealed class NurbCurve2d : SplineEntity2d
       // Each collection getter creates its collection on first use and stores it in nrbData.
       // Because nrbData is a writable local, those stores stick, and the collections the native
       // call fills are the ones returned.
-      GetImpObj().getDefinitionData(ref nrbData.degree, ref nrbData.rational, ref nrbData.periodic, nrbData.Knots.GetImpObj(), nrbData.ControlPoints.GetImpObj(), nrbData.Weights.GetImpObj());
+      GetImpObj().getDefinitionData(out nrbData.degree, out nrbData.rational, out nrbData.periodic, nrbData.Knots.GetImpObj(), nrbData.ControlPoints.GetImpObj(), nrbData.Weights.GetImpObj());
       return nrbData;
     }
   }
@@ -193,11 +193,11 @@ public sealed class NurbCurve2d : SplineEntity2d
       LordeLioVector2d endTangent = new LordeLioVector2d();
       LordeLioTol fitTolerance = new LordeLioTol();
       LordeLio.KnotParameterization knotParam = new LordeLio.KnotParameterization();
-      Interop.CheckBool( GetImpObj().getFitData(nrbSplFitData.FitPoints.GetImpObj(), fitTolerance, ref nrbSplFitData.tangentsExist, startTangent, endTangent, ref knotParam) );
+      Interop.CheckBool( GetImpObj().getFitData(nrbSplFitData.FitPoints.GetImpObj(), fitTolerance, out nrbSplFitData.tangentsExist, startTangent, endTangent, out knotParam) );
       nrbSplFitData.fitTolerance = new Tolerance(fitTolerance);
       nrbSplFitData.startTangent = new Vector2d(startTangent);
       nrbSplFitData.endTangent = new Vector2d(endTangent);
-      nrbSplFitData.knotParam = knotParam;
+      nrbSplFitData.knotParam = (KnotParameterizationEnum)knotParam;
       return nrbSplFitData;
     }
   }

@@ -110,14 +110,14 @@ public sealed class NurbCurve3d : SplineEntity3d
   public NurbCurve3d(Point3dCollection fitPoints, Vector3d startTangent, Vector3d endTangent, 
                      bool startTangentDefined, bool endTangentDefined, KnotParameterizationEnum knotParam, Tolerance fitTolerance) : 
     this(new LordeLioNurbCurve3d(fitPoints.GetImpObj(), startTangent.GetImpObj(), endTangent.GetImpObj(), 
-                     startTangentDefined, endTangentDefined, knotParam, fitTolerance.GetImpObj()), true)
+                     startTangentDefined, endTangentDefined, (LordeLio.KnotParameterization)knotParam, fitTolerance.GetImpObj()), true)
   {
   }
   
   public NurbCurve3d(Point3dCollection fitPoints, Vector3d startTangent, Vector3d endTangent, 
                      bool startTangentDefined, bool endTangentDefined, KnotParameterizationEnum knotParam) :
     this(new LordeLioNurbCurve3d(fitPoints.GetImpObj(), startTangent.GetImpObj(), endTangent.GetImpObj(), 
-                     startTangentDefined, endTangentDefined, knotParam), true)
+                     startTangentDefined, endTangentDefined, (LordeLio.KnotParameterization)knotParam), true)
   {    
   }
 

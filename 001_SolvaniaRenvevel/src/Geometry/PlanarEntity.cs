@@ -175,12 +175,13 @@ namespace Solvania.Renvevel.Geometry
 
   public CoordinateSystem3d GetCoordinateSystem()
   {
-    CoordinateSystem3d sys = new CoordinateSystem3d();
-    
-    this.GetImpObj().getCoordSystem( sys.Origin.GetImpObj(), 
-                                     sys.Xaxis.GetImpObj(), 
-                                     sys.Yaxis.GetImpObj());
-    return sys;
+    // The engine fills these proxies; the managed values are read from them afterwards.
+    LordeLioPoint3d origin = new LordeLioPoint3d();
+    LordeLioVector3d xAxis = new LordeLioVector3d(), yAxis = new LordeLioVector3d();
+    this.GetImpObj().getCoordSystem( origin, 
+                                     xAxis, 
+                                     yAxis);
+    return new CoordinateSystem3d(new Point3d(origin), new Vector3d(xAxis), new Vector3d(yAxis));
   }
 
   internal LordeLioPlanarEnt GetImpObj()

@@ -1,4 +1,4 @@
-using GskernelDotNet.Renvevel.Geometry;
+using System;
 
 namespace Solvania.Renvevel.Geometry
 {
@@ -120,8 +120,7 @@ namespace Solvania.Renvevel.Geometry
             {
                 LordeLioVector2d vec2d = GetImpObj().inverseTangentVector(vector.GetImpObj());
 
-                // The result is wrapped from the native vector's pointer rather than copied by
-                // value.
+                // The result is copied from the native vector at its pointer.
                 return new Vector2d(vec2d.getGcIntPtr());
             }
             catch

@@ -1,4 +1,4 @@
-using GskernelDotNet.Renvevel.Geometry;
+using System;
 
 namespace Solvania.Renvevel.Geometry
 {

@@ -85,14 +85,14 @@ namespace Solvania.Renvevel.GraphicsInterface
 
         public override Linetype LinePattern
         {
-            get { return GetImpObj().linePattern(); }
-            set { GetImpObj().setLinePattern(value); }
+            get { return (Linetype)GetImpObj().linePattern(); }
+            set { GetImpObj().setLinePattern((GcGiLineType)value); }
         }
 
         public override SelectionFlags SelectionFlags
         {
-            get { return GetImpObj().selectionFlags(); }
-            set { GetImpObj().setSelectionFlags(value); }
+            get { return (SelectionFlags)GetImpObj().selectionFlags(); }
+            set { GetImpObj().setSelectionFlags((GcGiSubEntityTraits.SelectionFlags)value); }
         }
 
         protected override void SetLayerFlags(LayerFlags flags)
@@ -113,18 +113,18 @@ namespace Solvania.Renvevel.GraphicsInterface
         /// </summary>
         public override object GetHighlightProperty(HighlightProperty propertyType)
         {
-            GcGiVariant pRes = GetImpObj().highlightProperty(propertyType);
+            GcGiVariant pRes = GetImpObj().highlightProperty((GcGiDrawableTraits.HighlightProperty)propertyType);
             switch (pRes.type())
             {
-                case GcGiVariant.VariantType.kNull:
+                case GcGiVariant.VariantType.kUndefined:
                     {
                         return null;
                     }
-                case GcGiVariant.VariantType.kBool:
+                case GcGiVariant.VariantType.kBoolean:
                     {
                         return pRes.asBoolean();
                     }
-                case GcGiVariant.VariantType.kInt32:
+                case GcGiVariant.VariantType.kInt:
                     {
                         return pRes.asInt();
                     }
@@ -138,12 +138,12 @@ namespace Solvania.Renvevel.GraphicsInterface
                         // true.
                         return new Color(pRes.asColor(), true);
                     }
-                case GcGiVariant.VariantType.kWCHAR:
+                case GcGiVariant.VariantType.kString:
                     {
 
                         return pRes.asString().kwszPtr();
                     }
-                case GcGiVariant.VariantType.kLispData:
+                case GcGiVariant.VariantType.kTable:
                     {
 
                         break;
@@ -191,7 +191,7 @@ namespace Solvania.Renvevel.GraphicsInterface
                 val.set((string)value);
             }
 
-            GetImpObj().setHighlightProperty(propertyType, val);
+            GetImpObj().setHighlightProperty((GcGiDrawableTraits.HighlightProperty)propertyType, val);
         }
 
         public override short Color
@@ -211,8 +211,8 @@ namespace Solvania.Renvevel.GraphicsInterface
 
         public override FillType FillType
         {
-            get { return GetImpObj().fillType(); }
-            set { GetImpObj().setFillType(value); }
+            get { return (FillType)GetImpObj().fillType(); }
+            set { GetImpObj().setFillType((GcGiFillType)value); }
         }
 
         public override ObjectId Layer
@@ -235,8 +235,8 @@ namespace Solvania.Renvevel.GraphicsInterface
 
         public override DatabaseServices.LineWeight LineWeight
         {
-            get { return GetImpObj().lineWeight(); }
-            set { GetImpObj().setLineWeight(value); }
+            get { return (LineWeight)GetImpObj().lineWeight(); }
+            set { GetImpObj().setLineWeight((GcDb.LineWeight)value); }
         }
 
         public override ObjectId Material
@@ -259,8 +259,8 @@ namespace Solvania.Renvevel.GraphicsInterface
 
         public override ShadowFlags ShadowFlags
         {
-            get { return GetImpObj().shadowFlags(); }
-            set { GetImpObj().setShadowFlags(value); }
+            get { return (ShadowFlags)GetImpObj().shadowFlags(); }
+            set { GetImpObj().setShadowFlags((GcGiSubEntityTraits.ShadowFlags)value); }
         }
 
         public override double Thickness
@@ -280,7 +280,7 @@ namespace Solvania.Renvevel.GraphicsInterface
                 // Red, Green and Blue values.
                 if (value.IsByAci)
                 {
-                    color = new GcCmEntityColor(GcCmEntityColor.ColorMethod.kByAci);
+                    color = new GcCmEntityColor(GcCmEntityColor.ColorMethod.kByACI);
                     color.setColorIndex(value.ColorIndex);
                     GetImpObj().setTrueColor(color);
                 }

@@ -53,12 +53,12 @@ namespace Solvania.Renvevel.GraphicsInterface
         {
             get
             {
-                return GetImpObj().fillType();
+                return (FillType)GetImpObj().fillType();
             }
 
             set
             {
-                GetImpObj().setFillType(value);
+                GetImpObj().setFillType((GcGiFillType)value);
             }
         }
 
@@ -107,12 +107,12 @@ namespace Solvania.Renvevel.GraphicsInterface
         {
             get
             {
-                return GetImpObj().lineWeight();
+                return (LineWeight)GetImpObj().lineWeight();
             }
 
             set
             {
-                GetImpObj().setLineWeight(value);
+                GetImpObj().setLineWeight((GcDb.LineWeight)value);
             }
         }
 
@@ -159,12 +159,12 @@ namespace Solvania.Renvevel.GraphicsInterface
         {
             get
             {
-                return GetImpObj().shadowFlags();
+                return (ShadowFlags)GetImpObj().shadowFlags();
             }
 
             set
             {
-                GetImpObj().setShadowFlags(value);
+                GetImpObj().setShadowFlags((GcGiSubEntityTraits.ShadowFlags)value);
             }
         }
 

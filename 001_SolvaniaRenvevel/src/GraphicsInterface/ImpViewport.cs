@@ -1,7 +1,6 @@
 using System;
 using Solvania.Renvevel.DatabaseServices;
 using Solvania.Renvevel.Geometry;
-using Solvania.Renvevel.Internal;
 
 namespace Solvania.Renvevel.GraphicsInterface
 {

@@ -1,7 +1,6 @@
 using System;
 using Solvania.Renvevel.DatabaseServices;
 using Solvania.Renvevel.Geometry;
-using Solvania.Renvevel.Internal;
 
 namespace Solvania.Renvevel.GraphicsInterface
 {
@@ -71,7 +70,22 @@ namespace Solvania.Renvevel.GraphicsInterface
         {
             get
             {
-                return GetImpObj().regenType();
+                return (RegenType)GetImpObj().regenType();
+            }
+        }
+
+        public override Geometry RawGeometry
+        {
+            get
+            {
+                // As in the world draws: null when the raw geometry is not world geometry.
+                GcGiWorldGeometry geo = GcGiWorldGeometry.cast(GetImpObj().rawGeometry());
+                if (geo is not null)
+                {
+                    return new ImpWorldGeometry(geo, false);
+                }
+
+                return null;
             }
         }
 
@@ -91,7 +105,7 @@ namespace Solvania.Renvevel.GraphicsInterface
         {
             // Passes the native point directly, whereas the world-draw versions build a new native
             // point.
-            return GetImpObj().deviation(deviationType, pointOnCurve.GetImpObj());
+            return GetImpObj().deviation((GcGiDeviationType)deviationType, pointOnCurve.GetImpObj());
         }
     }
 }

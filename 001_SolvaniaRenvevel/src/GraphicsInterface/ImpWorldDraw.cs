@@ -1,5 +1,4 @@
 using Solvania.Renvevel.Geometry;
-using Solvania.Renvevel.Internal;
 
 namespace Solvania.Renvevel.GraphicsInterface
 {
@@ -30,7 +29,7 @@ namespace Solvania.Renvevel.GraphicsInterface
 
         public override double Deviation(DeviationType deviationType, Solvania.Renvevel.Geometry.Point3d pointOnCurve)
         {
-            return GetImpObj().deviation(deviationType, new LordeLioPoint3d(pointOnCurve.X, pointOnCurve.Y, pointOnCurve.Z));
+            return GetImpObj().deviation((GcGiDeviationType)deviationType, new LordeLioPoint3d(pointOnCurve.X, pointOnCurve.Y, pointOnCurve.Z));
         }
 
         public override WorldGeometry Geometry
@@ -71,7 +70,7 @@ namespace Solvania.Renvevel.GraphicsInterface
         {
             get
             {
-                return GetImpObj().regenType();
+                return (RegenType)GetImpObj().regenType();
             }
         }
 

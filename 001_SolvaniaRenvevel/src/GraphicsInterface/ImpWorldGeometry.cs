@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Solvania.Renvevel.DatabaseServices;
 using Solvania.Renvevel.Geometry;
-using Solvania.Renvevel.Internal;
 
 namespace Solvania.Renvevel.GraphicsInterface
 {
@@ -60,7 +59,7 @@ namespace Solvania.Renvevel.GraphicsInterface
         {
             GetImpObj().circularArc(
                   new LordeLioPoint3d(start.X, start.Y, start.Z), new LordeLioPoint3d(point.X, point.Y, point.Z),
-               new LordeLioPoint3d(endingPoint.X, endingPoint.Y, endingPoint.Z), arcType);
+               new LordeLioPoint3d(endingPoint.X, endingPoint.Y, endingPoint.Z), (GcGiArcType)arcType);
             return true;
         }
 
@@ -69,7 +68,7 @@ namespace Solvania.Renvevel.GraphicsInterface
             GetImpObj().circularArc(new LordeLioPoint3d(center.X, center.Y, center.Z), radius,
                                     new LordeLioVector3d(normal.X, normal.Y, normal.Z),
                                     new LordeLioVector3d(startVector.X, startVector.Y, startVector.Z),
-                                    sweepAngle, arcType);
+                                    sweepAngle, (GcGiArcType)arcType);
             return true;
         }
 

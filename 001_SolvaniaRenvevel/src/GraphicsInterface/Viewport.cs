@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Solvania.Renvevel.DatabaseServices;
 using Solvania.Renvevel.Geometry;
-using Solvania.Renvevel.Internal;
 using Solvania.Renvevel.Runtime;
 
 namespace Solvania.Renvevel.GraphicsInterface

@@ -1,7 +1,6 @@
 using System;
 using Solvania.Renvevel.DatabaseServices;
 using Solvania.Renvevel.Geometry;
-using Solvania.Renvevel.Internal;
 using Solvania.Renvevel.Runtime;
 
 namespace Solvania.Renvevel.GraphicsInterface

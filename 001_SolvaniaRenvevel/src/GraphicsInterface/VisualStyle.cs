@@ -41,12 +41,12 @@ namespace Solvania.Renvevel.GraphicsInterface
         {
             get
             {
-                return GetImpObj().type();
+                return (VisualStyleType)GetImpObj().type();
             }
 
             set
             {
-                GetImpObj().setType(value);
+                GetImpObj().setType((GcGiVisualStyle.Type)value);
             }
         }
         #endregion
@@ -58,12 +58,12 @@ namespace Solvania.Renvevel.GraphicsInterface
         /// </summary>
         public bool GetTraitFlag(VisualStyleProperty prop, uint flagVal)
         {
-            return GetImpObj().traitFlag(prop, flagVal);
+            return GetImpObj().traitFlag((GcGiVisualStyleProperties.Property)prop, flagVal);
         }
 
         public VisualStyleOperation Operation(VisualStyleProperty prop)
         {
-            return GetImpObj().operation(prop);
+            return (VisualStyleOperation)GetImpObj().operation((GcGiVisualStyleProperties.Property)prop);
         }
 
         /// <summary>
@@ -72,17 +72,17 @@ namespace Solvania.Renvevel.GraphicsInterface
         /// </summary>
         public void SetTrait(VisualStyleProperty prop, bool bVal, VisualStyleOperation op)
         {
-            GetImpObj().setTrait(prop, bVal, op);
+            GetImpObj().setTrait((GcGiVisualStyleProperties.Property)prop, bVal, (GcGiVisualStyleOperations.Operation)op);
         }
 
         public void SetTrait(VisualStyleProperty prop, Color color, VisualStyleOperation op)
         {
-            GetImpObj().setTrait(prop, color.GetImpObj(), op);
+            GetImpObj().setTrait((GcGiVisualStyleProperties.Property)prop, color.GetImpObj(), (GcGiVisualStyleOperations.Operation)op);
         }
 
         public void SetTrait(VisualStyleProperty prop, double dVal, VisualStyleOperation op)
         {
-            GetImpObj().setTrait(prop, dVal, op);
+            GetImpObj().setTrait((GcGiVisualStyleProperties.Property)prop, dVal, (GcGiVisualStyleOperations.Operation)op);
         }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace Solvania.Renvevel.GraphicsInterface
         /// </summary>
         public void SetTrait(VisualStyleProperty prop, double red, double green, double blue, VisualStyleOperation op)
         {
-            GetImpObj().setTrait(prop, red, green, blue, op);
+            GetImpObj().setTrait((GcGiVisualStyleProperties.Property)prop, red, green, blue, (GcGiVisualStyleOperations.Operation)op);
         }
 
         /// <summary>
@@ -99,12 +99,12 @@ namespace Solvania.Renvevel.GraphicsInterface
         /// </summary>
         public void SetTrait(VisualStyleProperty prop, VisualStyleOperation op)
         {
-            GetImpObj().setTrait(prop, op);
+            GetImpObj().setTrait((GcGiVisualStyleProperties.Property)prop, (GcGiVisualStyleOperations.Operation)op);
         }
 
         public void SetTrait(VisualStyleProperty prop, int nVal, VisualStyleOperation op)
         {
-            GetImpObj().setTrait(prop, nVal, op);
+            GetImpObj().setTrait((GcGiVisualStyleProperties.Property)prop, nVal, (GcGiVisualStyleOperations.Operation)op);
         }
 
         /// <summary>
@@ -113,7 +113,7 @@ namespace Solvania.Renvevel.GraphicsInterface
         /// </summary>
         public void SetTraitFlag(VisualStyleProperty prop, UInt32 flagVal, bool bEnable)
         {
-            GetImpObj().setTraitFlag(prop, flagVal, bEnable);
+            GetImpObj().setTraitFlag((GcGiVisualStyleProperties.Property)prop, flagVal, bEnable);
         }
 
         #endregion

@@ -1,4 +1,5 @@
 using Solvania.Renvevel.DatabaseServices;
+using Solvania.Renvevel.Geometry;
 using Solvania.Renvevel.Runtime;
 
 namespace Solvania.Renvevel.GraphicsInterface

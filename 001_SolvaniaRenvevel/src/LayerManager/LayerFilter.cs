@@ -90,7 +90,7 @@ namespace Solvania.Renvevel.LayerManager
 
         public DialogResult ShowEditor()
         {
-            return GetImpObj().showEditor();
+            return (DialogResult)GetImpObj().showEditor();
         }
 
         protected internal LayerFilter(IntPtr unmanagedPointer, bool autoDelete) :

@@ -28,6 +28,11 @@ namespace Solvania.Renvevel.Runtime
             m_es = es;
         }
 
+        // The engine's status, as the proxies return it; both enums share the numbering.
+        internal Exception(Gcad.ErrorStatus es) : this((ErrorStatus)es)
+        {
+        }
+
         public Exception(ErrorStatus es, string message) : base (message)
         {
             m_es = es;

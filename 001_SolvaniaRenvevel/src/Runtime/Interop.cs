@@ -21,6 +21,12 @@ namespace Solvania.Renvevel.Runtime
                 throw new Exception((ErrorStatus)returnValue);
         }
 
+        // The engine's status, as the proxies return it.
+        internal static void Check(Gcad.ErrorStatus returnValue)
+        {
+            Check((int)returnValue);
+        }
+
         public static void CheckCPPErrName(int returnValue)
         {
             if (returnValue != (Int32)ErrorStatus.OK)

@@ -61,7 +61,7 @@ namespace Solvania.Renvevel.Runtime
 
                 var cls = GetImpObj();
                 if (cls != null)
-                    cls.getClassVersion(ref nAppVersion, ref nClassVersion);
+                    cls.getClassVersion(out nAppVersion, out nClassVersion);
 
                 return new Version(nAppVersion, nClassVersion);
             }

@@ -25,4 +25,6 @@ namespace Solvania.Renvevel.ApplicationServices
             get { return m_globalCommandName; }
         }
     }
+
+    public delegate void CommandEventHandler(object sender, CommandEventArgs e);
 }

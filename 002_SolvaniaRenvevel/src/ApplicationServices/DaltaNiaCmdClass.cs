@@ -103,7 +103,7 @@ namespace Solvania.Renvevel.ApplicationServices
                     // keeps the delegate alive for as long as the command is registered.
                     GcCxxAdapter.addCommand(m_groupName, m_globalName, m_localName, m_flag, cmdWrapper);
                 }
-                catch (Exception ex)
+                catch (System.Exception ex)
                 {
                     gcedPrompt(ex.ToString());
                     return false;
@@ -202,7 +202,7 @@ namespace Solvania.Renvevel.ApplicationServices
             {
                 InvokeWorker(mi, commandObject, bLispFunction);
             }
-            catch (Exception eCmd)
+            catch (System.Exception eCmd)
             {
                 // An exception from a command is printed to the command line instead of reaching
                 // the native caller.

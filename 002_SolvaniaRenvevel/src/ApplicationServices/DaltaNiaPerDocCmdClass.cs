@@ -83,9 +83,16 @@ namespace Solvania.Renvevel.ApplicationServices
         
         public override void Invoke(MethodInfo mi, bool bLispFunction)
         {
-            // A new instance is created for every invocation, so instance state does not last
-            // between command runs.
-            Object cmdobj = ObjCreate(mi.ReflectedType);
+            // One instance per document: made on the first run in the active document and kept in
+            // m_PerdocMap until that document is destroyed, so instance state lasts between runs.
+            Document doc = Solvania.Renvevel.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument;
+            Object cmdobj = (doc != null) ? m_PerdocMap[doc] : null;
+            if (cmdobj == null)
+            {
+                cmdobj = ObjCreate(mi.ReflectedType);
+                if (doc != null)
+                    m_PerdocMap[doc] = cmdobj;
+            }
 
             InvokeWorkerWithException(mi, cmdobj, bLispFunction);
 

@@ -129,7 +129,7 @@ namespace Solvania.Renvevel.ApplicationServices
             {
                 GcApDocument pImpObj = this.GetImpObj();
                 if (pImpObj != null)
-                    return pImpObj.formatForSave();
+                    return (DocumentSaveFormat)pImpObj.formatForSave();
                 return DocumentSaveFormat.Unknown;
             }
         }
@@ -194,7 +194,7 @@ namespace Solvania.Renvevel.ApplicationServices
             // A failing native status is turned into an exception by Interop.Check, so no lock
             // object is returned on failure.
             Interop.Check((int)pribemex.gcDocManagerPtr().lockDocument(this.GetImpObj(),
-                                                     lockMode,
+                                                     (GcAp.DocLockMode)lockMode,
                                                      globalCommandName,
                                                      localCommandName,
                                                      promptIfFails));
@@ -223,14 +223,13 @@ namespace Solvania.Renvevel.ApplicationServices
         // DocumentLockMode.ProtectedAutoWrite
         public DocumentLockMode LockMode(bool bIncludeMyLocks)
         {
-            return GetImpObj().lockMode(bIncludeMyLocks);
+            return (DocumentLockMode)GetImpObj().lockMode(bIncludeMyLocks);
         }
 
         // Downgrades the current lock to be a read lock (can only be done if the current lock is an upgraded lock).
         public void DowngradeDocOpen(bool bPromptForSave)
         {
-            // The bPromptForSave argument is ignored; true is always passed through.
-            GetImpObj().downgradeDocOpen(true);
+            GetImpObj().downgradeDocOpen(bPromptForSave);
         }
 
         // Restores the last pushed value of dbmod to the current drawing database

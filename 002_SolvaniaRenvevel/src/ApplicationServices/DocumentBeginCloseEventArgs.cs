@@ -21,4 +21,6 @@ namespace Solvania.Renvevel.ApplicationServices
             m_veto = true;
         }
     }
+
+    public delegate void DocumentBeginCloseEventHandler(object sender, DocumentBeginCloseEventArgs e);
 }

@@ -21,6 +21,18 @@ namespace Solvania.Renvevel.ApplicationServices
         private Document m_document;
 
         /// <summary>
+        /// The engine keeps only function pointers, so every delegate handed to the adapter is
+        /// held here for as long as this reactor lives.
+        /// </summary>
+        private readonly System.Collections.Generic.List<Delegate> m_callbacks = new System.Collections.Generic.List<Delegate>();
+
+        private T Keep<T>(T callback) where T : Delegate
+        {
+            m_callbacks.Add(callback);
+            return callback;
+        }
+
+        /// <summary>
         /// Each native callback is bound to a delegate on this instance, so the reactor forwards
         /// events only while it stays alive and subscribed.
         /// </summary>
@@ -30,23 +42,23 @@ namespace Solvania.Renvevel.ApplicationServices
             // All callbacks are wired in the constructor, before the reactor can be attached to
             // any document.
             GcDocumentReactorAdapter adapter = GetImpObj();
-            adapter.unknownCommandCallback(new pribemex.GcDocumentReactorAdapter_UnknownCommandDelegate(UnknownCommand));
-            adapter.commandWillStartCallback(new pribemex.GcDocumentReactorAdapter_CommandDelegate(CommandWillStart));
-            adapter.commandEndedCallback(new pribemex.GcDocumentReactorAdapter_CommandDelegate(CommandEnded));
-            adapter.commandCancelledCallback(new pribemex.GcDocumentReactorAdapter_CommandDelegate(CommandCancelled));
-            adapter.commandFailedCallback(new pribemex.GcDocumentReactorAdapter_CommandDelegate(CommandFailed));
-            adapter.lispWillStartCallback(new pribemex.GcDocumentReactorAdapter_LispWillStartDelegate(LispWillStart));
-            adapter.lispEndedCallback(new pribemex.GcDocumentReactorAdapter_LispEndedDelegate(LispEnded));
-            adapter.lispCancelledCallback(new pribemex.GcDocumentReactorAdapter_LispCancelledDelegate(LispCancelled));
-            adapter.beginDocCloseCallback(new pribemex.GcDocumentReactorAdapter_DocStatusDelegate(BeginDocClose));
-            adapter.docCloseAbortedCallback(new pribemex.GcDocumentReactorAdapter_DocStatusDelegate(DocCloseAborted));
-            adapter.docCloseWillStartCallback(new pribemex.GcDocumentReactorAdapter_DocStatusDelegate(DocCloseWillStart));
-            adapter.pickfirstModifiedCallback(new pribemex.GcDocumentReactorAdapter_PickfirstModifiedDelegate(PickfirstModified));
-            adapter.beginDwgOpenCallback(new pribemex.GcDocumentReactorAdapter_BeginDwgOpenDelegate(BeginDwgOpen));
-            adapter.endDwgOpenCallback(new pribemex.GcDocumentReactorAdapter_EndDwgOpenDelegate(EndDwgOpen));
-            adapter.viewChangedCallback(new pribemex.GcDocumentReactorAdapter_ViewChangedDelegate(ViewChanged));
-            adapter.layoutSwitchedCallback(new pribemex.GcDocumentReactorAdapter_LayoutSwitchedDelegate(LayoutSwitched));
-            adapter.layoutToBeSwitchedCallback(new pribemex.GcDocumentReactorAdapter_LayoutToBeSwitchedDelegate(LayoutToBeSwitched));
+            adapter.unknownCommandCallback(Keep(new pribemex.GcDocumentReactorAdapter_UnknownCommandDelegate(UnknownCommand)));
+            adapter.commandWillStartCallback(Keep(new pribemex.GcDocumentReactorAdapter_CommandDelegate(CommandWillStart)));
+            adapter.commandEndedCallback(Keep(new pribemex.GcDocumentReactorAdapter_CommandDelegate(CommandEnded)));
+            adapter.commandCancelledCallback(Keep(new pribemex.GcDocumentReactorAdapter_CommandDelegate(CommandCancelled)));
+            adapter.commandFailedCallback(Keep(new pribemex.GcDocumentReactorAdapter_CommandDelegate(CommandFailed)));
+            adapter.lispWillStartCallback(Keep(new pribemex.GcDocumentReactorAdapter_LispWillStartDelegate(LispWillStart)));
+            adapter.lispEndedCallback(Keep(new pribemex.GcDocumentReactorAdapter_LispEndedDelegate(LispEnded)));
+            adapter.lispCancelledCallback(Keep(new pribemex.GcDocumentReactorAdapter_LispCancelledDelegate(LispCancelled)));
+            adapter.beginDocCloseCallback(Keep(new pribemex.GcDocumentReactorAdapter_DocStatusDelegate(BeginDocClose)));
+            adapter.docCloseAbortedCallback(Keep(new pribemex.GcDocumentReactorAdapter_DocStatusDelegate(DocCloseAborted)));
+            adapter.docCloseWillStartCallback(Keep(new pribemex.GcDocumentReactorAdapter_DocStatusDelegate(DocCloseWillStart)));
+            adapter.pickfirstModifiedCallback(Keep(new pribemex.GcDocumentReactorAdapter_PickfirstModifiedDelegate(PickfirstModified)));
+            adapter.beginDwgOpenCallback(Keep(new pribemex.GcDocumentReactorAdapter_BeginDwgOpenDelegate(BeginDwgOpen)));
+            adapter.endDwgOpenCallback(Keep(new pribemex.GcDocumentReactorAdapter_EndDwgOpenDelegate(EndDwgOpen)));
+            adapter.viewChangedCallback(Keep(new pribemex.GcDocumentReactorAdapter_ViewChangedDelegate(ViewChanged)));
+            adapter.layoutSwitchedCallback(Keep(new pribemex.GcDocumentReactorAdapter_LayoutSwitchedDelegate(LayoutSwitched)));
+            adapter.layoutToBeSwitchedCallback(Keep(new pribemex.GcDocumentReactorAdapter_LayoutToBeSwitchedDelegate(LayoutToBeSwitched)));
         }
 
         internal void UnknownCommand(IntPtr cmdStr, IntPtr al)

@@ -24,4 +24,6 @@ namespace Solvania.Renvevel.ApplicationServices
         // Gets the file name.
         public string FileName { get { return m_fileName; } }
     }
+
+    public delegate void DrawingOpenEventHandler(object sender, DrawingOpenEventArgs e);
 }

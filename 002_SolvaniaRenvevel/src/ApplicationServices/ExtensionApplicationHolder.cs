@@ -39,7 +39,7 @@ namespace Solvania.Renvevel.ApplicationServices
                     m_app = null;
                 }
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 gcedPrompt(e.ToString());
                 m_app = null;
@@ -121,7 +121,7 @@ namespace Solvania.Renvevel.ApplicationServices
                     }                    
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 // One failing type ends the scan for the rest of the assembly; commands already
                 // registered stay in place.

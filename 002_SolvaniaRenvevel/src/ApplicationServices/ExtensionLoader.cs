@@ -102,7 +102,7 @@ namespace Solvania.Renvevel.ApplicationServices
                 // thrown first, it stays out of the table and a later load can try it again.
                 m_dotnetapp.Add(assembly, holder);
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 pribemex.gcedPrompt(ex.ToString());
             }

@@ -145,11 +145,11 @@ namespace Solvania.Renvevel.ApplicationServices
         {
             get
             {
-                return GcCxxAdapter.getDocManagerCurrentSaveFormat();
+                return (DocumentSaveFormat)GcCxxAdapter.getDocManagerCurrentSaveFormat();
             }
             set
             {
-                GcCxxAdapter.setDocManagerCurrentSaveFormat(value);
+                GcCxxAdapter.setDocManagerCurrentSaveFormat((GcApDocument.SaveFormat)value);
             }
         }
         /// <summary>
@@ -871,6 +871,8 @@ namespace Solvania.Renvevel.ApplicationServices
                 get { return m_document;}
             }
         }
+
+        public delegate void DocumentCollectionEventHandler(object sender, DocumentCollectionEventArgs e);
         
         #endregion
 
@@ -896,6 +898,8 @@ namespace Solvania.Renvevel.ApplicationServices
                 get { return m_newValue; }
             }
         }
+
+        public delegate void DocumentActivationChangedEventHandler(object sender, DocumentActivationChangedEventArgs e);
         #endregion
 
         #region Delegate DocumentDestroyedEventArgs
@@ -919,6 +923,8 @@ namespace Solvania.Renvevel.ApplicationServices
                 get { return m_fileName; }
             }
         }
+
+        public delegate void DocumentDestroyedEventHandler(object sender, DocumentDestroyedEventArgs e);
         #endregion
 
         #region Reactors for details
@@ -928,6 +934,18 @@ namespace Solvania.Renvevel.ApplicationServices
         {
             internal long flags;
             private DocumentCollection m_documentCollection;
+
+            /// <summary>
+            /// The engine keeps only function pointers, so every delegate handed to the adapter is
+            /// held here for as long as this reactor lives.
+            /// </summary>
+            private readonly System.Collections.Generic.List<Delegate> m_callbacks = new System.Collections.Generic.List<Delegate>();
+
+            private T Keep<T>(T callback) where T : Delegate
+            {
+                m_callbacks.Add(callback);
+                return callback;
+            }
             
             internal DocumentCollectionReactor()
                 : base(new GcDocManagerReactorAdapter(), true)
@@ -935,16 +953,16 @@ namespace Solvania.Renvevel.ApplicationServices
                 // All native callbacks are wired here once, whatever the flags. The flags govern
                 // only how long the reactor stays registered, not which events are forwarded.
                 GcDocManagerReactorAdapter docManagerReactor = GetImpObj();
-                docManagerReactor.documentCreateStartedCallback(documentCreateStarted);
-                docManagerReactor.documentCreatedCallback(documentCreated);
-                docManagerReactor.documentToBeDestroyedCallback(documentToBeDestroyed);
-                docManagerReactor.documentDestroyedCallback(documentDestroyed);
-                docManagerReactor.documentCreateCanceledCallback(documentCreateCanceled);
-                docManagerReactor.documentBecameCurrentCallback(documentBecameCurrent);
-                docManagerReactor.documentToBeActivatedCallback(documentToBeActivated);
-                docManagerReactor.documentToBeDeactivatedCallback(documentToBeDeactivated);
-                docManagerReactor.documentActivationModifiedCallback(documentActivationModified);
-                docManagerReactor.documentActivatedCallback(documentActivated);
+                docManagerReactor.documentCreateStartedCallback(Keep(new pribemex.GcDocManagerReactorAdapter_StatusChangedDelegate(documentCreateStarted)));
+                docManagerReactor.documentCreatedCallback(Keep(new pribemex.GcDocManagerReactorAdapter_StatusChangedDelegate(documentCreated)));
+                docManagerReactor.documentToBeDestroyedCallback(Keep(new pribemex.GcDocManagerReactorAdapter_StatusChangedDelegate(documentToBeDestroyed)));
+                docManagerReactor.documentDestroyedCallback(Keep(new pribemex.GcDocManagerReactorAdapter_DestroyedDelegate(documentDestroyed)));
+                docManagerReactor.documentCreateCanceledCallback(Keep(new pribemex.GcDocManagerReactorAdapter_StatusChangedDelegate(documentCreateCanceled)));
+                docManagerReactor.documentBecameCurrentCallback(Keep(new pribemex.GcDocManagerReactorAdapter_StatusChangedDelegate(documentBecameCurrent)));
+                docManagerReactor.documentToBeActivatedCallback(Keep(new pribemex.GcDocManagerReactorAdapter_StatusChangedDelegate(documentToBeActivated)));
+                docManagerReactor.documentToBeDeactivatedCallback(Keep(new pribemex.GcDocManagerReactorAdapter_StatusChangedDelegate(documentToBeDeactivated)));
+                docManagerReactor.documentActivationModifiedCallback(Keep(new pribemex.GcDocManagerReactorAdapter_ActivationModifiedDelegate(documentActivationModified)));
+                docManagerReactor.documentActivatedCallback(Keep(new pribemex.GcDocManagerReactorAdapter_StatusChangedDelegate(documentActivated)));
             }
 
             #region Callbacks
@@ -1151,6 +1169,8 @@ namespace Solvania.Renvevel.ApplicationServices
                 get { return m_globalCmdName;}
             }
         }
+
+        public delegate void DocumentLockModeWillChangeEventHandler(object sender, DocumentLockModeWillChangeEventArgs e);
         
         /// <summary>
 		/// Provides the arguments for the Renvevel DocumentCollection
@@ -1182,5 +1202,45 @@ namespace Solvania.Renvevel.ApplicationServices
                 get { return m_globalCmdName;}
             }
         }
+
+        public delegate void DocumentLockModeChangeVetoedEventHandler(object sender, DocumentLockModeChangeVetoedEventArgs e);
+
+        /// <summary>
+        /// Provides the arguments for the DocumentLockModeChanged callback event. A handler calls
+        /// Veto to have the reactor veto the change once all handlers have run.
+        /// </summary>
+        public sealed class DocumentLockModeChangedEventArgs : System.EventArgs
+        {
+            private Document             m_document;
+            private DocumentLockMode     m_myPreviousMode;
+            private DocumentLockMode     m_myCurrentMode;
+            private DocumentLockMode     m_currentMode;
+            private string               m_globalCmdName;
+            private bool                 m_veto;
+            internal DocumentLockModeChangedEventArgs(Document document,
+                DocumentLockMode myPreviousMode,
+                DocumentLockMode myCurrentMode,
+                DocumentLockMode currentMode,
+                string globalCmdName)
+            {
+                m_document = document;
+                m_myPreviousMode = myPreviousMode;
+                m_myCurrentMode = myCurrentMode;
+                m_currentMode = currentMode;
+                m_globalCmdName = globalCmdName;
+            }
+            public Document Document { get { return m_document; } }
+            public DocumentLockMode MyPreviousMode { get { return m_myPreviousMode; } }
+            public DocumentLockMode MyCurrentMode { get { return m_myCurrentMode; } }
+            public DocumentLockMode CurrentMode { get { return m_currentMode; } }
+            public string GlobalCommandName { get { return m_globalCmdName; } }
+            internal bool IsVetoed { get { return m_veto; } }
+            public void Veto()
+            {
+                m_veto = true;
+            }
+        }
+
+        public delegate void DocumentLockModeChangedEventHandler(object sender, DocumentLockModeChangedEventArgs e);
         #endregion
 }

@@ -17,4 +17,6 @@ namespace Solvania.Renvevel.ApplicationServices
         // Gets the new layout.
         public string NewLayout { get { return m_newLayout; } }
     }
+
+    public delegate void LayoutSwitchedEventHandler(object sender, LayoutSwitchedEventArgs e);
 }

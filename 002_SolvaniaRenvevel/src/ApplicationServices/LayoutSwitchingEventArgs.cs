@@ -22,4 +22,6 @@ namespace Solvania.Renvevel.ApplicationServices
         // Gets the old layout.
         public string OldLayout { get { return m_oldLayout; } }
     }
+
+    public delegate void LayoutSwitchingEventHandler(object sender, LayoutSwitchingEventArgs e);
 }

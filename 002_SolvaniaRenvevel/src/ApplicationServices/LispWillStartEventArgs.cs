@@ -18,4 +18,6 @@ namespace Solvania.Renvevel.ApplicationServices
             //
             public string FirstLine { get { return m_firstLine; } }
         }
+
+    public delegate void LispWillStartEventHandler(object sender, LispWillStartEventArgs e);
 }

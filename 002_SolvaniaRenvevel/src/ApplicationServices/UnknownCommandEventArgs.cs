@@ -18,4 +18,6 @@ namespace Solvania.Renvevel.ApplicationServices
         //
         public string GlobalCommandName { get { return m_globalCommandName; } }
     }
+
+    public delegate void UnknownCommandEventHandler(object sender, UnknownCommandEventArgs e);
 }

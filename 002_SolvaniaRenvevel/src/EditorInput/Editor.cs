@@ -572,7 +572,7 @@ namespace Solvania.Renvevel.EditorInput
             long[] gsSS = new long[2];
             // Both out chains are allocated by the native side only on success, which is why they
             // are released only inside the RTNORM branch.
-            int status = pribemex.gcedSSGetFirst(ref gsSelSet, ref gsResult);
+            int status = pribemex.gcedSSGetFirst(out gsSelSet, out gsResult);
             if (status == pribemex.RTNORM)
             {
                 // Any result type other than a selection name is treated as an error rather than

@@ -13,6 +13,19 @@ namespace Solvania.Renvevel.EditorInput
         internal long flags;
         object m_imp;
         Editor m_editor;
+
+        /// <summary>
+        /// The engine keeps only function pointers, so every delegate handed to the adapter is
+        /// held here for as long as this reactor lives.
+        /// </summary>
+        private readonly System.Collections.Generic.List<Delegate> m_callbacks = new System.Collections.Generic.List<Delegate>();
+
+        private T Keep<T>(T callback) where T : Delegate
+        {
+            m_callbacks.Add(callback);
+            return callback;
+        }
+
         internal GcMgInputContextReactor() 
         {
             // The adapter is created before the callbacks are registered on it. GetImpObj reads it
@@ -24,36 +37,36 @@ namespace Solvania.Renvevel.EditorInput
             {
                 // Each native notification is bound to the handler method of the same name. A
                 // notification that is not registered here never reaches the editor.
-                gcMgInputContextReactorAdapter!.beginGetPointCallback(BeginGetPoint);
-                gcMgInputContextReactorAdapter!.endGetPointCallback(EndGetPoint);
-                gcMgInputContextReactorAdapter!.beginGetAngleCallback(BeginGetAngle);
-                gcMgInputContextReactorAdapter!.endGetAngleCallback(EndGetAngle);
-                gcMgInputContextReactorAdapter!.beginGetDistanceCallback(BeginGetDistance);
-                gcMgInputContextReactorAdapter!.endGetDistanceCallback(EndGetDistance);
-                gcMgInputContextReactorAdapter!.beginGetOrientationCallback(BeginGetOrientation);
-                gcMgInputContextReactorAdapter!.endGetOrientationCallback(EndGetOrientation);
-                gcMgInputContextReactorAdapter!.beginGetCornerCallback(BeginGetCorner);
-                gcMgInputContextReactorAdapter!.endGetCornerCallback(EndGetCorner);
-                gcMgInputContextReactorAdapter!.beginGetStringCallback(BeginGetString);
-                gcMgInputContextReactorAdapter!.endGetStringCallback(EndGetString);
-                gcMgInputContextReactorAdapter!.beginGetKeywordCallback(BeginGetKeyword);
-                gcMgInputContextReactorAdapter!.endGetKeywordCallback(EndGetKeyword);
-                gcMgInputContextReactorAdapter!.beginGetIntegerCallback(BeginGetInteger);
-                gcMgInputContextReactorAdapter!.endGetIntegerCallback(EndGetInteger);
-                gcMgInputContextReactorAdapter!.beginGetRealCallback(BeginGetReal);
-                gcMgInputContextReactorAdapter!.endGetRealCallback(EndGetReal);
-                gcMgInputContextReactorAdapter!.beginEntselCallback(BeginEntsel);
-                gcMgInputContextReactorAdapter!.endEntselCallback(EndEntsel);
-                gcMgInputContextReactorAdapter!.beginNentselCallback(BeginNentsel);
-                gcMgInputContextReactorAdapter!.endNentselCallback(EndNentsel);
-                gcMgInputContextReactorAdapter!.beginSSGetCallback(BeginSSGet);
-                gcMgInputContextReactorAdapter!.endSSGetCallback(EndSSGet);
-                gcMgInputContextReactorAdapter!.beginQuiescentStateCallback(BeginQuiescentState);
-                gcMgInputContextReactorAdapter!.endQuiescentStateCallback(EndQuiescentState);
-                gcMgInputContextReactorAdapter!.endingEntselCallback(EndingEntsel);
-                gcMgInputContextReactorAdapter!.endingSSGetCallback(EndingSSGet);
-                gcMgInputContextReactorAdapter!.ssgetAddFilterCallback(SSGetAddFilter);
-                gcMgInputContextReactorAdapter!.ssgetRemoveFilterCallback(SSGetRemoveFilter);
+                gcMgInputContextReactorAdapter!.beginGetPointCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_BeginGetPointDelegate(BeginGetPoint)));
+                gcMgInputContextReactorAdapter!.endGetPointCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_EndGetPointDelegate(EndGetPoint)));
+                gcMgInputContextReactorAdapter!.beginGetAngleCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_BeginGetAngleDelegate(BeginGetAngle)));
+                gcMgInputContextReactorAdapter!.endGetAngleCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_EndGetAngleDelegate(EndGetAngle)));
+                gcMgInputContextReactorAdapter!.beginGetDistanceCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_BeginGetDistanceDelegate(BeginGetDistance)));
+                gcMgInputContextReactorAdapter!.endGetDistanceCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_EndGetDistanceDelegate(EndGetDistance)));
+                gcMgInputContextReactorAdapter!.beginGetOrientationCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_BeginGetOrientationDelegate(BeginGetOrientation)));
+                gcMgInputContextReactorAdapter!.endGetOrientationCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_EndGetOrientationDelegate(EndGetOrientation)));
+                gcMgInputContextReactorAdapter!.beginGetCornerCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_BeginGetCornerDelegate(BeginGetCorner)));
+                gcMgInputContextReactorAdapter!.endGetCornerCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_EndGetCornerDelegate(EndGetCorner)));
+                gcMgInputContextReactorAdapter!.beginGetStringCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_BeginGetStringDelegate(BeginGetString)));
+                gcMgInputContextReactorAdapter!.endGetStringCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_EndGetStringDelegate(EndGetString)));
+                gcMgInputContextReactorAdapter!.beginGetKeywordCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_BeginGetKeywordDelegate(BeginGetKeyword)));
+                gcMgInputContextReactorAdapter!.endGetKeywordCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_EndGetKeywordDelegate(EndGetKeyword)));
+                gcMgInputContextReactorAdapter!.beginGetIntegerCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_BeginGetIntegerDelegate(BeginGetInteger)));
+                gcMgInputContextReactorAdapter!.endGetIntegerCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_EndGetIntegerDelegate(EndGetInteger)));
+                gcMgInputContextReactorAdapter!.beginGetRealCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_BeginGetRealDelegate(BeginGetReal)));
+                gcMgInputContextReactorAdapter!.endGetRealCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_EndGetRealDelegate(EndGetReal)));
+                gcMgInputContextReactorAdapter!.beginEntselCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_BeginEntselDelegate(BeginEntsel)));
+                gcMgInputContextReactorAdapter!.endEntselCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_EndEntselDelegate(EndEntsel)));
+                gcMgInputContextReactorAdapter!.beginNentselCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_BeginNentselDelegate(BeginNentsel)));
+                gcMgInputContextReactorAdapter!.endNentselCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_EndNentselDelegate(EndNentsel)));
+                gcMgInputContextReactorAdapter!.beginSSGetCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_BeginSSGetDelegate(BeginSSGet)));
+                gcMgInputContextReactorAdapter!.endSSGetCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_EndSSGetDelegate(EndSSGet)));
+                gcMgInputContextReactorAdapter!.beginQuiescentStateCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_BeginQuiescentStateDelegate(BeginQuiescentState)));
+                gcMgInputContextReactorAdapter!.endQuiescentStateCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_EndQuiescentStateDelegate(EndQuiescentState)));
+                gcMgInputContextReactorAdapter!.endingEntselCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_EndingEntselDelegate(EndingEntsel)));
+                gcMgInputContextReactorAdapter!.endingSSGetCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_EndingSSGetDelegate(EndingSSGet)));
+                gcMgInputContextReactorAdapter!.ssgetAddFilterCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_SSGetAddFilterDelegate(SSGetAddFilter)));
+                gcMgInputContextReactorAdapter!.ssgetRemoveFilterCallback(Keep(new pribemex.GcMgInputContextReactorAdapter_SSGetRemoveFilterDelegate(SSGetRemoveFilter)));
             }
         }
 
@@ -422,7 +435,7 @@ namespace Solvania.Renvevel.EditorInput
         }
         void Dispose(bool disposing)
         {
-            var filter = (GcEdSSGetFilter)GetImpObj();
+            var filter = (GcEdSSGetFilter2)GetImpObj();
             filter.Dispose();
             // Clearing the editor makes any notification that still arrives return at its guard
             // instead of raising an event.

@@ -12,6 +12,9 @@ namespace Solvania.Renvevel.EditorInput
         GcMgJig mpImpl;
 
         JigPrompts mPrompt;
+
+        // The native jig keeps only a function pointer, so the sampler delegate is held here.
+        pribemex.GcEdJig_SamplerDelegate mSamplerCallback;
 		#endregion 成员变量
 
 
@@ -31,7 +34,7 @@ namespace Solvania.Renvevel.EditorInput
 			// The native jig is created first because the callback registration and every Acquire
 			// call go through it. CreateImpJig runs before any derived constructor body.
 			mpImpl = CreateImpJig();
-			mpImpl.RegisterSamplerCallback(SamplerHandler);
+			mpImpl.RegisterSamplerCallback(mSamplerCallback = SamplerHandler);
 			mPrompt = new JigPrompts(this);
         }
 

@@ -103,10 +103,10 @@ namespace Solvania.Renvevel.EditorInput
 			mpJig.GetImpObj().setKeywordList(strKwList);
 
 			// set cursor
-			mpJig.GetImpObj().setSpecialCursorType(options.Cursor);
+			mpJig.GetImpObj().setSpecialCursorType((GcEdJig.CursorType)options.Cursor);
 
             // set UserInputControls
-            mpJig.GetImpObj().setUserInputControls(options.UserInputControls);
+            mpJig.GetImpObj().setUserInputControls((GcEdJig.UserInputControls)options.UserInputControls);
 
 			// point
 			LordeLioPoint3d point = new LordeLioPoint3d();
@@ -213,10 +213,10 @@ namespace Solvania.Renvevel.EditorInput
             mpJig.GetImpObj().setKeywordList(strKwList);
 
             // set cursor
-            mpJig.GetImpObj().setSpecialCursorType(options.Cursor);
+            mpJig.GetImpObj().setSpecialCursorType((GcEdJig.CursorType)options.Cursor);
 
             // user input control bit
-            mpJig.GetImpObj().setUserInputControls(options.UserInputControls);
+            mpJig.GetImpObj().setUserInputControls((GcEdJig.UserInputControls)options.UserInputControls);
 
             // just continue the last jig operation, 
             // withour changing anything
@@ -233,7 +233,7 @@ namespace Solvania.Renvevel.EditorInput
             // set the last status will carry for next acquire
             mpJig.GetImpObj().SetDragStatus(mDragStatus);
 
-            mResult = new PromptResult(PromptStatus.OK, resultStr.ToString());
+            mResult = new PromptResult(PromptStatus.OK, resultStr.kwszPtr());
 
             // Status is overwritten from that carried drag status, not from what acquireString
             // returned.
@@ -307,10 +307,10 @@ namespace Solvania.Renvevel.EditorInput
             mpJig.GetImpObj().setKeywordList(strKwList);
 
             // set Cursor
-            mpJig.GetImpObj().setSpecialCursorType(options.Cursor);
+            mpJig.GetImpObj().setSpecialCursorType((GcEdJig.CursorType)options.Cursor);
 
             // user input control bit
-            mpJig.GetImpObj().setUserInputControls(options.UserInputControls);
+            mpJig.GetImpObj().setUserInputControls((GcEdJig.UserInputControls)options.UserInputControls);
 
             double angle = 0.0;
             // BasePoint is used only when UseBasePoint is set.
@@ -408,10 +408,10 @@ namespace Solvania.Renvevel.EditorInput
             mpJig.GetImpObj().setKeywordList(strKwList);
 
             // set Cursor
-            mpJig.GetImpObj().setSpecialCursorType(options.Cursor);
+            mpJig.GetImpObj().setSpecialCursorType((GcEdJig.CursorType)options.Cursor);
 
             // user input control bit
-            mpJig.GetImpObj().setUserInputControls(options.UserInputControls);
+            mpJig.GetImpObj().setUserInputControls((GcEdJig.UserInputControls)options.UserInputControls);
 
             double distance = 0.0;
 

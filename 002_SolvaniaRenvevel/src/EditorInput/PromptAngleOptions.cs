@@ -13,6 +13,8 @@ namespace Solvania.Renvevel.EditorInput
         public PromptAngleOptions Options { get; }
     }
 
+    public delegate void PromptAngleOptionsEventHandler(object sender, PromptAngleOptionsEventArgs e);
+
     /// <summary>
     /// 角度标志
     /// </summary>

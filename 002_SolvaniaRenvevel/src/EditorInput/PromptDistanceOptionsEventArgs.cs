@@ -26,4 +26,6 @@ namespace Solvania.Renvevel.EditorInput
       private set;
     }
   }
+
+  public delegate void PromptDistanceOptionsEventHandler(object sender, PromptDistanceOptionsEventArgs e);
 }

@@ -24,4 +24,6 @@ namespace Solvania.Renvevel.EditorInput
       private set;
     }
   }
+
+  public delegate void PromptDoubleResultEventHandler(object sender, PromptDoubleResultEventArgs e);
 }

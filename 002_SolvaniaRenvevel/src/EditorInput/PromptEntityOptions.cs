@@ -241,10 +241,10 @@ namespace Solvania.Renvevel.EditorInput
       GcDbObjectId objectId = new GcDbObjectId();
       // If the name does not resolve or the entity cannot be opened, rxClass stays null and the
       // pick is refused.
-      if (pribemex.gcdbGetObjectId(objectId, ent) == GcError.ok)
+      if (pribemex.gcdbGetObjectId(objectId, ent) == GcError.eOk)
       {
         GcDbEntity pEntity = null;
-        if (pribemex.gcdbOpenGcDbEntity(ref pEntity, objectId, GcDb.OpenMode.kForRead) == GcError.ok)
+        if (pribemex.gcdbOpenGcDbEntity(out pEntity, objectId, GcDb.OpenMode.kForRead) == GcError.eOk)
         {
           rxClass = pEntity.isA();
           pLayerId = pEntity.layerId();
@@ -263,8 +263,8 @@ namespace Solvania.Renvevel.EditorInput
       GcDbObject pLayerObj = null;
       // A layer that cannot be opened throws, so a pick with a broken layer reference ends the
       // prompt with an exception rather than a retry.
-      GcError es = pribemex.gcdbOpenGcDbObject(ref pLayerObj, pLayerId, GcDb.OpenMode.kForRead);
-      if (es == GcError.ok)
+      GcError es = pribemex.gcdbOpenGcDbObject(out pLayerObj, pLayerId, GcDb.OpenMode.kForRead);
+      if (es == GcError.eOk)
       {
         pLayer = GcDbLayerTableRecord.cast(pLayerObj);
         bool layerLocked = pLayer.isLocked();
@@ -279,7 +279,7 @@ namespace Solvania.Renvevel.EditorInput
           return false;
       }
       else
-        throw new Solvania.Renvevel.Runtime.Exception(es);
+        throw new Solvania.Renvevel.Runtime.Exception((ErrorStatus)es);
 
 
       if (this.mAllowedClasses.Count > 0)
@@ -355,7 +355,7 @@ namespace Solvania.Renvevel.EditorInput
 
       mValue = Solvania.Renvevel.DatabaseServices.ObjectId.Null;
       mPickPoint = new Solvania.Renvevel.Geometry.Point3d(0, 0, 0);
-      if (es == GcError.ok)
+      if (es == GcError.eOk)
       {
         mValue = new Solvania.Renvevel.DatabaseServices.ObjectId(new IntPtr(id.asOldId()));
         mPickPoint = new Solvania.Renvevel.Geometry.Point3d(pt[0], pt[1], pt[2]);

@@ -54,4 +54,6 @@ namespace Solvania.Renvevel.EditorInput
       private set;
     }
   }
+
+  public delegate void PromptForEntityEndingEventHandler(object sender, PromptForEntityEndingEventArgs e);
 }

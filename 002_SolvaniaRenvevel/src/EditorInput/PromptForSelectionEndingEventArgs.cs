@@ -58,4 +58,6 @@ namespace Solvania.Renvevel.EditorInput
             get { return mpSelection; }
         }
     }
+
+    public delegate void PromptForSelectionEndingEventHandler(object sender, PromptForSelectionEndingEventArgs e);
 }

@@ -25,4 +25,6 @@ namespace Solvania.Renvevel.EditorInput
       private set;
     }
   }
+
+  public delegate void PromptIntegerOptionsEventHandler(object sender, PromptIntegerOptionsEventArgs e);
 }

@@ -174,7 +174,7 @@ namespace Solvania.Renvevel.EditorInput
                                ent, pickPoint, this.UseNonInteractivePickPoint ?
                                1 :
                                0,
-                               xForm, ref contextSel);
+                               xForm, out contextSel);
 
         // If keyword selected, capture the keyword.
         if (returnStatus == pribemex.RTKWORD)

@@ -25,4 +25,6 @@ namespace Solvania.Renvevel.EditorInput
       private set;
     }
   }
+
+  public delegate void PromptNestedEntityResultEventHandler(object sender, PromptNestedEntityResultEventArgs e);
 }

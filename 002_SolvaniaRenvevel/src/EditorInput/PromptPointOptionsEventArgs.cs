@@ -18,4 +18,6 @@ namespace Solvania.Renvevel.EditorInput
 
         public PromptPointOptions Options { get; }
     }
+
+    public delegate void PromptPointOptionsEventHandler(object sender, PromptPointOptionsEventArgs e);
 }

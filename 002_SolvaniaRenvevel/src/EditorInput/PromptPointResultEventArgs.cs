@@ -18,4 +18,6 @@ namespace Solvania.Renvevel.EditorInput
 
         public PromptPointResult Result { get; }
     }
+
+    public delegate void PromptPointResultEventHandler(object sender, PromptPointResultEventArgs e);
 }

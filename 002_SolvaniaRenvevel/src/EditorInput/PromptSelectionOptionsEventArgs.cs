@@ -37,4 +37,6 @@ namespace Solvania.Renvevel.EditorInput
 
         private Point3d[] mPoints;
     }
+
+    public delegate void PromptSelectionOptionsEventHandler(object sender, PromptSelectionOptionsEventArgs e);
 }

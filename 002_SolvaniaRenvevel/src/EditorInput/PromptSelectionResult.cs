@@ -61,7 +61,7 @@ namespace Solvania.Renvevel.EditorInput
                 pribemex.gcedSSName(ss, ix, resId);
                 resbuf unmarshalled = null;
                 // Gets each entry's detailed selection data as a resbuf chain.
-                pribemex.gcedSSNameX(ref unmarshalled, ss, ix);
+                pribemex.gcedSSNameX(out unmarshalled, ss, ix);
                 SelectedObject so = SelectedObject.Create(unmarshalled, null);
                 // The resbuf is released right after SelectedObject.Create has read it.
                 pribemex.gcutRelRb(unmarshalled);

@@ -16,4 +16,6 @@ namespace Solvania.Renvevel.EditorInput
 
         public PromptSelectionResult Result { get; }
     }
+
+    public delegate void PromptSelectionResultEventHandler(object sender, PromptSelectionResultEventArgs e);
 }

@@ -16,4 +16,6 @@ namespace Solvania.Renvevel.EditorInput
 
         public PromptStringOptions Options { get; }
     }
+
+    public delegate void PromptStringOptionsEventHandler(object sender, PromptStringOptionsEventArgs e);
 }

@@ -16,4 +16,6 @@ namespace Solvania.Renvevel.EditorInput
 
         public PromptResult Result { get; }
     }
+
+    public delegate void PromptStringResultEventHandler(object sender, PromptStringResultEventArgs e);
 }

@@ -75,4 +75,6 @@ namespace Solvania.Renvevel.EditorInput
 
         private void Cleanup() => mSelSetService = null;
     }
+
+    public delegate void SelectionAddedEventHandler(object sender, SelectionAddedEventArgs e);
 }

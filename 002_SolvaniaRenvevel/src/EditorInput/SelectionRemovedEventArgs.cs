@@ -51,4 +51,6 @@ namespace Solvania.Renvevel.EditorInput
 
         private void Cleanup() => mSelSetService = null;
     }
+
+    public delegate void SelectionRemovedEventHandler(object sender, SelectionRemovedEventArgs e);
 }

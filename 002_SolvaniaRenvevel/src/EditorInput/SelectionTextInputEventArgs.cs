@@ -53,4 +53,6 @@ namespace Solvania.Renvevel.EditorInput
         public void AddObjects(ObjectId[] ids) => mIds = ids;
         public string Input => mInput;
     }
+
+    public delegate void SelectionTextInputEventHandler(object sender, SelectionTextInputEventArgs e);
 }

@@ -234,6 +234,12 @@ public enum Operation {
 }
 
 namespace GcGiVisualStyleProperties {
+/// <summary>
+/// The native property number; the managed VisualStyleProperty uses the same numbers and is cast
+/// to it.
+/// </summary>
+public enum Property {
+}
 
 
 public enum DisplayShadowType {

@@ -1,4 +1,4 @@
-namespace Gcad {
+using Gcad;
 public class GcDbDictionary : GcDbObject {
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
 
@@ -270,4 +270,3 @@ public class GcDbDictionary : GcDbObject {
 
 }
 
-}

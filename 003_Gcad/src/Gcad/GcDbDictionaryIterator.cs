@@ -1,4 +1,4 @@
-namespace Gcad {
+using Gcad;
 /// <summary>
 /// Walks the entries of a dictionary in native order. Check done() before reading name, id or
 /// object at the current position.
@@ -135,4 +135,3 @@ public class GcDbDictionaryIterator : GcRxObject {
 
 }
 
-}

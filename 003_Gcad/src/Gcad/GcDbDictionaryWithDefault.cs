@@ -1,4 +1,4 @@
-namespace Gcad {
+using Gcad;
 /// <summary>
 /// A dictionary that also holds one default entry id, set and read with setDefaultId and defaultId.
 /// </summary>
@@ -97,4 +97,3 @@ public class GcDbDictionaryWithDefault : GcDbDictionary {
 
 }
 
-}

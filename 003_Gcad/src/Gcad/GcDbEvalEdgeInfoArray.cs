@@ -1,4 +1,3 @@
-namespace Gcad {
 
 /// <summary>
 /// Managed handle for a native array of edge records. An instance either owns the native array,
@@ -276,4 +275,3 @@ public class GcDbEvalEdgeInfoArray : global::System.IDisposable {
 
 }
 
-}

@@ -1,4 +1,3 @@
-namespace Gcad {
 
 /// <summary>
 /// Managed proxy for a native expression node of the evaluation graph. Its ownership flag and
@@ -180,4 +179,3 @@ public class GcDbEvalExpr : GcDbObject {
 
 }
 
-}

@@ -1,4 +1,3 @@
-namespace Gcad {
 
 /// <summary>
 /// Managed handle for a native array of expression pointers. swigCMemOwn decides whether disposing
@@ -278,4 +277,3 @@ public class GcDbEvalExprPtrArray : global::System.IDisposable {
 
 }
 
-}

@@ -1,4 +1,3 @@
-namespace Gcad;
 using System;
 using System.Runtime.InteropServices;
 

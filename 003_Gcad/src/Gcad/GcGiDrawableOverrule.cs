@@ -1,5 +1,3 @@
-namespace Gcad
-{
 
 using System;
 using System.Runtime.InteropServices;
@@ -103,4 +101,3 @@ public class GcGiDrawableOverrule : GcRxOverrule {
 
 }
 
-}

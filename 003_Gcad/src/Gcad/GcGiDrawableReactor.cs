@@ -1,5 +1,3 @@
-namespace Gcad
-{
 
 using System;
 using System.Runtime.InteropServices;
@@ -128,4 +126,3 @@ public class GcGiDrawableReactor : GcRxObject {
 
 }
 
-}

@@ -1,5 +1,3 @@
-namespace Gcad
-{
 
 using System;
 using System.Runtime.InteropServices;
@@ -135,4 +133,3 @@ public class GcGiDrawableTraits : GcGiSubEntityTraits {
 
 }
 
-}

@@ -1,5 +1,3 @@
-namespace Gcad
-{
 
 using System;
 using System.Runtime.InteropServices;
@@ -169,4 +167,3 @@ public class GcGiEdgeData : GcGiParameter {
 
 }
 
-}

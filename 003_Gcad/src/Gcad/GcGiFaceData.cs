@@ -1,5 +1,3 @@
-namespace Gcad
-{
 
 using System;
 using System.Runtime.InteropServices;
@@ -202,4 +200,3 @@ public class GcGiFaceData : GcGiParameter {
 
 }
 
-}

@@ -1,5 +1,3 @@
-namespace Gcad
-{
 
 using System;
 using System.Runtime.InteropServices;
@@ -88,4 +86,3 @@ public class GcGiFill : GcRxObject {
 
 }
 
-}

@@ -1,5 +1,3 @@
-namespace Gcad
-{
 
 using System;
 using System.Runtime.InteropServices;
@@ -76,4 +74,3 @@ public class GcGiGdiDrawObject : GcRxObject {
 
 }
 
-}

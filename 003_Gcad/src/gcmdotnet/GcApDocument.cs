@@ -1,5 +1,3 @@
-namespace gcmdotnet
-{
     using System;
     using System.Runtime.InteropServices;
     
@@ -232,4 +230,3 @@ namespace gcmdotnet
     }
 
   }
-}

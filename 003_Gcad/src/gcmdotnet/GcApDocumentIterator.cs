@@ -1,5 +1,3 @@
-namespace gcmdotnet
-{
     using System;
     using System.Runtime.InteropServices;
     
@@ -89,4 +87,3 @@ namespace gcmdotnet
     }
 
   }
-}

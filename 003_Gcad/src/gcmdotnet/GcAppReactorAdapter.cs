@@ -1,5 +1,3 @@
-namespace gcmdotnet
-{
     using System;
     using System.Runtime.InteropServices;
     
@@ -84,4 +82,3 @@ namespace gcmdotnet
     }
 
   }
-}

@@ -1,5 +1,3 @@
-namespace gcmdotnet
-{
     using System;
     using System.Runtime.InteropServices;
     
@@ -65,4 +63,3 @@ namespace gcmdotnet
     }
 
   }
-}

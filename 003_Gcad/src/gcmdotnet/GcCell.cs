@@ -1,5 +1,3 @@
-namespace gcmdotnet
-{
     using System;
     using System.Runtime.InteropServices;
     
@@ -100,4 +98,3 @@ namespace gcmdotnet
     }
 
   }
-}

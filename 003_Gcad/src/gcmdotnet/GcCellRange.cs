@@ -1,5 +1,3 @@
-namespace gcmdotnet
-{
     using System;
     using System.Runtime.InteropServices;
     
@@ -123,4 +121,3 @@ namespace gcmdotnet
     }
 
   }
-}

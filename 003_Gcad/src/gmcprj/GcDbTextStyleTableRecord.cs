@@ -1,4 +1,3 @@
-namespace gmcprj {
 
 using System;
 using System.Runtime.InteropServices;
@@ -281,5 +280,4 @@ public class GcDbTextStyleTableRecord : GcDbSymbolTableRecord {
       return ret;
     }
   }
-}
 }

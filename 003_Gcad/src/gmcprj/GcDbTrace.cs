@@ -1,4 +1,3 @@
-namespace gmcprj {
 
 using System;
 using System.Runtime.InteropServices;
@@ -154,5 +153,4 @@ public class GcDbTrace : GcDbEntity {
       }
     }
   }
-}
 }

@@ -1,4 +1,3 @@
-namespace gmcprj {
 
 using System;
 using System.Runtime.InteropServices;
@@ -185,5 +184,4 @@ public class GcDbTransactionManager : GcRxObject {
     Gcad.ErrorStatus ret = (Gcad.ErrorStatus)pribemexPINVOKE.GcDbTransactionManager_queueForGraphicsFlush(swigCPtr);
     return ret;
   }
-}
 }

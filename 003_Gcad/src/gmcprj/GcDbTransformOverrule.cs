@@ -1,4 +1,3 @@
-namespace gmcprj {
 
 using System;
 using System.Runtime.InteropServices;
@@ -108,5 +107,4 @@ public class GcDbTransformOverrule : GcRxOverrule {
     bool ret = pribemexPINVOKE.GcDbTransformOverrule_hideMeForDragging(swigCPtr, GcDbEntity.getCPtr(pSubject));
     return ret;
   }
-}
 }

@@ -1,4 +1,3 @@
-namespace gmcs {
 
 using System;
 using System.Runtime.InteropServices;
@@ -386,4 +385,3 @@ public class GcGiRequestScanLines : global::System.IDisposable {
 
 }
 
-}

@@ -1,4 +1,3 @@
-namespace pribemex;
 
 /// <summary>
 /// Holds the drawing-database enumerations plus the group codes and sub-entity types that are

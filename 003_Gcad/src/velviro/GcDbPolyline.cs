@@ -1,4 +1,3 @@
-namespace velviro;
 
 /// <summary>
 /// Wraps a native lightweight polyline. Each instance holds its own handle to the native object,

@@ -1,5 +1,3 @@
-namespace welrazo
-{
     public class GcDbMLeaderStyle : GcDbObject
     {
         /// <summary>
@@ -634,4 +632,3 @@ namespace welrazo
             kAttachmentLinedCenter
         }
     }
-}

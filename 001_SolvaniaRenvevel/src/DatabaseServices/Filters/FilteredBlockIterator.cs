@@ -1,10 +1,11 @@
+using Solvania.Renvevel.Runtime;
 namespace Solvania.Renvevel.DatabaseServices.Filters;
 
 /// <summary>
 /// Wraps a native filtered block iterator; whether disposing deletes the native object follows
 /// AutoDelete.
 /// </summary>
-[Wrapper(nameof(AcDbFilteredBlockIterator))]
+[Wrapper("AcDbFilteredBlockIterator")]
 public sealed class FilteredBlockIterator : DisposableWrapper
 {
     public bool BuffersForComposition
@@ -43,7 +44,7 @@ public sealed class FilteredBlockIterator : DisposableWrapper
     {
         // Check turns a failing native status into an error, so ret is read only after a
         // successful call.
-        Check((int)GetImpObj().accepts(id.GetImpObj(), out bool ret));
+        Interop.Check((int)GetImpObj().accepts(id.GetImpObj(), out bool ret));
         return ret;
     }
 

@@ -1,9 +1,11 @@
+using System;
+using Solvania.Renvevel.Runtime;
 namespace Solvania.Renvevel.DatabaseServices.Filters;
 
 /// <summary>
 /// Base for native indexes; subclasses pick the concrete native type.
 /// </summary>
-[Wrapper(nameof(AcDbIndex))]
+[Wrapper("AcDbIndex")]
 public abstract class Index : DBObject
 {
     public bool IsUptoDate

@@ -1,10 +1,12 @@
+using System;
+using Solvania.Renvevel.Runtime;
 namespace Solvania.Renvevel.DatabaseServices.Filters;
 
 /// <summary>
 /// Per-id data and flags gathered for an index rebuild; owns its native object when AutoDelete is
 /// set.
 /// </summary>
-[Wrapper(nameof(AcDbIndexUpdateData))]
+[Wrapper("AcDbIndexUpdateData")]
 public sealed class IndexUpdateData : DisposableWrapper
 {
     public void AddId(ObjectId id)

@@ -1,9 +1,10 @@
+using Solvania.Renvevel.Runtime;
 namespace Solvania.Renvevel.DatabaseServices.Filters;
 
 /// <summary>
 /// Filter on a set of layer names.
 /// </summary>
-[Wrapper(nameof(AcDbLayerFilter))]
+[Wrapper("AcDbLayerFilter")]
 public class LayerFilter : Filter
 {
     /// <summary>

@@ -1,9 +1,10 @@
+using Solvania.Renvevel.Runtime;
 namespace Solvania.Renvevel.DatabaseServices.Filters;
 
 /// <summary>
 /// Index over layers of a block's entities.
 /// </summary>
-[Wrapper(nameof(AcDbLayerIndex))]
+[Wrapper("AcDbLayerIndex")]
 public class LayerIndex : Index
 {
     public LayerIndex() : this(new GcDbLayerIndex(), true)
@@ -13,7 +14,7 @@ public class LayerIndex : Index
     public void Compute(LayerTable pLT, BlockTableRecord record)
     {
         // A failing native status is raised through Check.
-        Check((int)GetImpObj().compute(pLT.GetImpObj(), record.GetImpObj()));
+        Interop.Check((int)GetImpObj().compute(pLT.GetImpObj(), record.GetImpObj()));
     }
 
     protected internal LayerIndex(nint unmanagedPointer, bool autoDelete) : this(new GcDbLayerIndex(unmanagedPointer, autoDelete), autoDelete)

@@ -1,3 +1,4 @@
+using Solvania.Renvevel.Runtime;
 using Solvania.Renvevel.Geometry;
 
 namespace Solvania.Renvevel.DatabaseServices.Filters;
@@ -69,7 +70,7 @@ public struct SpatialFilterVolume
 /// <summary>
 /// Filter on a clip volume given by a boundary, normal, elevation and front and back clips.
 /// </summary>
-[Wrapper(nameof(AcDbSpatialFilter))]
+[Wrapper("AcDbSpatialFilter")]
 public class SpatialFilter : Filter
 {
     public SpatialFilter() : this(new GcDbSpatialFilter(), true)
@@ -102,9 +103,9 @@ public class SpatialFilter : Filter
         {
             // Empty holders that the native call fills in place before the definition is built.
             Point2dCollection pts = new();
-            Vector3d normal = new();
-            GetImpObj().getDefinition(pts.GetImpObj(), normal.GetImpObj(), out double elevation, out double frontClip, out double backClip, out bool enabled);
-            return new SpatialFilterDefinition(pts, normal, elevation, frontClip, backClip, enabled);
+            LordeLioVector3d normal = new();
+            GetImpObj().getDefinition(pts.GetImpObj(), normal, out double elevation, out double frontClip, out double backClip, out bool enabled);
+            return new SpatialFilterDefinition(pts, new Vector3d(normal), elevation, frontClip, backClip, enabled);
         }
         set
         {
@@ -143,14 +144,14 @@ public class SpatialFilter : Filter
     public SpatialFilterVolume GetVolume()
     {
         // Outputs filled in place by the native call; they are read only after Check passes.
-        Point3d pFromPoint = new();
-        Point3d pToPoint = new();
-        Vector3d pUpDir = new();
-        Vector2d pViewField = new();
+        LordeLioPoint3d pFromPoint = new();
+        LordeLioPoint3d pToPoint = new();
+        LordeLioVector3d pUpDir = new();
+        LordeLioVector2d pViewField = new();
 
-        Check((int)GetImpObj().getVolume(pFromPoint.GetImpObj(), pToPoint.GetImpObj(), pUpDir.GetImpObj(), pViewField.GetImpObj()));
+        Interop.Check((int)GetImpObj().getVolume(pFromPoint, pToPoint, pUpDir, pViewField));
 
-        return new SpatialFilterVolume(pFromPoint, pToPoint, pUpDir, pViewField);
+        return new SpatialFilterVolume(new Point3d(pFromPoint), new Point3d(pToPoint), new Vector3d(pUpDir), new Vector2d(pViewField));
     }
 
     public void SetPerspectiveCamera(Point3d fromPoint)

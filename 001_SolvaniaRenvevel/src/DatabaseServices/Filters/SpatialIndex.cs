@@ -1,9 +1,10 @@
+using Solvania.Renvevel.Runtime;
 namespace Solvania.Renvevel.DatabaseServices.Filters;
 
 /// <summary>
 /// Index over the spatial extents of a block's entities.
 /// </summary>
-[Wrapper(nameof(AcDbSpatialIndex))]
+[Wrapper("AcDbSpatialIndex")]
 public class SpatialIndex : Index
 {
     /// <summary>
