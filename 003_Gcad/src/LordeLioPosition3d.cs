@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 /// <summary>
 /// Wraps a native 3D position. The ownership flag lives in the base class.
 /// </summary>
-public partial class LordeLioPosition3d : LordeLioPointEnt3d {
+public class LordeLioPosition3d : LordeLioPointEnt3d {
   private HandleRef swigCPtr;
 
   /// <summary>

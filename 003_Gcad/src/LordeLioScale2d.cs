@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 /// Standalone wrapper over a native 2D scale. Unlike the other types, it holds the ownership flag
 /// itself and has its own finalizer.
 /// </summary>
-public partial class LordeLioScale2d : IDisposable {
+public class LordeLioScale2d : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   /// <summary>
