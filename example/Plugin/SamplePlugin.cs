@@ -1,0 +1,139 @@
+using Solvania.Renvevel.ApplicationServices;
+using Solvania.Renvevel.EditorInput;
+using Solvania.Renvevel.Geometry;
+using Solvania.Renvevel.Runtime;
+
+namespace Sample.Plugin
+{
+    /// <summary>
+    /// The plug-in's application: the library starts it when the plug-in is NETLOADed and stops it
+    /// when the library unloads.
+    /// </summary>
+    public class SampleApplication : IExtensionApplication
+    {
+        public void Initialize()
+        {
+            Editor.WriteMessage("\nSample plug-in: Initialize (loaded, its commands come next).");
+        }
+
+        public void Terminate()
+        {
+            Editor.WriteMessage("\nSample plug-in: Terminate (unloaded).");
+        }
+
+        internal static Editor Editor
+        {
+            get { return Solvania.Renvevel.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor; }
+        }
+    }
+
+    /// <summary>
+    /// Static commands: registered once, run without an instance.
+    /// </summary>
+    public static class SampleCommands
+    {
+        [CommandMethod("HELLO")]
+        public static void Hello()
+        {
+            SampleApplication.Editor.WriteMessage("\nHello from the sample plug-in.");
+        }
+
+        /// <summary>Asks for a name (spaces allowed); an empty answer is None.</summary>
+        [CommandMethod("GREET")]
+        public static void Greet()
+        {
+            Editor ed = SampleApplication.Editor;
+            PromptStringOptions options = new PromptStringOptions("\nYour name: ");
+            options.AllowSpaces = true;
+            PromptResult result = ed.GetString(options);
+            if (result.Status == PromptStatus.OK)
+                ed.WriteMessage("\nHello, " + result.StringResult + "!");
+            else
+                ed.WriteMessage("\nNo name given (" + result.Status + ").");
+        }
+
+        /// <summary>Adds two integers; a malformed number is Error, an empty answer None.</summary>
+        [CommandMethod("ADD")]
+        public static void Add()
+        {
+            Editor ed = SampleApplication.Editor;
+            PromptIntegerResult first = ed.GetInteger("\nFirst integer: ");
+            if (first.Status != PromptStatus.OK)
+            {
+                ed.WriteMessage("\nADD stopped: " + first.Status + ".");
+                return;
+            }
+            PromptIntegerResult second = ed.GetInteger("\nSecond integer: ");
+            if (second.Status != PromptStatus.OK)
+            {
+                ed.WriteMessage("\nADD stopped: " + second.Status + ".");
+                return;
+            }
+            ed.WriteMessage("\n" + first.Value + " + " + second.Value + " = " + (first.Value + second.Value));
+        }
+
+        /// <summary>Picks two points and reports the distance and the vector between them.</summary>
+        [CommandMethod("DIST")]
+        public static void Dist()
+        {
+            Editor ed = SampleApplication.Editor;
+            PromptPointResult from = ed.GetPoint("\nFirst point: ");
+            if (from.Status != PromptStatus.OK)
+            {
+                ed.WriteMessage("\nDIST stopped: " + from.Status + ".");
+                return;
+            }
+            PromptPointResult to = ed.GetPoint("\nSecond point: ");
+            if (to.Status != PromptStatus.OK)
+            {
+                ed.WriteMessage("\nDIST stopped: " + to.Status + ".");
+                return;
+            }
+            Point3d a = from.Value, b = to.Value;
+            Vector3d delta = b - a;
+            ed.WriteMessage("\nDistance = " + a.DistanceTo(b) + ", delta = (" + delta.X + ", " + delta.Y + ", " + delta.Z + ")");
+        }
+
+        /// <summary>Offers keywords; Enter takes the default one.</summary>
+        [CommandMethod("COLOR")]
+        public static void Color()
+        {
+            Editor ed = SampleApplication.Editor;
+            PromptKeywordOptions options = new PromptKeywordOptions("\nPick a color");
+            options.Keywords.Add("Red");
+            options.Keywords.Add("Green");
+            options.Keywords.Add("Blue");
+            options.Keywords.Default = "Green";
+            PromptResult result = ed.GetKeywords(options);
+            ed.WriteMessage("\nColor: " + result.StringResult + " (" + result.Status + ")");
+        }
+    }
+
+    /// <summary>
+    /// Per-document commands: instance methods, run on the instance of the class that the library
+    /// makes for the active document.
+    /// </summary>
+    public class DocumentCommands
+    {
+        private int m_runs;
+
+        [CommandMethod("COUNT")]
+        public void Count()
+        {
+            m_runs++;
+            SampleApplication.Editor.WriteMessage("\nCOUNT: runs on this instance = " + m_runs);
+        }
+
+        /// <summary>Reads a real number; a malformed one is Error.</summary>
+        [CommandMethod("HALF")]
+        public void Half()
+        {
+            Editor ed = SampleApplication.Editor;
+            PromptDoubleResult result = ed.GetDouble("\nA number: ");
+            if (result.Status == PromptStatus.OK)
+                ed.WriteMessage("\nHalf of " + result.Value + " is " + result.Value / 2);
+            else
+                ed.WriteMessage("\nHALF stopped: " + result.Status + ".");
+        }
+    }
+}
