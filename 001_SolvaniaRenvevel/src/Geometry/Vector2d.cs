@@ -42,8 +42,11 @@ namespace Solvania.Renvevel.Geometry
         {
             get
             {
-                double angle = Math.Atan2(m_y, m_x);
-                return angle < 0.0 ? angle + 2.0 * Math.PI : angle;
+                double angle = m_x == 0.0 && m_y == 0.0 ? 0.0 : Math.Atan2(m_y, m_x);
+                if (angle < 0.0)
+                    angle += 2.0 * Math.PI;
+                // A tiny negative angle plus a full turn rounds to 2π itself.
+                return angle < 2.0 * Math.PI ? angle : 0.0;
             }
         }
 

@@ -8,7 +8,7 @@ namespace Solvania.Renvevel.Runtime
         [SecurityPermission(SecurityAction.LinkDemand, Flags = SecurityPermissionFlag.UnmanagedCode)]
         public static void AttachUnmanagedObject(DisposableWrapper obj, IntPtr unmanagedPointer, bool autoDelete)
         {
-            if (obj != null)
+            if (obj is not null)
                 obj.Attach(unmanagedPointer, autoDelete);
         }
 
@@ -81,14 +81,14 @@ namespace Solvania.Renvevel.Runtime
         [SecurityPermission(SecurityAction.LinkDemand, Flags = SecurityPermissionFlag.UnmanagedCode)]
         public static void DetachUnmanagedObject(DisposableWrapper obj)
         {
-            if (obj != null)
+            if (obj is not null)
                 obj.Detach();
         }
 
         [SecurityPermission(SecurityAction.LinkDemand, Flags = SecurityPermissionFlag.UnmanagedCode)]
         public static void SetAutoDelete(DisposableWrapper obj, Boolean value)
         {
-            if (obj != null)
+            if (obj is not null)
                 obj.AutoDelete = value;
         }
 
