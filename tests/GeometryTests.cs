@@ -74,6 +74,18 @@ namespace SolvaniaRenvevel.Tests
             Assert.AreEqual(0.0, new Vector2d(1, -5.55e-17).Angle);
         }
 
+        // IsEqualTo compares points within the tolerance's EqualPoint, vectors within its EqualVector
+        // (the tolerance lives in the engine, here its stand-in).
+        [TestMethod]
+        public void IsEqualToComparesWithinTheTolerance()
+        {
+            var tolerance = new Tolerance(1e-6, 1e-3);
+            Assert.IsTrue(new Point3d(1, 2, 3).IsEqualTo(new Point3d(1.0005, 2, 3), tolerance));
+            Assert.IsFalse(new Point3d(1, 2, 3).IsEqualTo(new Point3d(1.002, 2, 3), tolerance));
+            Assert.IsFalse(new Vector3d(1, 0, 0).IsEqualTo(new Vector3d(1.0005, 0, 0), tolerance));
+            Assert.IsTrue(new Vector3d(1, 0, 0).IsEqualTo(new Vector3d(1 + 5e-7, 0, 0), tolerance));
+        }
+
         // == compares exactly (IsEqualTo is the tolerant one), and Equals/GetHashCode agree with it.
         [TestMethod]
         public void EqualityOperatorsCompareExactly()

@@ -21,7 +21,7 @@
  *     its prompt; gcedInitGet's flags and keywords hold for the next prompt only; gcedGetVar
  *     reads the few system variables those paths read;
  *   - GcString and resbuf, which those prompts fill, and the geometry values (2d/3d points and
- *     vectors, 3d matrix) as plain structs;
+ *     vectors, 3d matrix, the comparison tolerance) as plain structs;
  *   - the module's constants, which its type initializer reads all at once (values below).
  * Every other engine function (the drawing database and its objects, graphics, plotting, ...) is
  * the real host's: it is not exported here, so a call to it stops at its P/Invoke declaration
@@ -988,6 +988,22 @@ EXPORT double *LordeLioMatrix3d_getPointerAt(matrix3 *m, unsigned row, unsigned 
         return NULL;
     return &m->m[row][column];
 }
+
+/* The tolerance that point and vector comparisons use. */
+typedef struct { double equal_point, equal_vector; } tolerance;
+
+EXPORT tolerance *new_LordeLioTol(void)
+{
+    tolerance *t = malloc(sizeof *t);
+    *t = (tolerance){ 1e-10, 1e-10 };
+    return t;
+}
+
+EXPORT void delete_LordeLioTol(tolerance *t) { free(t); }
+EXPORT double LordeLioTol_equalPoint(const tolerance *t) { return t->equal_point; }
+EXPORT double LordeLioTol_equalVector(const tolerance *t) { return t->equal_vector; }
+EXPORT void LordeLioTol_setEqualPoint(tolerance *t, double v) { t->equal_point = v; }
+EXPORT void LordeLioTol_setEqualVector(tolerance *t, double v) { t->equal_vector = v; }
 
 /* ---------------------------------------------------------------- the module's constants */
 
