@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using Solvania.Renvevel.Geometry;
+using Solvania.Renvevel.Runtime;
 
 namespace SolvaniaRenvevel.Tests
 {
@@ -26,6 +27,21 @@ namespace SolvaniaRenvevel.Tests
             CollectionAssert.AreEqual(values, new Matrix3d(engine).ToArray());
             // Row by row on both sides: the engine's entry (1,2) is the managed seventh value.
             Assert.AreEqual(7.0, Marshal.PtrToStructure<double>(engine.getPointerAt(1, 2)));
+        }
+
+        [TestMethod]
+        public void Converter_TurnsValuesToTextAndBack_AndMalformedTextThrows()
+        {
+            // In the current units: decimal (4 places) and decimal degrees (0 places).
+            Assert.AreEqual("1.5000", Converter.DistanceToString(1.5));
+            Assert.AreEqual(2.25, Converter.StringToDistance("2.25"));
+            Assert.AreEqual("90", Converter.AngleToString(Math.PI / 2));
+            Assert.AreEqual(Math.PI / 2, Converter.StringToAngle("90"), 1e-12);
+            Assert.AreEqual("45.00", Converter.RawAngleToString(Math.PI / 4, AngularUnitFormat.Current, 2));
+            Assert.AreEqual(Math.PI, Converter.StringToRawAngle("180"), 1e-12);
+
+            var ex = Assert.ThrowsExactly<Solvania.Renvevel.Runtime.Exception>(() => Converter.StringToDistance("2,25"));
+            Assert.AreEqual(ErrorStatus.InvalidInput, ex.ErrorStatus);
         }
 
         [TestMethod]

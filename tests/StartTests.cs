@@ -32,13 +32,20 @@ namespace SolvaniaRenvevel.Tests
         [TestMethod]
         public void Prompts_AnswerOk_None_Default_Error_AndCancelAtEndOfInput()
         {
-            string output = RunHost("GREET\nAda Lovelace\nGREET\n\nDIST\n0,0\n3,4,12\nCOLOR\n\nADD\nforty\nHALF\n");
+            string output = RunHost("GREET\nAda Lovelace\nGREET\n\nDIST\n0,0\n3,4,12\nCOLOR\n\nADD\nforty\n" +
+                "ANGLE\n90\nBOX\n0,0\n3,4\n0,3,4\n2\nBOX\n0,0\n3,4\n7\n12\nHALF\n\nHALF\n");
 
             StringAssert.Contains(output, "Hello, Ada Lovelace!");
             StringAssert.Contains(output, "No name given (None).");
             StringAssert.Contains(output, "Distance = 13, delta = (3, 4, 12)");
             StringAssert.Contains(output, "Color: Green (OK)");
             StringAssert.Contains(output, "ADD stopped: Error.");
+            // An angle typed in degrees is in radians; a corner; a distance as a point from the
+            // base point; an integer out of its limits is Error; a real's empty answer, its default.
+            StringAssert.Contains(output, "Angle = 1.5707963267948966 radians = 90 degrees");
+            StringAssert.Contains(output, "2 x box 3 by 4, height 5");
+            StringAssert.Contains(output, "BOX stopped: Error.");
+            StringAssert.Contains(output, "Half of 10 is 5");
             StringAssert.Contains(output, "HALF stopped: Cancel.");
         }
 

@@ -107,6 +107,74 @@ namespace Sample.Plugin
             PromptResult result = ed.GetKeywords(options);
             ed.WriteMessage("\nColor: " + result.StringResult + " (" + result.Status + ")");
         }
+
+        /// <summary>Reads an angle, typed in degrees; its value is in radians.</summary>
+        [CommandMethod("ANGLE")]
+        public static void Angle()
+        {
+            Editor ed = SampleApplication.Editor;
+            PromptDoubleResult result = ed.GetAngle("\nAngle: ");
+            if (result.Status == PromptStatus.OK)
+                ed.WriteMessage("\nAngle = " + result.Value + " radians = " + Converter.AngleToString(result.Value) + " degrees");
+            else
+                ed.WriteMessage("\nANGLE stopped: " + result.Status + ".");
+        }
+
+        /// <summary>
+        /// A box: a corner, the opposite corner, a height measured from the first corner (a number
+        /// or a point), and how many boxes (1 to 9).
+        /// </summary>
+        [CommandMethod("BOX")]
+        public static void Box()
+        {
+            Editor ed = SampleApplication.Editor;
+            PromptPointResult first = ed.GetPoint("\nFirst corner: ");
+            if (Stopped(ed, "BOX", first))
+                return;
+            PromptPointResult other = ed.GetCorner("\nOther corner: ", first.Value);
+            if (Stopped(ed, "BOX", other))
+                return;
+            PromptDistanceOptions heightOptions = new PromptDistanceOptions("\nHeight: ");
+            heightOptions.BasePoint = first.Value;
+            heightOptions.UseBasePoint = true;
+            PromptDoubleResult height = ed.GetDistance(heightOptions);
+            if (Stopped(ed, "BOX", height))
+                return;
+            PromptIntegerOptions countOptions = new PromptIntegerOptions("\nHow many (1-9): ");
+            countOptions.LowerLimit = 1;
+            countOptions.UpperLimit = 9;
+            PromptIntegerResult count = ed.GetInteger(countOptions);
+            if (Stopped(ed, "BOX", count))
+                return;
+            Vector3d size = other.Value - first.Value;
+            ed.WriteMessage("\n" + count.Value + " x box " + size.X + " by " + size.Y + ", height " + height.Value);
+        }
+
+        /// <summary>Lists the documents, then locks the active one while it reads its database.</summary>
+        [CommandMethod("DOCS")]
+        public static void Docs()
+        {
+            DocumentCollection documents = Solvania.Renvevel.ApplicationServices.Core.Application.DocumentManager;
+            Editor ed = SampleApplication.Editor;
+            ed.WriteMessage("\nDocuments: " + documents.Count);
+            foreach (Document document in documents)
+                ed.WriteMessage("\n" + document.Name + (document.IsReadOnly ? " (read-only)" : "") + (document.IsActive ? " (active)" : ""));
+            Document active = documents.MdiActiveDocument;
+            using (active.LockDocument())
+            {
+                ed.WriteMessage("\nLock: " + active.LockMode());
+                ed.WriteMessage("\nIts database belongs to " + documents.GetDocument(active.Database).Name);
+            }
+            ed.WriteMessage("\nLock after: " + active.LockMode());
+        }
+
+        static bool Stopped(Editor ed, string command, PromptResult result)
+        {
+            if (result.Status == PromptStatus.OK)
+                return false;
+            ed.WriteMessage("\n" + command + " stopped: " + result.Status + ".");
+            return true;
+        }
     }
 
     /// <summary>
@@ -124,12 +192,15 @@ namespace Sample.Plugin
             SampleApplication.Editor.WriteMessage("\nCOUNT: runs on this instance = " + m_runs);
         }
 
-        /// <summary>Reads a real number; a malformed one is Error.</summary>
+        /// <summary>Reads a real number; Enter takes the default, a malformed one is Error.</summary>
         [CommandMethod("HALF")]
         public void Half()
         {
             Editor ed = SampleApplication.Editor;
-            PromptDoubleResult result = ed.GetDouble("\nA number: ");
+            PromptDoubleOptions options = new PromptDoubleOptions("\nA number");
+            options.DefaultValue = 10;
+            options.UseDefaultValue = true;
+            PromptDoubleResult result = ed.GetDouble(options);
             if (result.Status == PromptStatus.OK)
                 ed.WriteMessage("\nHalf of " + result.Value + " is " + result.Value / 2);
             else

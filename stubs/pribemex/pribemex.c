@@ -8,18 +8,23 @@
  *   - the exception callback the P/Invoke class registers (argument errors go back through it);
  *   - the runtime classes that rxInit creates, desc returns and deleteGcRxClass removes;
  *   - one document manager with one document (its database opaque), opened when first asked
- *     for; the document-manager reactors (told "document created") and the editor reactors (told
- *     "command will start" / "command ended") added to it;
+ *     for: its count and an iterator over it, its file name (a new drawing's), read-only false,
+ *     lock and unlock (nested; the lock mode is the last lock's), the document of its database;
+ *     the document-manager reactors (told "document created") and the editor reactors (told
+ *     "command will start" / "command ended" / "unknown command") added to it;
+ *   - getObjectType for the engine's objects that have a managed class: the database;
  *   - the command table (addCommand / removeCommand) and sendStringToExecute, which splits its
  *     text into command names and runs each (names compared without regard to case);
- *   - the command line: gcedPrompt writes to standard output; the get-string, -integer, -real,
- *     -point and -keyword prompts print their prompt and read ONE line of standard input
- *     unbuffered (read(2) byte by byte up to the newline, so the host's own command loop, which
- *     reads stdin the same way, loses no line), answering RTNORM, RTNONE for an empty line, RTCAN
- *     at end of input, RTERROR for input that is no number / no keyword, RTKWORD for a keyword
- *     typed at a number or point prompt; input that is not typed at a terminal is echoed after
- *     its prompt; gcedInitGet's flags and keywords hold for the next prompt only; gcedGetVar
- *     reads the few system variables those paths read;
+ *   - the command line: gcedPrompt writes to standard output; the get-string, -integer (also in
+ *     a range), -real, -distance, -angle, -point, -corner and -keyword prompts print their prompt
+ *     and read ONE line of standard input unbuffered (read(2) byte by byte up to the newline, so
+ *     the host's own command loop, which reads stdin the same way, loses no line), answering
+ *     RTNORM, RTNONE for an empty line, RTCAN at end of input, RTERROR for input that is no
+ *     number / no keyword / out of range, RTKWORD for a keyword typed at a number or point
+ *     prompt; input that is not typed at a terminal is echoed after its prompt; gcedInitGet's
+ *     flags and keywords hold for the next prompt only; gcedGetVar reads the few system
+ *     variables those paths read;
+ *   - the unit conversions between values and text, in decimal units and decimal degrees;
  *   - GcString and resbuf, which those prompts fill, and the geometry values (2d/3d points and
  *     vectors, 3d matrix, the comparison tolerance) as plain structs;
  *   - the module's constants, which its type initializer reads all at once (values below).
@@ -36,6 +41,7 @@
 #include <math.h>
 #include <pthread.h>
 #include <stdint.h>
+#include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 #include <uchar.h>
@@ -190,6 +196,7 @@ static int null_arg(const void *p, const char16_t *message)
 UPCAST(GcRxClass)
 UPCAST(GcApDocManager)
 UPCAST(GcApDocument)
+UPCAST(GcApDocumentIterator)
 UPCAST(GcApDocManagerReactor)
 UPCAST(GcDocManagerReactorAdapter)
 UPCAST(GcRxEventReactor)
@@ -311,10 +318,10 @@ static void list_remove(reactor_list *l, reactor *r)
     pthread_mutex_unlock(&g_lock);
 }
 
-/* Calls slot `which` of every reactor in the list with one pointer argument. The list is copied
-   first and each reactor is looked up again before its call, so a callback may add or remove
-   reactors. */
-static void list_fire(reactor_list *l, int which, const void *arg)
+/* Calls slot `which` of every reactor in the list with two pointer arguments (a callback that
+   takes one ignores the second). The list is copied first and each reactor is looked up again
+   before its call, so a callback may add or remove reactors. */
+static void list_fire(reactor_list *l, int which, const void *arg, const void *arg2)
 {
     pthread_mutex_lock(&g_lock);
     size_t n = l->count;
@@ -322,14 +329,14 @@ static void list_fire(reactor_list *l, int which, const void *arg)
     memcpy(copy, l->items, n * sizeof *copy);
     pthread_mutex_unlock(&g_lock);
     for (size_t i = 0; i < n; i++) {
-        void (*fn)(const void *) = NULL;
+        void (*fn)(const void *, const void *) = NULL;
         pthread_mutex_lock(&g_lock);
         for (size_t j = 0; j < l->count; j++)
             if (l->items[j] == copy[i])
-                fn = (void (*)(const void *))copy[i]->slot[which];
+                fn = (void (*)(const void *, const void *))copy[i]->slot[which];
         pthread_mutex_unlock(&g_lock);
         if (fn)
-            fn(arg);
+            fn(arg, arg2);
     }
     free(copy);
 }
@@ -396,8 +403,16 @@ EXPORT void GcCxxAdapter_removeGcEditorReactor(reactor *r)
 /* ---------------------------------------------------------------- documents */
 
 typedef struct database { int opaque; } database;
-typedef struct document { database *db; } document;
+/* A document keeps its lock modes as a stack: a lock pushes its mode, an unlock pops it. */
+typedef struct document {
+    database *db;
+    int *locks;
+    size_t lock_count, lock_size;
+} document;
 typedef struct doc_manager { int opaque; } doc_manager;
+typedef struct doc_iterator { document *doc; } doc_iterator;
+
+enum { kNone = 0 }; /* the lock mode of a document that nothing has locked */
 
 static doc_manager g_doc_manager;
 static document *g_document;
@@ -418,13 +433,90 @@ static document *the_document(void)
     document *doc = g_document;
     pthread_mutex_unlock(&g_lock);
     if (opened)
-        list_fire(&g_docmgr_reactors, DM_CREATED, doc);
+        list_fire(&g_docmgr_reactors, DM_CREATED, doc, NULL);
     return doc;
 }
 
 EXPORT document *GcApDocManager_curDocument(doc_manager *mgr) { (void)mgr; return the_document(); }
 EXPORT document *GcApDocManager_mdiActiveDocument(doc_manager *mgr) { (void)mgr; return the_document(); }
 EXPORT database *GcApDocument_database(document *doc) { return doc ? doc->db : NULL; }
+EXPORT int GcApDocManager_documentCount(doc_manager *mgr) { (void)mgr; return the_document() ? 1 : 0; }
+
+/* A new drawing's name, as the host gives one before the drawing is first saved. */
+EXPORT char16_t *GcApDocument_fileName(document *doc) { return doc ? u16dup(u"Drawing1.dwg") : NULL; }
+EXPORT int GcApDocument_isReadOnly(document *doc) { (void)doc; return 0; }
+
+/* The document of a database: the one document when the database is its own. */
+EXPORT document *GcApDocManager_document(doc_manager *mgr, database *db)
+{
+    (void)mgr;
+    document *doc = the_document();
+    return db && db == doc->db ? doc : NULL;
+}
+
+/* An iterator starts at the one document; one step passes it. */
+EXPORT doc_iterator *GcApDocManager_newGcApDocumentIterator(doc_manager *mgr)
+{
+    (void)mgr;
+    doc_iterator *it = malloc(sizeof *it);
+    it->doc = the_document();
+    return it;
+}
+
+EXPORT void delete_GcApDocumentIterator(doc_iterator *it) { free(it); }
+EXPORT int GcApDocumentIterator_done(doc_iterator *it) { return !it || !it->doc; }
+EXPORT void GcApDocumentIterator_step(doc_iterator *it) { if (it) it->doc = NULL; }
+EXPORT document *GcApDocumentIterator_document(doc_iterator *it) { return it ? it->doc : NULL; }
+
+/* Locks nest: the mode of the last lock holds until its unlock, then the one before it again. */
+EXPORT int GcApDocManager_lockDocument__SWIG_0(doc_manager *mgr, document *doc, int mode,
+                                               const char16_t *global, const char16_t *local,
+                                               int promptIfFails)
+{
+    (void)mgr;
+    (void)global;
+    (void)local;
+    (void)promptIfFails;
+    if (!doc)
+        return eNullPtr;
+    if (doc != the_document())
+        return eInvalidInput;
+    pthread_mutex_lock(&g_lock);
+    if (doc->lock_count == doc->lock_size) {
+        doc->lock_size = doc->lock_size ? doc->lock_size * 2 : 8;
+        doc->locks = realloc(doc->locks, doc->lock_size * sizeof *doc->locks);
+    }
+    doc->locks[doc->lock_count++] = mode;
+    pthread_mutex_unlock(&g_lock);
+    return eOk;
+}
+
+EXPORT int GcApDocManager_unlockDocument(doc_manager *mgr, document *doc)
+{
+    (void)mgr;
+    int status = eInvalidInput;
+    if (!doc)
+        return eNullPtr;
+    pthread_mutex_lock(&g_lock);
+    if (doc == g_document && doc->lock_count > 0) {
+        doc->lock_count--;
+        status = eOk;
+    }
+    pthread_mutex_unlock(&g_lock);
+    return status;
+}
+
+/* One caller holds every lock here, so the locks of this caller are all the locks. */
+EXPORT int GcApDocument_lockMode__SWIG_0(document *doc, int includeMyLocks)
+{
+    (void)includeMyLocks;
+    int mode = kNone;
+    pthread_mutex_lock(&g_lock);
+    if (doc && doc->lock_count > 0)
+        mode = doc->locks[doc->lock_count - 1];
+    pthread_mutex_unlock(&g_lock);
+    return mode;
+}
 
 EXPORT void GcApDocManager_addReactor(doc_manager *mgr, reactor *r)
 {
@@ -489,7 +581,8 @@ EXPORT int GcCxxAdapter_removeCommand(const char16_t *group, const char16_t *glo
 }
 
 /* Runs the command named by the n units at name: the editor reactors are told it will start,
-   its entry point runs, and they are told it ended. An unknown name gets a line saying so. */
+   its entry point runs, and they are told it ended. An unknown name gets a line saying so, and
+   the editor reactors are told of it. */
 static void run_command(const char16_t *name, size_t n, int echo)
 {
     char16_t *text = u16ndup(name, n), *global = NULL;
@@ -507,13 +600,14 @@ static void run_command(const char16_t *name, size_t n, int echo)
     }
     pthread_mutex_unlock(&g_lock);
     if (entry) {
-        list_fire(&g_editor_reactors, ED_COMMAND_WILL_START, global);
+        list_fire(&g_editor_reactors, ED_COMMAND_WILL_START, global, NULL);
         entry();
-        list_fire(&g_editor_reactors, ED_COMMAND_ENDED, global);
+        list_fire(&g_editor_reactors, ED_COMMAND_ENDED, global, NULL);
     } else {
         out8("\nUnknown command \"");
         out16(text);
         out8("\".");
+        list_fire(&g_editor_reactors, ED_UNKNOWN_COMMAND, text, NULL);
     }
     free(global);
     free(text);
@@ -580,6 +674,26 @@ EXPORT char16_t *GcString_kwszPtr(gc_string *s)
     return s ? u16dup(s->text) : NULL;
 }
 
+/* ---------------------------------------------------------------- object types */
+
+/* The managed class that wraps a native object, named by its assembly and its full class name. */
+typedef struct object_type { gc_string assembly_name, class_name; } object_type;
+
+static object_type g_database_type = { { u"SolvaniaRenvevel" },
+                                       { u"Solvania.Renvevel.DatabaseServices.Database" } };
+
+/* Answers for the engine's own objects that have a managed class: the document's database. */
+EXPORT object_type *GcCxxAdapter_getObjectType(void *obj)
+{
+    pthread_mutex_lock(&g_lock);
+    object_type *type = obj && g_document && obj == g_document->db ? &g_database_type : NULL;
+    pthread_mutex_unlock(&g_lock);
+    return type;
+}
+
+EXPORT gc_string *DaltaNiaObjectType_assemblyName_get(object_type *t) { return t ? &t->assembly_name : NULL; }
+EXPORT gc_string *DaltaNiaObjectType_className_get(object_type *t) { return t ? &t->class_name : NULL; }
+
 typedef union gds_u_val {
     double rreal;
     double rpoint[3];
@@ -614,11 +728,20 @@ EXPORT char16_t *GcWStringHelper_ConvertGCHARToString(const char16_t *text)
     return u16dup(text);
 }
 
-/* The system variables the prompts read: ERRNO (no error recorded), LUNITS (2, decimal units)
-   and LUPREC (4 decimal places). */
+/* The system variables the prompts and the unit conversions read: ERRNO (no error recorded),
+   LUNITS (2, decimal units), LUPREC (4 decimal places), AUNITS (0, decimal degrees) and AUPREC
+   (0 decimal places). */
 static const struct { const char16_t *name; short value; } g_sysvars[] = {
-    { u"ERRNO", 0 }, { u"LUNITS", 2 }, { u"LUPREC", 4 },
+    { u"ERRNO", 0 }, { u"LUNITS", 2 }, { u"LUPREC", 4 }, { u"AUNITS", 0 }, { u"AUPREC", 0 },
 };
+
+static short sysvar(const char16_t *name)
+{
+    for (size_t i = 0; i < sizeof g_sysvars / sizeof *g_sysvars; i++)
+        if (u16ieq(g_sysvars[i].name, name, -1))
+            return g_sysvars[i].value;
+    return 0;
+}
 
 EXPORT int gcedGetVar(const char16_t *name, resbuf *result)
 {
@@ -816,7 +939,8 @@ EXPORT int gcedGetKword(const char16_t *prompt, gc_string *result)
     return done(RTNORM, line);
 }
 
-EXPORT int gcedGetInt(const char16_t *prompt, int *result)
+/* Reads an integer in [lower, upper]; a number outside the range answers as malformed input. */
+static int prompt_int(const char16_t *prompt, long lower, long upper, int *result)
 {
     char *line = read_line(prompt), *input, *end;
     if (!line)
@@ -825,7 +949,9 @@ EXPORT int gcedGetInt(const char16_t *prompt, int *result)
     if (!*input)
         return done(RTNONE, line);
     long value = strtol(input, &end, 10);
-    if (end != input && *end == 0 && value >= INT32_MIN && value <= INT32_MAX) {
+    if (end != input && *end == 0) {
+        if (value < lower || value > upper)
+            return done(RTERROR, line);
         if (result)
             *result = (int)value;
         return done(RTNORM, line);
@@ -833,10 +959,44 @@ EXPORT int gcedGetInt(const char16_t *prompt, int *result)
     return done(keyword_or_error(input), line);
 }
 
-EXPORT int gcedGetReal(const char16_t *prompt, double *result)
+EXPORT int gcedGetInt(const char16_t *prompt, int *result)
+{
+    return prompt_int(prompt, INT32_MIN, INT32_MAX, result);
+}
+
+EXPORT int GcCxxAdapter_getIntInRange(const char16_t *prompt, int lower, int upper, int *result)
+{
+    return prompt_int(prompt, lower, upper, result);
+}
+
+/* Parses a point typed as x,y or x,y,z (z is 0 when left out); returns 1 on success. */
+static int parse_point(const char *input, double xyz[3])
+{
+    char *copy = strdup(input), *part = copy, *comma;
+    int n = 0, ok = 1;
+    xyz[0] = xyz[1] = xyz[2] = 0;
+    for (;;) {
+        comma = strchr(part, ',');
+        if (comma)
+            *comma = 0;
+        if (n == 3 || !parse_real(part, &xyz[n++])) {
+            ok = 0;
+            break;
+        }
+        if (!comma)
+            break;
+        part = comma + 1;
+    }
+    free(copy);
+    return ok && n >= 2;
+}
+
+/* Reads a number, or, where a base point is given, a point whose distance from the base point
+   stands for the number (a point typed with no base point is malformed input). */
+static int prompt_real(const double *base, const char16_t *prompt, double *result)
 {
     char *line = read_line(prompt), *input;
-    double value;
+    double value, xyz[3];
     if (!line)
         return done(RTCAN, NULL);
     input = trim(line);
@@ -847,39 +1007,69 @@ EXPORT int gcedGetReal(const char16_t *prompt, double *result)
             *result = value;
         return done(RTNORM, line);
     }
+    if (strchr(input, ',')) {
+        if (!base || !parse_point(input, xyz))
+            return done(RTERROR, line);
+        if (result)
+            *result = hypot(hypot(xyz[0] - base[0], xyz[1] - base[1]), xyz[2] - base[2]);
+        return done(RTNORM, line);
+    }
     return done(keyword_or_error(input), line);
 }
 
-/* A point is typed as x,y or x,y,z (z is 0 when left out). The base point only anchors the
-   rubber band in the host's graphics, which the command line has not. */
-EXPORT int gcedGetPoint(const double *base, const char16_t *prompt, double *result)
+EXPORT int gcedGetReal(const char16_t *prompt, double *result)
+{
+    return prompt_real(NULL, prompt, result);
+}
+
+EXPORT int gcedGetDist(const double *base, const char16_t *prompt, double *result)
+{
+    return prompt_real(base, prompt, result);
+}
+
+/* An angle is typed in the current angular units, decimal degrees (AUNITS 0), and comes back in
+   radians. */
+EXPORT int gcedGetAngle(const double *base, const char16_t *prompt, double *result)
 {
     (void)base;
+    double degrees;
+    int status = prompt_real(NULL, prompt, &degrees);
+    if (status == RTNORM && result)
+        *result = degrees * M_PI / 180;
+    return status;
+}
+
+/* A point is typed as x,y or x,y,z. The base point only anchors the rubber band (or, for a
+   corner, the rectangle) in the host's graphics, which the command line has not. */
+static int prompt_point(const char16_t *prompt, double *result)
+{
     char *line = read_line(prompt), *input;
-    double xyz[3] = { 0, 0, 0 };
-    int n = 0;
+    double xyz[3];
     if (!line)
         return done(RTCAN, NULL);
     input = trim(line);
     if (!*input)
         return done(RTNONE, line);
-    for (char *part = input, *comma; n < 4 && part; part = comma ? comma + 1 : NULL) {
-        comma = strchr(part, ',');
-        if (comma)
-            *comma = 0;
-        if (n == 3 || !parse_real(part, &xyz[n++])) {
-            n = 0;
-            break;
-        }
-    }
-    if (n >= 2) {
+    if (parse_point(input, xyz)) {
         if (result)
             memcpy(result, xyz, sizeof xyz);
         return done(RTNORM, line);
     }
-    if (strchr(input, ',')) /* the commas were cut, so look up the text as typed */
+    if (strchr(input, ','))
         return done(RTERROR, line);
     return done(keyword_or_error(input), line);
+}
+
+EXPORT int gcedGetPoint(const double *base, const char16_t *prompt, double *result)
+{
+    (void)base;
+    return prompt_point(prompt, result);
+}
+
+EXPORT int gcedGetCorner(const double *base, const char16_t *prompt, double *result)
+{
+    (void)base;
+    return prompt_point(prompt, result);
 }
 
 EXPORT int gcedGetInput(gc_string *result)
@@ -890,6 +1080,92 @@ EXPORT int gcedGetInput(gc_string *result)
         return RTERROR;
     string_set(result, g_last_input);
     return RTNORM;
+}
+
+/* ---------------------------------------------------------------- unit conversions */
+
+/* The units served: decimal distances (LUNITS 2) and decimal degrees (AUNITS 0). A unit of -1
+   means the current one and a precision of -1 the current precision. The angle base is east and
+   angles run counterclockwise, so a raw angle and an angle convert alike. Text that is no number
+   gives RTERROR, another unit code eInvalidInput. */
+enum { DECIMAL_UNITS = 2, DECIMAL_DEGREES = 0 };
+
+static int format_value(double value, int unit, int prec, int served, const char16_t *unit_var,
+                        const char16_t *prec_var, gc_string *result)
+{
+    char text[400];
+    if (null_arg(result, u"GcString & type is null"))
+        return 0;
+    if (unit == -1)
+        unit = sysvar(unit_var);
+    if (prec == -1)
+        prec = sysvar(prec_var);
+    if (unit != served || prec < 0 || prec > 8)
+        return eInvalidInput;
+    locale_t old = uselocale(c_locale());
+    snprintf(text, sizeof text, "%.*f", prec, value);
+    uselocale(old);
+    char16_t *u = from_utf8(text);
+    string_set(result, u);
+    free(u);
+    return RTNORM;
+}
+
+static int parse_value(const char16_t *text, int unit, int served, const char16_t *unit_var,
+                       double *result)
+{
+    if (unit == -1)
+        unit = sysvar(unit_var);
+    if (unit != served)
+        return eInvalidInput;
+    char *s = to_utf8(text);
+    double value;
+    int ok = parse_real(s, &value);
+    free(s);
+    if (!ok)
+        return RTERROR;
+    if (result)
+        *result = value;
+    return RTNORM;
+}
+
+EXPORT int GcCxxAdapter_gcdbRToSEx(double value, int unit, int prec, gc_string *result,
+                                   unsigned length)
+{
+    (void)length; /* the GcString grows to the text */
+    return format_value(value, unit, prec, DECIMAL_UNITS, u"LUNITS", u"LUPREC", result);
+}
+
+EXPORT int GcCxxAdapter_gcdbAngToSEx(double value, int unit, int prec, gc_string *result)
+{
+    return format_value(value * 180 / M_PI, unit, prec, DECIMAL_DEGREES, u"AUNITS", u"AUPREC",
+                        result);
+}
+
+EXPORT int GcCxxAdapter_gcdbRawAngToSEx(double value, int unit, int prec, gc_string *result,
+                                        unsigned length)
+{
+    (void)length;
+    return GcCxxAdapter_gcdbAngToSEx(value, unit, prec, result);
+}
+
+EXPORT int gcdbDisToF(const char16_t *text, int unit, double *result)
+{
+    return parse_value(text, unit, DECIMAL_UNITS, u"LUNITS", result);
+}
+
+EXPORT int gcdbAngToF(const char16_t *text, int unit, double *result)
+{
+    double degrees;
+    int status = parse_value(text, unit, DECIMAL_DEGREES, u"AUNITS", &degrees);
+    if (status == RTNORM && result)
+        *result = degrees * M_PI / 180;
+    return status;
+}
+
+EXPORT int gcdbRawAngToF(const char16_t *text, int unit, double *result)
+{
+    return gcdbAngToF(text, unit, result);
 }
 
 /* ---------------------------------------------------------------- geometry values */

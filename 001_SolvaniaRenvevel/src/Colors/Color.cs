@@ -551,7 +551,9 @@ public sealed class Color : DisposableWrapper, IComparable, ICloneable
   /// <param name="eclr">The EntityColor to return from.</param>
   public static Color FromEntityColor(EntityColor eclr)
   {
-     return null;
+      var c = new Color();
+      Interop.Check((int)c.GetImpObj().setColor(eclr.GetImpObj().color()));
+      return c;
   }
 
   /// <summary>
@@ -562,7 +564,9 @@ public sealed class Color : DisposableWrapper, IComparable, ICloneable
   public static Color FromNames(string colorName,
                                 string bookName)
   {
-      return null;
+      var c = new Color();
+      c.SetNames(colorName, bookName);
+      return c;
   }
 
   /// <summary>

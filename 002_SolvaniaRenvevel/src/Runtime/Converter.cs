@@ -21,7 +21,9 @@ namespace Solvania.Renvevel.Runtime
 
         public static string AngleToString(double value, AngularUnitFormat units, int precision)
         {
-            return null;
+            GcString text = new GcString();
+            Interop.CheckAds(GcCxxAdapter.gcdbAngToSEx(value, (int)units, precision, text));
+            return text.kwszPtr();
         }
 
         public static string DistanceToString(double value)
@@ -32,7 +34,9 @@ namespace Solvania.Renvevel.Runtime
         public static string DistanceToString(
             double value, DistanceUnitFormat units, int precision)
         {
-            return null;
+            GcString text = new GcString();
+            Interop.CheckAds(GcCxxAdapter.gcdbRToSEx(value, (int)units, precision, text, 64u));
+            return text.kwszPtr();
         }
 
         public static string RawAngleToString(double value)
@@ -42,7 +46,9 @@ namespace Solvania.Renvevel.Runtime
 
         public static string RawAngleToString(double value, AngularUnitFormat units, int precision)
         {
-            return string.Empty;
+            GcString text = new GcString();
+            Interop.CheckAds(GcCxxAdapter.gcdbRawAngToSEx(value, (int)units, precision, text, 64u));
+            return text.kwszPtr();
         }
 
         /// <summary>
@@ -55,7 +61,9 @@ namespace Solvania.Renvevel.Runtime
 
         public static double StringToAngle(string value, AngularUnitFormat units)
         {
-            return 0.0;
+            double result = 0.0;
+            Interop.CheckAds(pribemex.gcdbAngToF(value, (int)units, ref result));
+            return result;
         }
 
         public static double StringToDistance(string value)
@@ -65,7 +73,9 @@ namespace Solvania.Renvevel.Runtime
 
         public static double StringToDistance(string value, DistanceUnitFormat units)
         {
-            return 0.0;
+            double result = 0.0;
+            Interop.CheckAds(pribemex.gcdbDisToF(value, (int)units, ref result));
+            return result;
         }
 
         public static double StringToRawAngle(string value)
@@ -75,7 +85,9 @@ namespace Solvania.Renvevel.Runtime
 
         public static double StringToRawAngle(string value, AngularUnitFormat units)
         {
-            return 0.0;
+            double result = 0.0;
+            Interop.CheckAds(pribemex.gcdbRawAngToF(value, (int)units, ref result));
+            return result;
         }
     }
 }
