@@ -23,6 +23,7 @@ namespace SolvaniaRenvevel.Tests
                 Assert.AreEqual(1, documents.Count);
                 Assert.IsTrue(documents.Cast<Document>().Single().IsActive);
                 Assert.AreSame(active, documents.GetDocument(active.Database));
+                Assert.IsNull(documents.GetDocument(null));
 
                 using (active.LockDocument(DocumentLockMode.Read, "TEST", "TEST", false))
                 {

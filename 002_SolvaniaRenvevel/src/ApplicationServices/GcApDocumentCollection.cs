@@ -332,7 +332,9 @@ namespace Solvania.Renvevel.ApplicationServices
 		{
 			// Each call gets its own native iterator, and the enumerator is built with ownership
 			// of it, so disposing the enumerator releases it.
-			return new DocumentCollectionEnumerator(GetImpObj().newGcApDocumentIterator());
+			GcApDocumentIterator gcIterator = GetImpObj().newGcApDocumentIterator();
+			gcIterator.setIsCMemOwn(true);
+			return new DocumentCollectionEnumerator(gcIterator);
         }
         
         #endregion
