@@ -735,26 +735,23 @@ static const struct { const char16_t *name; short value; } g_sysvars[] = {
     { u"ERRNO", 0 }, { u"LUNITS", 2 }, { u"LUPREC", 4 }, { u"AUNITS", 0 }, { u"AUPREC", 0 },
 };
 
-static short sysvar(const char16_t *name)
+/* The value of the named system variable, NULL for a name not served here. */
+static const short *sysvar(const char16_t *name)
 {
     for (size_t i = 0; i < sizeof g_sysvars / sizeof *g_sysvars; i++)
         if (u16ieq(g_sysvars[i].name, name, -1))
-            return g_sysvars[i].value;
-    return 0;
+            return &g_sysvars[i].value;
+    return NULL;
 }
 
 EXPORT int gcedGetVar(const char16_t *name, resbuf *result)
 {
-    if (!result)
+    const short *value = sysvar(name);
+    if (!result || !value)
         return RTERROR;
-    for (size_t i = 0; i < sizeof g_sysvars / sizeof *g_sysvars; i++) {
-        if (u16ieq(g_sysvars[i].name, name, -1)) {
-            result->restype = RTSHORT;
-            result->resval.rint = g_sysvars[i].value;
-            return RTNORM;
-        }
-    }
-    return RTERROR;
+    result->restype = RTSHORT;
+    result->resval.rint = *value;
+    return RTNORM;
 }
 
 static int g_initget_flags;
@@ -875,6 +872,19 @@ static int done(int status, char *line)
     return status;
 }
 
+/* Reads the answer to a prompt into *line, trimmed into *input. Returns 0 when there is one;
+   else the prompt has ended with RTCAN (end of input) or RTNONE (an empty line). */
+static int read_answer(const char16_t *prompt, char **line, char **input)
+{
+    *line = read_line(prompt);
+    if (!*line)
+        return done(RTCAN, NULL);
+    *input = trim(*line);
+    if (!**input)
+        return done(RTNONE, *line);
+    return 0;
+}
+
 /* A keyword typed at a number or point prompt: it is kept for gcedGetInput. */
 static int keyword_or_error(const char *input)
 {
@@ -924,12 +934,10 @@ EXPORT int gcedGetKword(const char16_t *prompt, gc_string *result)
 {
     if (null_arg(result, u"GcString & type is null"))
         return 0;
-    char *line = read_line(prompt);
-    if (!line)
-        return done(RTCAN, NULL);
-    char *input = trim(line);
-    if (!*input)
-        return done(RTNONE, line);
+    char *line, *input;
+    int status = read_answer(prompt, &line, &input);
+    if (status)
+        return status;
     char16_t *kw = match_keyword(input);
     if (!kw)
         return done(RTERROR, line);
@@ -942,12 +950,10 @@ EXPORT int gcedGetKword(const char16_t *prompt, gc_string *result)
 /* Reads an integer in [lower, upper]; a number outside the range answers as malformed input. */
 static int prompt_int(const char16_t *prompt, long lower, long upper, int *result)
 {
-    char *line = read_line(prompt), *input, *end;
-    if (!line)
-        return done(RTCAN, NULL);
-    input = trim(line);
-    if (!*input)
-        return done(RTNONE, line);
+    char *line, *input, *end;
+    int status = read_answer(prompt, &line, &input);
+    if (status)
+        return status;
     long value = strtol(input, &end, 10);
     if (end != input && *end == 0) {
         if (value < lower || value > upper)
@@ -995,13 +1001,11 @@ static int parse_point(const char *input, double xyz[3])
    stands for the number (a point typed with no base point is malformed input). */
 static int prompt_real(const double *base, const char16_t *prompt, double *result)
 {
-    char *line = read_line(prompt), *input;
+    char *line, *input;
     double value, xyz[3];
-    if (!line)
-        return done(RTCAN, NULL);
-    input = trim(line);
-    if (!*input)
-        return done(RTNONE, line);
+    int status = read_answer(prompt, &line, &input);
+    if (status)
+        return status;
     if (parse_real(input, &value)) {
         if (result)
             *result = value;
@@ -1043,13 +1047,11 @@ EXPORT int gcedGetAngle(const double *base, const char16_t *prompt, double *resu
    corner, the rectangle) in the host's graphics, which the command line has not. */
 static int prompt_point(const char16_t *prompt, double *result)
 {
-    char *line = read_line(prompt), *input;
+    char *line, *input;
     double xyz[3];
-    if (!line)
-        return done(RTCAN, NULL);
-    input = trim(line);
-    if (!*input)
-        return done(RTNONE, line);
+    int status = read_answer(prompt, &line, &input);
+    if (status)
+        return status;
     if (parse_point(input, xyz)) {
         if (result)
             memcpy(result, xyz, sizeof xyz);
@@ -1097,9 +1099,9 @@ static int format_value(double value, int unit, int prec, int served, const char
     if (null_arg(result, u"GcString & type is null"))
         return 0;
     if (unit == -1)
-        unit = sysvar(unit_var);
+        unit = *sysvar(unit_var);
     if (prec == -1)
-        prec = sysvar(prec_var);
+        prec = *sysvar(prec_var);
     if (unit != served || prec < 0 || prec > 8)
         return eInvalidInput;
     locale_t old = uselocale(c_locale());
@@ -1115,7 +1117,7 @@ static int parse_value(const char16_t *text, int unit, int served, const char16_
                        double *result)
 {
     if (unit == -1)
-        unit = sysvar(unit_var);
+        unit = *sysvar(unit_var);
     if (unit != served)
         return eInvalidInput;
     char *s = to_utf8(text);
