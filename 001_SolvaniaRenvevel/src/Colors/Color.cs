@@ -227,7 +227,7 @@ public sealed class Color : DisposableWrapper, IComparable, ICloneable
   public override int GetHashCode() {
       // A wrapper with no wrapped object hashes to 0.
       var impObj = GetImpObj();
-      return impObj == null ? 0 : impObj.getGcIntPtr().GetHashCode();
+      return impObj == null ? 0 : ((int)impObj.color()).GetHashCode();
   }
 
   /// <summary>
