@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using Solvania.Renvevel.Runtime;
 using IEnumerator = System.Collections.IEnumerator;
 
@@ -304,7 +305,7 @@ public class TransparencyCollectionEnumerator : IEnumerator
                     return true;
                 if (a == null) return false;
                 if (b == null) return false;
-                return a.m_imp.Equals(b.m_imp);
+                return a.m_imp.SequenceEqual(b.m_imp);
             }
 
             /// <summary>
