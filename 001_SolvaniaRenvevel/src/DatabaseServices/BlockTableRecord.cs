@@ -570,7 +570,12 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             GcDbBlockTableRecord GcDbBlockRecord = (GcDbBlockTableRecord)m_imp;
             if (GcDbBlockRecord != null)
-                return new Database(GcDbBlockRecord.xrefDatabase(incrementUnresolved), false);
+            {
+                var xrefDb = GcDbBlockRecord.xrefDatabase(incrementUnresolved);
+                if (xrefDb == null)
+                    return null;
+                return new Database(xrefDb, false);
+            }
 
             return null;
         }
