@@ -175,7 +175,9 @@ namespace Solvania.Renvevel.DatabaseServices
         /// be extended</param>
         public virtual void Extend(double newParameter)
         {
-            ((GcDbCurve)m_imp)?.extend(newParameter);
+            GcDbCurve curve = (GcDbCurve)m_imp;
+            if (curve != null)
+                Interop.Check(curve.extend(newParameter));
         }
 
         /// <summary>
@@ -187,7 +189,9 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <param name="toPoint">New endpoint</param>
         public virtual void Extend(bool extendStart, Geometry.Point3d toPoint)
         {
-            ((GcDbCurve)m_imp)?.extend(extendStart, toPoint.GetImpObj());
+            GcDbCurve curve = (GcDbCurve)m_imp;
+            if (curve != null)
+                Interop.Check(curve.extend(extendStart, toPoint.GetImpObj()));
         }
 
         /// <summary>
