@@ -42,7 +42,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		public ObjectId SetAt(string searchKey, [CallerMustClose] DBObject newValue)
 		{ 
 			GcDbObjectId newObjId = new GcDbObjectId();
-			GetImpObj().setAt(searchKey, newValue.GetImpObj(), newObjId);
+			Interop.Check(GetImpObj().setAt(searchKey, newValue.GetImpObj(), newObjId));
 			return new ObjectId(newObjId);
 		}
 		public virtual ObjectId GetAt(string entryName)
