@@ -431,15 +431,17 @@ namespace Solvania.Renvevel.DatabaseServices
     public void Remove(DBObject value)
     {
       GcDbObjectPtrArray v = GetImpObj();
+      int removedIndex = -1;
       if (v != null && value != null)
       {
+        removedIndex = v.find(value.GetImpObj());
         v.@remove(value.GetImpObj());
       }
-      // The cache is searched by wrapper, so if this exact wrapper is not cached the native item
-      // is removed but cache slots after it keep their old indices.
-      if (this.m_wrappers.Contains(value))
+      // The cache slot at the native index of the removed item is dropped, so the slots after it
+      // stay aligned with the native array.
+      if (removedIndex >= 0 && removedIndex < this.m_wrappers.Count)
       {
-        this.m_wrappers.Remove(value);
+        this.m_wrappers.RemoveAt(removedIndex);
       }
     }
 
