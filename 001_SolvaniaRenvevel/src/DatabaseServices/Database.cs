@@ -5844,10 +5844,10 @@ namespace Solvania.Renvevel.DatabaseServices
             GcDbDatabase imp = (GcDbDatabase)m_imp;
             if (imp != null)
             {
-                GcDbIdMapping pDeepClonedIds = new GcDbIdMapping();
+                GcDbIdMapping pDeepClonedIds = (GcDbIdMapping)mapping?.m_imp ?? new GcDbIdMapping();
                 imp.deepCloneObjects((GcDbObjectIdArray)identifiers.m_imp, id.GetImpObj(), pDeepClonedIds, deferTranslation);
-                // Assigning a parameter that is not ref has no effect for the caller. The clone
-                // map built here is not seen outside this method.
+                // The caller's map is filled in place. Assigning a parameter that is not ref has
+                // no effect for the caller.
                 mapping = new IdMapping(pDeepClonedIds, false);
             }
         }
@@ -6334,7 +6334,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 // clone. It is restored before Interop.Check so that a failure cannot leave it
                 // changed.
                 bool dupBlockDefIgnoredQuiet = GcCxxAdapter.setDupBlockDefIgnoredQuietEx(true);
-                GcDbIdMapping pWblockedIds = new GcDbIdMapping();
+                GcDbIdMapping pWblockedIds = (GcDbIdMapping)mapping?.m_imp ?? new GcDbIdMapping();
                 GcadExp.ErrorStatus err = imp.wblockCloneObjects((GcDbObjectIdArray)identifiers.m_imp,
                                                     id.GetImpObj(),
                                                     pWblockedIds,
@@ -6342,8 +6342,8 @@ namespace Solvania.Renvevel.DatabaseServices
                                                     deferTranslation);
                 GcCxxAdapter.setDupBlockDefIgnoredQuietEx(dupBlockDefIgnoredQuiet);
                 Interop.Check((int)err);
-                // As in DeepCloneObjects, mapping is not a ref parameter, so the caller does not
-                // get this map.
+                // As in DeepCloneObjects, the caller's map is filled in place; mapping is not a
+                // ref parameter, so this assignment is not seen by the caller.
                 mapping = new IdMapping(pWblockedIds, false);
             }
         }
