@@ -173,8 +173,8 @@ public class GcDbDatabaseSummaryInfo : GcRxObject {
   }
 
   /// <summary>
-  /// Custom entries are addressed by index in the overloads below; the valid range is taken to be 0
-  /// up to this count.
+  /// Custom entries are addressed by index in the overloads below; the valid range is 0 to this
+  /// count less one.
   /// </summary>
   public virtual int numCustomInfo() {
     int ret = pribemexPINVOKE.GcDbDatabaseSummaryInfo_numCustomInfo(swigCPtr);

@@ -135,7 +135,7 @@ namespace Solvania.Renvevel.DatabaseServices
 				(m_lastSavedBy != null ? m_lastSavedBy.GetHashCode() : 0) ^
 				(m_revisionNumber != null ? m_revisionNumber.GetHashCode() : 0) ^
 				(m_hyperlinkBase != null ? m_hyperlinkBase.GetHashCode() : 0) ^
-				(m_custom != null ? m_custom.GetHashCode() : 0);
+				(m_custom != null ? m_custom.Aggregate(0, (h, kv) => h ^ kv.Key.GetHashCode() ^ (kv.Value != null ? kv.Value.GetHashCode() : 0)) : 0);
 		}
 		internal string m_author;
 		internal string m_comments;
@@ -237,7 +237,7 @@ namespace Solvania.Renvevel.DatabaseServices
 			// tags missing from m_custom are not kept.
 			int num = pInfo.numCustomInfo();
 
-			for (int i = num ; i > -1 ; --i)
+			for (int i = num - 1 ; i > -1 ; --i)
 			{
 				pInfo.deleteCustomSummaryInfo(i);
 			}
