@@ -1142,8 +1142,8 @@ namespace Solvania.Renvevel.DatabaseServices
 
         /// <summary>
         /// The sign of Dimcen picks the type: 0 means none, positive means mark, negative means
-        /// line. CenterMarkSize returns Math.Abs, so that value is never negative and this getter
-        /// never yields Line. It also reads the style data on every call.
+        /// line. The signed Dimcen is read here, since CenterMarkSize returns Math.Abs and drops
+        /// the sign. It also reads the style data on every call.
         /// </summary>
         [Category("Lines & Arrows")]
         public virtual DimensionCenterMarkType CenterMarkType
@@ -1152,7 +1152,7 @@ namespace Solvania.Renvevel.DatabaseServices
             {
                 // Each call goes through GetDimstyleData, which copies the style record and throws
                 // RecordNotInTable on failure.
-                double size = CenterMarkSize;
+                double size = GetDimstyleData().Dimcen;
                 if (size == 0d)
                     return DimensionCenterMarkType.None;
                 else if (size > 0)
@@ -1611,7 +1611,8 @@ namespace Solvania.Renvevel.DatabaseServices
 
                     // The wrapper is created with autoDelete true over the table opened just
                     // above.
-                    DimStyleTable dimStyleTable = new DimStyleTable(pRawDimStyleTable, true);
+                    using (DimStyleTable dimStyleTable = new DimStyleTable(pRawDimStyleTable, true))
+                    {
                     // The indexer result is checked with IsNull rather than caught, so an unknown
                     // name is reported as KeyNotFound.
                     ObjectId styleId = dimStyleTable[value];
@@ -1620,6 +1621,7 @@ namespace Solvania.Renvevel.DatabaseServices
                         throw new Solvania.Renvevel.Runtime.Exception(ErrorStatus.KeyNotFound);
                     }
                     GetImpObj().setDimensionStyle(styleId.GetImpObj());
+                    }
                 }
                 else
                 {
@@ -1842,15 +1844,15 @@ namespace Solvania.Renvevel.DatabaseServices
 
         /// <summary>
         /// The suffix is read before the empty check, so a null sysvar throws there, and only an
-        /// empty sysvar takes the prefix-only branch. In that case the result has no "&lt;&gt;".
-        /// Later reads of Prefix then return empty, because ReadDimensionPrefix needs the marker.
+        /// empty sysvar takes the first branch. In that case the result is the prefix followed by
+        /// "&lt;&gt;", so later reads of Prefix return it.
         /// </summary>
         private static string WriteDimensionPrefix(string sysvar, string prefix)
         {
             string suffix = ReadDimensionSuffix(sysvar);
             if (string.IsNullOrEmpty(sysvar))
             {
-                return prefix;
+                return prefix + "<>";
             }
             else
             {
