@@ -628,9 +628,10 @@ namespace Solvania.Renvevel.DatabaseServices
 
       GcDbFullSubentPath path = new GcDbFullSubentPath();
       id.CopyToUnmanagedObject(path.getGcIntPtr());
-      // A null result from subentPtr causes a NullReferenceException on the next line, not a
-      // managed null.
+      // A null result from subentPtr gives a managed null.
       GcRxObject obj = imp.subentPtr(path);
+      if (obj == null)
+        return null;
       // Wrapped with autoDelete false, so the managed wrapper never frees the native sub-entity.
       return RXObject.Create(obj.getGcIntPtr(), false) as Entity;
     }
