@@ -46,9 +46,8 @@ namespace Solvania.Renvevel.DatabaseServices
 		{
 			get
 			{
-				// With no native mapping, the fallback reads this same property again before
-				// subtracting 1, so the getter keeps calling itself.
-				return (DuplicateRecordCloning)(int)((int?)((GcDbIdMapping)m_imp)?.duplicateRecordCloning() ?? (int)(DuplicateRecordCloning - 1));
+				// With no native mapping, the getter falls back to the enum's default value.
+				return (DuplicateRecordCloning)(int)((int?)((GcDbIdMapping)m_imp)?.duplicateRecordCloning() ?? (int)default(DuplicateRecordCloning));
 			}
 		}
 
@@ -196,7 +195,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	[Wrapper("AcDbIdMappingIter")]
 	internal sealed class IdMappingEnumerator : RXObject, IEnumerator
 	{
-		internal bool m_bBeforeFirst;
+		internal bool m_bBeforeFirst = true;
 
 		public object Current
 		{
