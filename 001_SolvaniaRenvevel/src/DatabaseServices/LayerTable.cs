@@ -24,14 +24,14 @@ namespace Solvania.Renvevel.DatabaseServices
 		}
 
 		/// <summary>
-		/// This copy sets skipping of reconciled layers to false, which is already the default.
+		/// This copy sets skipping of reconciled layers to true, so its enumeration leaves them out.
 		/// </summary>
 		public LayerTable SkippingReconciled
 		{
 			get
 			{
 				LayerTable cpy = (LayerTable)Copy();
-				cpy.m_skipReconciled = false;
+				cpy.m_skipReconciled = true;
 				return cpy;
 			}
 		}
