@@ -340,9 +340,9 @@ namespace Solvania.Renvevel.DatabaseServices
                 m_pReactor.flags &= ~flag;
                 if (m_pReactor.flags == 0)
                 {
-                    // Removal uses the host's current layout manager, not this instance's native
-                    // object. If there is none, the reactor is disposed without being removed.
-                    GcDbLayoutManager gcImp = HostApplicationServices.Current?.GetImpObj().layoutManager();
+                    // Removal uses this instance's native object, where the reactor was added. If
+                    // there is none, the reactor is disposed without being removed.
+                    GcDbLayoutManager gcImp = GetImpObj();
                     if (gcImp != null)
                         gcImp.removeReactor(m_pReactor.GetImpObj());
                     m_pReactor.Dispose();
