@@ -563,8 +563,7 @@ namespace Solvania.Renvevel.DatabaseServices
             return al;
         }
         /// <summary>
-        /// The leaderIndex argument is never passed on, so this returns the line indexes of every
-        /// leader, not only those of one.
+        /// Returns only the line indexes that belong to the leader given by leaderIndex.
         /// </summary>
         public ArrayList GetLeaderLineIndexes(int leaderIndex)
         {
@@ -574,7 +573,8 @@ namespace Solvania.Renvevel.DatabaseServices
             ArrayList al = new ArrayList();
             for (i = 0; i < count; i++)
             {
-                al.Add(leaderLineIndexes.at(i));
+                if (GetLeaderIndex(leaderLineIndexes.at(i)) == leaderIndex)
+                    al.Add(leaderLineIndexes.at(i));
             }
             return al;
         }
