@@ -5847,8 +5847,8 @@ internal class pribemexPINVOKE {
   [DllImport("pribemex", CharSet = CharSet.Unicode)] public static extern int GcDbPolyline_addVertexAt__SWIG_4(HandleRef jarg1, uint jarg2, HandleRef jarg3);
   [DllImport("pribemex", CharSet = CharSet.Unicode)] public static extern int GcDbPolyline_applyPartialUndo(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("pribemex", CharSet = CharSet.Unicode)] public static extern IntPtr GcDbPolyline_cast(HandleRef jarg1);
-  [DllImport("pribemex", CharSet = CharSet.Unicode)] public static extern int GcDbPolyline_convertFrom__SWIG_0(HandleRef jarg1, out IntPtr jarg2, bool jarg3);
-  [DllImport("pribemex", CharSet = CharSet.Unicode)] public static extern int GcDbPolyline_convertFrom__SWIG_1(HandleRef jarg1, out IntPtr jarg2);
+  [DllImport("pribemex", CharSet = CharSet.Unicode)] public static extern int GcDbPolyline_convertFrom__SWIG_0(HandleRef jarg1, ref IntPtr jarg2, bool jarg3);
+  [DllImport("pribemex", CharSet = CharSet.Unicode)] public static extern int GcDbPolyline_convertFrom__SWIG_1(HandleRef jarg1, ref IntPtr jarg2);
   [DllImport("pribemex", CharSet = CharSet.Unicode)] public static extern int GcDbPolyline_convertTo__SWIG_0(HandleRef jarg1, out IntPtr jarg2, bool jarg3);
   [DllImport("pribemex", CharSet = CharSet.Unicode)] public static extern int GcDbPolyline_convertTo__SWIG_1(HandleRef jarg1, out IntPtr jarg2);
   [DllImport("pribemex", CharSet = CharSet.Unicode)] public static extern IntPtr GcDbPolyline_desc();

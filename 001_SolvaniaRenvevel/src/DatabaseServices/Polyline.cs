@@ -209,13 +209,13 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <param name="transferId">Flag to enable conversion onto identity</param>
         public void ConvertFrom(Entity entity, bool transferId)
         {
-            // convertFrom creates a new native entity, and it is attached directly to the passed
-            // entity's m_imp.
+            // convertFrom receives the passed entity's native object, and what it hands back is
+            // attached to the passed entity's m_imp.
             var impObj = (GcDbPolyline)m_imp;
             if (impObj != null)
             {
-                GcDbEntity gcEntity = null;
-                Interop.Check((int)impObj.convertFrom(out gcEntity, transferId));
+                GcDbEntity gcEntity = entity.m_imp as GcDbEntity;
+                Interop.Check((int)impObj.convertFrom(ref gcEntity, transferId));
                 entity.m_imp = gcEntity;
             }
         }

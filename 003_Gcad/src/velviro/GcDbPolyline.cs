@@ -113,29 +113,31 @@ public class GcDbPolyline : GcDbCurve {
   }
 
   /// <summary>
-  /// pPline is filled in the finally block, so the out argument is always assigned, even if the
-  /// native call throws. A non-zero result is owned by the caller, and disposing it deletes the
-  /// native entity.
+  /// pPline passes the entity to convert in and is set again in the finally block, even if the
+  /// native call throws. It keeps its wrapper while the pointer is unchanged; another non-zero
+  /// result is owned by the caller, and disposing it deletes the native entity.
   /// </summary>
-  public virtual global::Gcad.ErrorStatus convertFrom(out GcDbEntity pPline, bool transferId) {
-    global::System.IntPtr cPtr_pPline = global::System.IntPtr.Zero;
+  public virtual global::Gcad.ErrorStatus convertFrom(ref GcDbEntity pPline, bool transferId) {
+    global::System.IntPtr cPtr_pPline = GcDbEntity.getCPtr(pPline).Handle;
     try {
-    global::Gcad.ErrorStatus ret = (global::Gcad.ErrorStatus)pribemexPINVOKE.GcDbPolyline_convertFrom__SWIG_0(swigCPtr, out cPtr_pPline, transferId);
+    global::Gcad.ErrorStatus ret = (global::Gcad.ErrorStatus)pribemexPINVOKE.GcDbPolyline_convertFrom__SWIG_0(swigCPtr, ref cPtr_pPline, transferId);
     return ret;
     } finally {
       // A zero pointer gives null, so callers must check for null as well as checking the returned
       // status.
-      pPline = (cPtr_pPline == global::System.IntPtr.Zero) ? null : new GcDbEntity(cPtr_pPline, true);
+      if (cPtr_pPline != GcDbEntity.getCPtr(pPline).Handle)
+        pPline = (cPtr_pPline == global::System.IntPtr.Zero) ? null : new GcDbEntity(cPtr_pPline, true);
     }
   }
 
-  public virtual global::Gcad.ErrorStatus convertFrom(out GcDbEntity pPline) {
-    global::System.IntPtr cPtr_pPline = global::System.IntPtr.Zero;
+  public virtual global::Gcad.ErrorStatus convertFrom(ref GcDbEntity pPline) {
+    global::System.IntPtr cPtr_pPline = GcDbEntity.getCPtr(pPline).Handle;
     try {
-    global::Gcad.ErrorStatus ret = (global::Gcad.ErrorStatus)pribemexPINVOKE.GcDbPolyline_convertFrom__SWIG_1(swigCPtr, out cPtr_pPline);
+    global::Gcad.ErrorStatus ret = (global::Gcad.ErrorStatus)pribemexPINVOKE.GcDbPolyline_convertFrom__SWIG_1(swigCPtr, ref cPtr_pPline);
     return ret;
     } finally {
-      pPline = (cPtr_pPline == global::System.IntPtr.Zero) ? null : new GcDbEntity(cPtr_pPline, true);
+      if (cPtr_pPline != GcDbEntity.getCPtr(pPline).Handle)
+        pPline = (cPtr_pPline == global::System.IntPtr.Zero) ? null : new GcDbEntity(cPtr_pPline, true);
     }
   }
 
