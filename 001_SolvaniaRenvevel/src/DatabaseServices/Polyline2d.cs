@@ -289,13 +289,8 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <param name="vertexToAppend">Vertex to append to the end of the list</param>
         public void NonDBAppendVertex(Vertex2d vertexToAppend)
         {
-            var newVertexId = new GcDbObjectId();
-            // The append status is ignored; a null id afterwards is the only failure signal.
-            GetImpObj().appendVertex(newVertexId, vertexToAppend.GetImpObj());
-            if (newVertexId.isNull())
-            {
-                throw new Runtime.Exception(Runtime.ErrorStatus.NullObjectId);
-            }
+            // The vertex is appended in memory only; any native failure throws.
+            Interop.Check((int)GetImpObj().appendVertex(vertexToAppend.GetImpObj()));
             vertexToAppend.GetImpObj().setIsCMemOwn(false);
         }
 
@@ -385,9 +380,8 @@ namespace Solvania.Renvevel.DatabaseServices
                 GcDb2dVertex vertex = new GcDb2dVertex();
 
                 vertex.setPosition(gcVertices.at(i));
-                // When bulges are given, there must be at least as many as there are vertices, or
-                // the indexer throws.
-                if (bulges != null)
+                // When bulges are given, a vertex without a matching entry keeps its default bulge.
+                if (bulges != null && i < bulges.Count)
                     vertex.setBulge((double)bulges[i]);
                 // The managed reference is released only after a successful append. On failure the
                 // vertex stays owned by the managed side.
