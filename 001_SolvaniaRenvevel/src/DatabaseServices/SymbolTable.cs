@@ -17,10 +17,21 @@ namespace Solvania.Renvevel.DatabaseServices
         protected bool m_skipDeleted;
 
         /// <summary>
-        /// Returns a copy with the same skip flag, so on its own it does not include erased
+        /// Returns a copy whose skip flag is cleared, so it includes erased
         /// records.
         /// </summary>
-        public SymbolTable IncludingErased => Copy();
+        public SymbolTable IncludingErased
+        {
+            get
+            {
+                SymbolTable copy = Copy();
+                if (copy != null)
+                {
+                    copy.m_skipDeleted = false;
+                }
+                return copy;
+            }
+        }
 
         public ObjectId this[string key]
         {
