@@ -163,6 +163,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 // frees the native transaction.
                 Transaction tr = new Transaction(trans);
                 tr.GetImpObj()?.setIsCMemOwn(false);
+                tr.AutoDelete = false;
                 tr.m_pTransactionManager = this;
                 return tr;
             }
