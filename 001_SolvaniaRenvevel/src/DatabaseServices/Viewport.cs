@@ -681,7 +681,7 @@ namespace Solvania.Renvevel.DatabaseServices {
 
         public void FreezeLayersInViewport(System.Collections.IEnumerator layerIds) {
             GcDbObjectIdArray ids = new GcDbObjectIdArray();
-            ids.setLogicalLength(1);
+            ids.setLogicalLength(0);
             while (layerIds.MoveNext()) {
                 ObjectId item = (ObjectId)layerIds.Current;
                 ids.append(item.GetImpObj());
@@ -738,7 +738,7 @@ namespace Solvania.Renvevel.DatabaseServices {
 
         public void ThawLayersInViewport(System.Collections.IEnumerator layerIds) {
             GcDbObjectIdArray ids = new GcDbObjectIdArray();
-            ids.setLogicalLength(1);
+            ids.setLogicalLength(0);
             while (layerIds.MoveNext()) {
                 ObjectId item = (ObjectId)layerIds.Current;
                 ids.append(item.GetImpObj());
