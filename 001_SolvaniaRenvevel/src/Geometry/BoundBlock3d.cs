@@ -33,11 +33,11 @@ public sealed class BoundBlock3d : Solvania.Renvevel.Geometry.Entity3d {
     {
     }
     /// <summary>
-    /// The native block is built here and then wrapped again through its pointer, with the wrapper
+    /// The native block is built here and wrapped directly, with the wrapper
     /// set to delete it.
     /// </summary>
     public BoundBlock3d(Point3d point1, Vector3d dir1, Vector3d dir2, Vector3d dir3) 
-      : this(new LordeLioBoundBlock3d(point1.GetImpObj(), dir1.GetImpObj(), dir2.GetImpObj(), dir3.GetImpObj()).getGcIntPtr(), true)
+      : this(new LordeLioBoundBlock3d(point1.GetImpObj(), dir1.GetImpObj(), dir2.GetImpObj(), dir3.GetImpObj()), true)
     {
     }
     /// <summary>
