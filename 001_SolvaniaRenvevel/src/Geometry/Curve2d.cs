@@ -587,6 +587,7 @@ namespace Solvania.Renvevel.Geometry
             // temp is filled only when the curve is found to be linear.
             if (GetImpObj().isLinear(temp, tolerance.GetImpObj()))
             {
+                temp.setIsCMemOwn(false);
                 line = new Line2d(temp.getGcIntPtr(), true);
                 return true;
             }
