@@ -70,11 +70,12 @@ namespace Solvania.Renvevel.Geometry
         }
 
         /// <summary>
-        /// The hash is taken from the native array handle, not from the element values.
+        /// The hash is taken from the element count, not from the element values, so collections
+        /// that are equal within tolerance share a hash.
         /// </summary>
         public override int GetHashCode()
         {
-            return GetImpObj().getGcIntPtr().GetHashCode();
+            return Count.GetHashCode();
         }
 
         public override bool Equals(object obj)
