@@ -112,11 +112,14 @@ namespace Solvania.Renvevel.Geometry
         #region Ovveride function, GetHashCode() && Equals()
 
         /// <summary>
-        /// Hashes the address of the native array, not its contents.
+        /// Hashes the contents of the collection.
         /// </summary>
         public override int GetHashCode()
         {
-            return GetImpObj().getGcIntPtr().GetHashCode();
+            int hash = Count;
+            for (int i = 0; i < Count; ++i)
+                hash = unchecked(hash * 31 + m_imp.at(i).GetHashCode());
+            return hash;
         }
 
         public override bool Equals(object obj)
@@ -342,9 +345,9 @@ namespace Solvania.Renvevel.Geometry
         ///
         public void Insert(int index, nint value)
         {
-            // Only indexes of existing elements are accepted here. To place a pointer after the
-            // last element, use Add.
-            if (index < 0 || index >= m_imp.length())
+            // Indexes from 0 to Count are accepted. Count places the pointer after the last
+            // element.
+            if (index < 0 || index > Count)
             {
                 throw new ArgumentOutOfRangeException("index");
             }
