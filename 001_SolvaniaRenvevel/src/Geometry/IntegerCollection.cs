@@ -114,11 +114,14 @@ namespace Solvania.Renvevel.Geometry
         #region Ovveride function, GetHashCode() && Equals()
 
         /// <summary>
-        /// Hashes the address of the native array, not its contents.
+        /// Hashes the contents of the collection.
         /// </summary>
         public override int GetHashCode()
         {
-            return GetImpObj().getGcIntPtr().GetHashCode();
+            int hash = 17;
+            for (int i = 0; i < Count; ++i)
+                hash = unchecked(hash * 31 + this[i]);
+            return hash;
         }
         public override bool Equals(object obj)
         {
@@ -339,9 +342,8 @@ namespace Solvania.Renvevel.Geometry
         ///
         public void Insert(int index, int value)
         {
-            // Only indexes of existing elements are accepted here. To place a value after the last
-            // element, use Add.
-            if (index < 0 || index >= m_imp.length())
+            // Indexes from 0 to Count are accepted. Count places the value after the last element.
+            if (index < 0 || index > m_imp.length())
             {
                 throw new ArgumentOutOfRangeException("index");
             }
