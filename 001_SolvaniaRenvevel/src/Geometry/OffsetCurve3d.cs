@@ -33,7 +33,7 @@ namespace Solvania.Renvevel.Geometry
 {
   // false: the returned wrapper never releases the native object, so its lifetime stays with this
   // offset curve.
-  return Curve3d.Create(GetImpObj().getGcIntPtr(), false);
+  return Curve3d.Create(GetImpObj().curve().getGcIntPtr(), false);
 }          
     set
 {
