@@ -198,6 +198,14 @@ namespace Solvania.Renvevel.GraphicsInterface
                     col.setColorIndex(value.ColorIndex);
                     GetImpObj().setTrueColor(col);
                 }
+                else if (value.IsByLayer)
+                {
+                    GetImpObj().setTrueColor(new GcCmEntityColor(GcCmEntityColor.ColorMethod.kByLayer));
+                }
+                else if (value.IsByBlock)
+                {
+                    GetImpObj().setTrueColor(new GcCmEntityColor(GcCmEntityColor.ColorMethod.kByBlock));
+                }
                 else
                 {
                     // Only red, green and blue are carried over. Any other colour method on the
