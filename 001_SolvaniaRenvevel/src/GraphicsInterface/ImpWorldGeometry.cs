@@ -25,10 +25,18 @@ namespace Solvania.Renvevel.GraphicsInterface
 
         public sealed override void SetExtents(Extents3d extents)
         {
-            LordeLioPoint3d minPt = new LordeLioPoint3d(extents.MinPoint.X, extents.MinPoint.Y, extents.MinPoint.Z);
-            LordeLioPoint3d maxPt = new LordeLioPoint3d(extents.MaxPoint.X, extents.MaxPoint.Y, extents.MaxPoint.Z);
-            // Only the minimum point is passed on. The maximum point is built but never used.
-            GetImpObj().setExtents(minPt);
+            // The native call takes both points laid out one after the other in a single buffer.
+            double[] cordinates = new double[] { extents.MinPoint.X, extents.MinPoint.Y, extents.MinPoint.Z, extents.MaxPoint.X, extents.MaxPoint.Y, extents.MaxPoint.Z };
+            IntPtr cordinatesPtr = Marshal.AllocCoTaskMem(sizeof(double) * cordinates.Length);
+            try
+            {
+                Marshal.Copy(cordinates, 0, cordinatesPtr, cordinates.Length);
+                GetImpObj().setExtents(new LordeLioPoint3d(cordinatesPtr, false));
+            }
+            finally
+            {
+                Marshal.FreeCoTaskMem(cordinatesPtr);
+            }
         }
 
         public sealed override void StartAttributesSegment()
