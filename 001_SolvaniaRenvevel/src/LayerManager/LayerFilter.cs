@@ -63,7 +63,11 @@ namespace Solvania.Renvevel.LayerManager
         {
             // Each read makes a new wrapper, so two reads give objects that are not
             // reference-equal. Use CompareTo to compare filters.
-            get { return new LayerFilter(GetImpObj().parent(), false); }
+            get
+            {
+                var parent = GetImpObj().parent();
+                return parent == null ? null : new LayerFilter(parent, false);
+            }
         }
 
         public LayerFilterCollection NestedFilters
