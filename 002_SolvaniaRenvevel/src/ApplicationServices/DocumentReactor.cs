@@ -142,12 +142,12 @@ namespace Solvania.Renvevel.ApplicationServices
         }
 
         /// <summary>
-        /// Unlike the other handlers, this one does not test m_document for null, so it relies on
-        /// IsSameDoc being false when no document is set and no document is active.
+        /// Like the other handlers, this one tests m_document for null, because IsSameDoc is also
+        /// true when no document is set and no document is active.
         /// </summary>
         internal void BeginDocClose(IntPtr pDb)
         {
-            if (!IsSameDoc())
+            if (!IsSameDoc() || m_document == null)
             {
                 return;
             }
