@@ -30,7 +30,7 @@ namespace Solvania.Renvevel.ApplicationServices
         /// </summary>
         ~ExtensionApplicationHolder()
         {
-            m_commandClasses.Clear();
+            m_commandClasses?.Clear();
             try
             {
                 if (m_app != null)
