@@ -197,8 +197,6 @@ namespace Solvania.Renvevel.EditorInput
         {
             if (m_editor == null)
                 return;
-            if (returnStatus == Gcad.PromptStatus.OK && pString != IntPtr.Zero)
-                returnStatus = Gcad.PromptStatus.Keyword;
             string str = pribemex.ConvertGCHARToString(pString);
             PromptResult res = new PromptResult(returnStatus, str);
             m_editor.FirePromptedForString(new PromptStringResultEventArgs(res));
