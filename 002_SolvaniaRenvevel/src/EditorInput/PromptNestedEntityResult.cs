@@ -72,8 +72,8 @@ namespace Solvania.Renvevel.EditorInput
       : base(status, result, value, pickPoint)
     {
       mMat = mat;
-      // A null or empty array leaves mContainers null, not empty; the resbuf path always gives an
-      // array.
+      // A null or empty array leaves mContainers as its empty initial array; the resbuf path always
+      // gives an array.
       if (containers != null && containers.Length != 0)
       {
         mContainers = new DatabaseServices.ObjectId[containers.Length];
@@ -129,6 +129,6 @@ namespace Solvania.Renvevel.EditorInput
     }
 
     private Geometry.Matrix3d mMat;
-    private DatabaseServices.ObjectId[] mContainers;
+    private DatabaseServices.ObjectId[] mContainers = new DatabaseServices.ObjectId[0];
   }
 }
