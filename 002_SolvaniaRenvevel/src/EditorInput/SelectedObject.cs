@@ -204,7 +204,7 @@ namespace Solvania.Renvevel.EditorInput
                         selectionDetails = new SelectionDetails(id4, ref buf);
                     // For window and crossing the first list must close here, and the pick points
                     // follow in a second list.
-                    if (buf.restype != pribemex.RTLE)
+                    if (buf == null || buf.restype != pribemex.RTLE)
                         return null;
                     buf = buf.rbnext;
                     if (buf == null || buf.restype != pribemex.RTLB)
@@ -305,14 +305,17 @@ namespace Solvania.Renvevel.EditorInput
             if (OptionalDetails != null)
                 TOTAIL(resbuf).rbnext = OptionalDetails.GetResbuf();
             TOTAIL(resbuf).rbnext = pribemex.gcutNewRb(pribemex.RTLE);
+            TOTAIL(resbuf).rbnext = pribemex.gcutNewRb(pribemex.RTLB);
+            TOTAIL(resbuf).rbnext = GcCxxAdapter.gcutNewShortRb((short)-mDescriptor.Count);
             resbuf rb = TOTAIL(resbuf);
-            // Descriptors are appended after the list-end; TOTAIL is called again each time
-            // because a descriptor can add several nodes.
+            // Descriptors follow in a second list (list-begin, count, descriptors, list-end); TOTAIL
+            // is called again each time because a descriptor adds several nodes.
             for (int index = 0; index < mDescriptor.Count; ++index)
             {
                 rb.rbnext = mDescriptor[index].GetResbuf();
                 rb = TOTAIL(resbuf);
             }
+            rb.rbnext = pribemex.gcutNewRb(pribemex.RTLE);
             return resbuf;
         }
 
