@@ -64,7 +64,7 @@ namespace Solvania.Renvevel.EditorInput
             if (rb == null || rb.restype != pribemex.RT3DPOINT)
                 throw new ArgumentException();
             LordeLioPoint3d v3 = asPnt3d(rb.resval.rpoint); rb = rb.rbnext;
-            // A node must follow the origin because the loop below reads its type.
+            // A node must follow the origin.
             if (rb == null)
                 throw new ArgumentException();
 
@@ -79,7 +79,7 @@ namespace Solvania.Renvevel.EditorInput
             // list order.
             ids.Add(objId);
 
-            while (rb.restype == pribemex.RTENAME)
+            while (rb != null && rb.restype == pribemex.RTENAME)
             {
                 GcDbObjectId pseudoId = new GcDbObjectId();
                 pribemex.gcdbGetObjectId(pseudoId, rb.resval.rlname);
