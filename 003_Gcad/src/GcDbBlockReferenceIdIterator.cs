@@ -92,9 +92,9 @@ public class GcDbBlockReferenceIdIterator : IDisposable {
       return ret;
     } finally {
       // This runs even if the native call throws, so the out parameter is always set. A zero
-      // pointer gives null. Otherwise the new wrapper owns the pointer and deletes it when
-      // disposed.
-      pDb = (cPtr_pDb == IntPtr.Zero) ? null : new GcDbDatabase(cPtr_pDb, true);
+      // pointer gives null. Otherwise the new wrapper does not own the pointer, as the database
+      // stays with the host.
+      pDb = (cPtr_pDb == IntPtr.Zero) ? null : new GcDbDatabase(cPtr_pDb, false);
     }
   }
 
