@@ -66,8 +66,8 @@ public class GcEdCommandStack : GcRxObject {
 
   /// <summary>
   /// Registers a command group. Both out dictionaries are set in finally so they are assigned even
-  /// when the native call throws; a zero pointer gives null. Unlike the lookups, these wrappers own
-  /// their memory and delete the native dictionaries on disposal, so they should be disposed.
+  /// when the native call throws; a zero pointer gives null. As with the lookups, these wrappers do not
+  /// own their memory, so disposing them never deletes the native dictionaries.
   /// </summary>
   public virtual bool atPut(string cmdGroupName, out GcRxDictionary cmdsGlobal, out GcRxDictionary cmdsLocal) {
     IntPtr cmdsGlobal_pointer = IntPtr.Zero;
@@ -76,8 +76,8 @@ public class GcEdCommandStack : GcRxObject {
       return pribemexPINVOKE.GcEdCommandStack_atPut(swigCPtr, cmdGroupName, out cmdsGlobal_pointer, out cmdsLocal_pointer);
     }
     finally {
-      cmdsGlobal = (cmdsGlobal_pointer == IntPtr.Zero) ? null : new GcRxDictionary(cmdsGlobal_pointer, true);
-      cmdsLocal = (cmdsLocal_pointer == IntPtr.Zero) ? null : new GcRxDictionary(cmdsLocal_pointer, true);
+      cmdsGlobal = (cmdsGlobal_pointer == IntPtr.Zero) ? null : new GcRxDictionary(cmdsGlobal_pointer, false);
+      cmdsLocal = (cmdsLocal_pointer == IntPtr.Zero) ? null : new GcRxDictionary(cmdsLocal_pointer, false);
     }
   }
 
