@@ -86,8 +86,8 @@ public class LordeLioEntity3d : global::System.IDisposable {
 
   public LordeLioEntity3d copy() {
     global::System.IntPtr cPtr = pribemexPINVOKE.LordeLioEntity3d_copy(swigCPtr);
-    // Non-owning wrapper around the native copy. A zero pointer yields null.
-    LordeLioEntity3d ret = (cPtr == global::System.IntPtr.Zero) ? null : new LordeLioEntity3d(cPtr, false);
+    // Owning wrapper around the native copy. A zero pointer yields null.
+    LordeLioEntity3d ret = (cPtr == global::System.IntPtr.Zero) ? null : new LordeLioEntity3d(cPtr, true);
     return ret;
   }
 
