@@ -427,11 +427,10 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             GcDbObjectIdArray imp = GetImpObj();
 
-            // Index must name an existing slot, so inserting at Count, including into an empty
-            // collection, throws; Add is the way to append.
+            // Indexes from 0 to Count are accepted. Count places the id after the last one.
             if (imp == null ||
                 index < 0 ||
-                index >= imp.length())
+                index > imp.length())
                 throw new System.ArgumentOutOfRangeException("index");
 
             imp.insertAt(index, value.GetImpObj());

@@ -678,15 +678,15 @@ namespace Solvania.Renvevel.Geometry
         }
 
         /// <summary>
-        /// The hash is taken from the native pointer and is 0 when there is no implementation
-        /// object.
+        /// The hash is taken from the curve count, so collections that are equal share a hash, and
+        /// is 0 when there is no implementation object.
         /// </summary>
         public override int GetHashCode()
         {
             var impObj = GetImpObj();
             if (impObj == null)
                 return 0;
-            return impObj.getGcIntPtr().GetHashCode();
+            return Count;
         }
 
         #region System.Collections.IList Members

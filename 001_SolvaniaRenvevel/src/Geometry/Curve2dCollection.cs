@@ -144,9 +144,8 @@ namespace Solvania.Renvevel.Geometry
             // A collection without a native array hashes to 0.
             if(imp == null)
                 return 0;
-            // The hash is taken from the native pointer, so wrappers over the same array hash
-            // alike.
-            return imp.getGcIntPtr().GetHashCode();
+            // The hash is taken from the curve count, so collections that are equal share a hash.
+            return Count;
         }
         #endregion
         #region IList interface
@@ -300,9 +299,8 @@ namespace Solvania.Renvevel.Geometry
         /// <param name="value"></param>
         public void Insert(int index, Curve2d value)
         {
-            // The check also rejects index == Count, so a curve can't be inserted at the end; Add
-            // is used for that.
-            if (index < 0 || index >= Count)
+            // Indexes from 0 to Count are accepted. Count places the curve after the last one.
+            if (index < 0 || index > Count)
                 throw new ArgumentOutOfRangeException("index");
 
             GetImpObj().insertAt(index, value.GetImpObj());

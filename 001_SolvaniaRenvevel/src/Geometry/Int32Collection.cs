@@ -69,8 +69,8 @@ namespace Solvania.Renvevel.Geometry
 
         public override int GetHashCode()
         {
-            // The hash depends on the native array handle rather than on the stored integers.
-            return GetImpObj().getGcIntPtr().GetHashCode();
+            // The hash is taken from the element count, so collections that are equal share a hash.
+            return Count;
         }
 
         public override bool Equals(object obj)

@@ -137,7 +137,8 @@ namespace Solvania.Renvevel.Geometry
         }
 
         /// <summary>
-        /// Hashes the native address, not the knots. Returns 0 when there is no native object.
+        /// Hashes the knot count, so collections that are equal share a hash. Returns 0 when there
+        /// is no native object.
         /// </summary>
         public override int GetHashCode()
         {
@@ -146,7 +147,7 @@ namespace Solvania.Renvevel.Geometry
             {
                 return 0;
             }
-            return impObj.getGcIntPtr().GetHashCode();
+            return Count;
         }
         #endregion
 

@@ -549,8 +549,8 @@ namespace Solvania.Renvevel.Geometry
       if (coll == null)
         return 0;
 
-      // The hash comes from the native pointer identity, not from the point values.
-      return coll.getGcIntPtr().GetHashCode();
+      // The hash is taken from the point count, so collections equal within tolerance share a hash.
+      return Count;
     }
   }
 

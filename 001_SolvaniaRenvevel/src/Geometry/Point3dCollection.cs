@@ -280,8 +280,8 @@ namespace Solvania.Renvevel.Geometry
       if (coll == null)
         return 0;
 
-      // The hash is based on the native pointer identity, not on the coordinates.
-      return coll.getGcIntPtr().GetHashCode();
+      // The hash is taken from the point count, so collections equal within tolerance share a hash.
+      return Count;
     }
 
     int IList.Add(object obj)
