@@ -92,9 +92,8 @@ public class LordeLioEntity2d : global::System.IDisposable {
 
   public LordeLioEntity2d copy() {
     global::System.IntPtr cPtr = pribemexPINVOKE.LordeLioEntity2d_copy(swigCPtr);
-    // The copy is wrapped without ownership, so disposing it never deletes the native copy. A zero
-    // result yields null.
-    LordeLioEntity2d ret = (cPtr == global::System.IntPtr.Zero) ? null : new LordeLioEntity2d(cPtr, false);
+    // Owning wrapper around the native copy. A zero pointer yields null.
+    LordeLioEntity2d ret = (cPtr == global::System.IntPtr.Zero) ? null : new LordeLioEntity2d(cPtr, true);
     return ret;
   }
 

@@ -24,15 +24,14 @@ public sealed class BoundedPlane : Solvania.Renvevel.Geometry.PlanarEntity {
     {
     }
     /// <summary>
-    /// The native plane is built, then wrapped again through its pointer with autoDelete set, so
-    /// the wrapper owns it.
+    /// The native plane is built here and wrapped directly, with the wrapper set to delete it.
     /// </summary>
     public BoundedPlane(Point3d p1, Point3d origin, Point3d p2) 
-      : this(new LordeLioBoundedPlane(p1.GetImpObj(), origin.GetImpObj(), p2.GetImpObj()).getGcIntPtr(), true)
+      : this(new LordeLioBoundedPlane(p1.GetImpObj(), origin.GetImpObj(), p2.GetImpObj()), true)
     {
     }
     public BoundedPlane(Point3d origin, Vector3d u, Vector3d v) 
-      : this(new LordeLioBoundedPlane(origin.GetImpObj(), u.GetImpObj(), v.GetImpObj()).getGcIntPtr(), true)
+      : this(new LordeLioBoundedPlane(origin.GetImpObj(), u.GetImpObj(), v.GetImpObj()), true)
     {
     }
     /// <summary>

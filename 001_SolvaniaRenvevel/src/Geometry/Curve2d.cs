@@ -392,7 +392,9 @@ namespace Solvania.Renvevel.Geometry
         {
             // The copy is wrapped with autoDelete true, so the returned curve owns the native copy
             // and this curve is not affected by it.
-            return Curve2d.Create(GetImpObj().copy().getGcIntPtr(), true);
+            var copy = GetImpObj().copy();
+            copy.setIsCMemOwn(false);
+            return Curve2d.Create(copy.getGcIntPtr(), true);
         }
         /// <summary>
         /// 

@@ -14,7 +14,7 @@ namespace Solvania.Renvevel.Geometry
             {
                 // The returned curve wrapper is created with autoDelete false, so it does not free
                 // the native object it points at.
-                return Curve2d.Create(((LordeLioPointOnCurve2d)m_imp).getGcIntPtr(), false);
+                return Curve2d.Create(((LordeLioPointOnCurve2d)m_imp).curve().getGcIntPtr(), false);
             }
 
             set
