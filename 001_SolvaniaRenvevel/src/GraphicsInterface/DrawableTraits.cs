@@ -276,13 +276,21 @@ namespace Solvania.Renvevel.GraphicsInterface
             set
             {
                 GcCmEntityColor color;
-                // Only ACI colours keep their colour method. Every other colour is sent as its
-                // Red, Green and Blue values.
+                // ACI, by-layer and by-block colours keep their colour method. Every other colour
+                // is sent as its Red, Green and Blue values.
                 if (value.IsByAci)
                 {
                     color = new GcCmEntityColor(GcCmEntityColor.ColorMethod.kByACI);
                     color.setColorIndex(value.ColorIndex);
                     GetImpObj().setTrueColor(color);
+                }
+                else if (value.IsByLayer)
+                {
+                    GetImpObj().setTrueColor(new GcCmEntityColor(GcCmEntityColor.ColorMethod.kByLayer));
+                }
+                else if (value.IsByBlock)
+                {
+                    GetImpObj().setTrueColor(new GcCmEntityColor(GcCmEntityColor.ColorMethod.kByBlock));
                 }
                 else
                 {
