@@ -106,10 +106,11 @@ public class GcDbIdMapping : GcRxObject {
     IntPtr cPtr = System.IntPtr.Zero;
     Gcad.ErrorStatus result;
     // The finally block assigns db even if the native call throws; a zero pointer yields null.
+    // The database stays with the host, so the wrapper does not own it.
     try {
       result = (Gcad.ErrorStatus)pribemexPINVOKE.GcDbIdMapping_destDb(swigCPtr, out cPtr);
     } finally {
-      db = (cPtr == System.IntPtr.Zero) ? null : new GcDbDatabase(cPtr, true);
+      db = (cPtr == System.IntPtr.Zero) ? null : new GcDbDatabase(cPtr, false);
     }
     return result;
   }
@@ -125,7 +126,7 @@ public class GcDbIdMapping : GcRxObject {
     try {
       result = (Gcad.ErrorStatus)pribemexPINVOKE.GcDbIdMapping_origDb(swigCPtr, out cPtr);
     } finally {
-      db = (cPtr == System.IntPtr.Zero) ? null : new GcDbDatabase(cPtr, true);
+      db = (cPtr == System.IntPtr.Zero) ? null : new GcDbDatabase(cPtr, false);
     }
     return result;
   }
