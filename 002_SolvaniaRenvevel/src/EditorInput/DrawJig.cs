@@ -10,15 +10,19 @@ namespace Solvania.Renvevel.EditorInput
         /// </summary>
         private Dictionary<System.IntPtr, Solvania.Renvevel.GraphicsInterface.JigImpWorldDraw> m_JigImpWorldDrawMap = 
             new Dictionary<System.IntPtr, Solvania.Renvevel.GraphicsInterface.JigImpWorldDraw>();
+        // The native entity keeps only function pointers, so the draw delegates are held here.
+        pribemex.CJigMEntity_SubWorldDrawDelegate mWorldDrawCallback;
+        pribemex.CJigMEntity_SubViewportDrawDelegate mViewportDrawCallback;
+
         protected internal DrawJig():base()
         {
             // If the native jig has no entity of this type, no draw callbacks are registered and
             // WorldDraw is never called.
             CJigMEntity jigEnt = CJigMEntity.cast(((GcMgDrawJig)GetImpObj())?.entity());
 
-            jigEnt?.RegisterSubWorldDrawCallback(WorldDrawHandler);
+            jigEnt?.RegisterSubWorldDrawCallback(mWorldDrawCallback = WorldDrawHandler);
 
-            jigEnt?.RegisterSubViewportDrawCallback(ViewportDrawHandler);
+            jigEnt?.RegisterSubViewportDrawCallback(mViewportDrawCallback = ViewportDrawHandler);
         }
 
         abstract protected internal bool WorldDraw(GraphicsInterface.WorldDraw draw);

@@ -4,6 +4,8 @@ namespace Solvania.Renvevel.EditorInput
     abstract public class EntityJig : Jig
     {
         Entity mEntity;
+        // The native jig keeps only a function pointer, so the update delegate is held here.
+        pribemex.GcEdJig_UpdateDelegate mUpdateCallback;
         /// <summary>
         /// 构造函数 不要使用不带参数的构造函数
         /// 使用带参数的构造函数
@@ -18,7 +20,7 @@ namespace Solvania.Renvevel.EditorInput
             // Entity are what the jig shows.
             GcDbEntity ent = new GcDbEntity((System.IntPtr)entity.UnmanagedObject, false);
             jig.SetEntity(ent);
-            jig.RegisterUpdateCallback(UpdateHandler);
+            jig.RegisterUpdateCallback(mUpdateCallback = UpdateHandler);
         }
 
         abstract protected internal bool Update();
