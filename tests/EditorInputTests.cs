@@ -193,6 +193,17 @@ namespace SolvaniaRenvevel.Tests
             CollectionAssert.AreEqual(new[] { "OtherApp.Initialize", "OtherApp.Terminate" }, calls);
         }
 
+        [TestMethod]
+        public void ProcessAssembly_AnInitializeThatThrows_IsReported_AndTheHalfBuiltHolderIsFinalizedQuietly()
+        {
+            var plugIn = new PlugIn(new[] { typeof(FailingApp) });
+            ExtensionLoader.ProcessAssembly(plugIn);
+            Assert.IsFalse(ExtensionLoader.IsLoaded(plugIn.Location));
+            // The holder whose constructor threw is finalized here; a fault there ends the process.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+        }
+
         // The command entries the scan made for the add-in (no public view of them exists).
         static List<object> Registered(Assembly plugIn)
         {
@@ -235,6 +246,12 @@ namespace SolvaniaRenvevel.Tests
         }
 
         class OtherApp : App { }
+
+        class FailingApp : IExtensionApplication
+        {
+            public void Initialize() { throw new InvalidOperationException("refused"); }
+            public void Terminate() { }
+        }
 
         // An add-in as the loader sees it: it references the library and exports the given types
         // (the types above are not exported, so a scan of this test assembly itself skips them).
