@@ -3,7 +3,7 @@
  * and testing this library without the host. Built into libpribemex.so:
  *     gcc -shared -fPIC -O2 -Wall -o libpribemex.so stubs/pribemex/pribemex.c
  *
- * It exports, under the P/Invoke names of 003_Gcad/src/pribemexPINVOKE.cs, only what the start,
+ * It exports, under the P/Invoke names of Gcad/pribemexPINVOKE.cs, only what the start,
  * the example's commands and the tests reach, each doing the plain thing the host does:
  *   - the exception callback the P/Invoke class registers (argument errors go back through it);
  *   - the runtime classes that rxInit creates, desc returns and deleteGcRxClass removes;
