@@ -2,8 +2,7 @@ using System;
 
 namespace Solvania.Renvevel.DatabaseServices {
   /// <summary>
-  /// Not sealed, unlike the other event data types here. Holds the application name and a reason
-  /// string, both read-only.
+  /// Holds the application name and a reason string, both read-only.
   /// </summary>
   public partial class ProxyResurrectionCompletedEventArgs : EventArgs {
     public ProxyResurrectionCompletedEventArgs(string appName, string reason) {
