@@ -76,7 +76,7 @@ namespace Solvania.Renvevel.ApplicationServices
             /// <summary>
             /// A command registration is tried first; only a Lisp entry falls back to DefunLispFun.
             /// </summary>
-            public bool DefunWarpper()
+            public bool DefunWrapper()
             {
                 bool rt = DefunCmdFun();
                 if (!rt)
@@ -188,7 +188,7 @@ namespace Solvania.Renvevel.ApplicationServices
                                               groupName, mi, (int) ca.Flags, ca.ContextMenuExtensionType);
             // A failed registration throws here, and the command is then never added to
             // m_CmdArray.
-            Interop.CheckBool(cmd.DefunWarpper());
+            Interop.CheckBool(cmd.DefunWrapper());
             m_CmdArray.Add(cmd);
         }
 

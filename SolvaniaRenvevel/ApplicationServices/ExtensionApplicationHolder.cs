@@ -77,7 +77,7 @@ namespace Solvania.Renvevel.ApplicationServices
                     if (type != null && type.IsClass)
                     {
                         DaltaNiaCmdClass gmcc = null; 
-                        DaltaNiaCmdClass gmcpc = null;
+                        DaltaNiaCmdClass commandClass = null;
                         MethodInfo[] eMembers = type.GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public);
                         foreach (MethodInfo eMember in eMembers)
                         {
@@ -103,17 +103,17 @@ namespace Solvania.Renvevel.ApplicationServices
                                 }
                                 else 
                                 {
-                                    if (gmcpc == null)
+                                    if (commandClass == null)
                                     {                                        
                                         // The per-document class records the active document when
                                         // it is created.
-                                        gmcpc = new DaltaNiaPerDocCmdClass();
-                                        m_commandClasses.Add(gmcpc);
-                                        ((DaltaNiaPerDocCmdClass)gmcpc).AddCurDocument();
+                                        commandClass = new DaltaNiaPerDocCmdClass();
+                                        m_commandClasses.Add(commandClass);
+                                        ((DaltaNiaPerDocCmdClass)commandClass).AddCurDocument();
                                     }
                                     for (int i = 0; i < cacmds.Length; i++)
                                     {
-                                        gmcpc.AddCommand((ICommandLineCallable)cacmds[i], eMember);
+                                        commandClass.AddCommand((ICommandLineCallable)cacmds[i], eMember);
                                     }
                                 }
                             }                            

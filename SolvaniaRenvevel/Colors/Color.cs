@@ -535,8 +535,8 @@ public sealed class Color : DisposableWrapper, IComparable, ICloneable
   {
       // The key must contain exactly one '$'. The part before it is the book name and the part
       // after it the color name. For "Book$Red", FromNames receives ("Red", "Book").
-      char[] seperator = { '$' };
-      string[] nm = name.Split(seperator);
+      char[] separator = { '$' };
+      string[] nm = name.Split(separator);
       if (nm.Length != 2)
       {
           // Thrown for a key with no '$' or with more than one.

@@ -117,10 +117,10 @@ namespace Solvania.Renvevel.DatabaseServices
 				int i = 0;
 				do
 				{
-					string surce = stringArray.at(i).kwszPtr();
-					if (surce != null && surce.Length > 0)
+					string source = stringArray.at(i).kwszPtr();
+					if (source != null && source.Length > 0)
 					{
-						ret.Add(surce);
+						ret.Add(source);
 					}
 					i++;
 				}

@@ -5733,15 +5733,15 @@ namespace Solvania.Renvevel.DatabaseServices
             return new Database(unmanagedPointer, autoDelete);
         }
 
-        internal Database(GcDbDatabase db, bool autoDeleta) :
-        base(db, autoDeleta)
+        internal Database(GcDbDatabase db, bool autoDelete) :
+        base(db, autoDelete)
         { }
 
         /// <summary>
         /// The same ownership flag goes to both the native wrapper and the managed base.
         /// </summary>
-        internal Database(IntPtr unmanagerObjectPtr, bool autoDelate)
-            : this(new GcDbDatabase(unmanagerObjectPtr, autoDelate), autoDelate) { }
+        internal Database(IntPtr unmanagedObjectPtr, bool autoDelete)
+            : this(new GcDbDatabase(unmanagedObjectPtr, autoDelete), autoDelete) { }
 
         /// <summary>
         /// Databases created here own their native object and free it on dispose.

@@ -152,13 +152,13 @@ namespace Solvania.Renvevel.DatabaseServices
             Field[] children = new Field[nChilds];
             for (int i = 0; i < nChilds; i++)
             {
-                GcDbField chilld = null;
+                GcDbField child = null;
                 // The native result is discarded; if getChild fails, the child stays null and is
                 // still wrapped.
-                _ = GetImpObj().getChild(i, out chilld, mode);
+                _ = GetImpObj().getChild(i, out child, mode);
                 // Each child wrapper owns its native object and deletes it at the end of its
                 // lifetime.
-                children[i] = new Field(chilld, true);
+                children[i] = new Field(child, true);
             }
             return children;
         }

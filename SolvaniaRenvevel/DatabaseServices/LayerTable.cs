@@ -85,11 +85,11 @@ namespace Solvania.Renvevel.DatabaseServices
 		private bool m_skipHidden;
 		private bool m_skipReconciled;
 
-		public LayerTableEnumerator(GcDbLayerTableIterator layerTbItr, bool skipDeleted, bool skipHidden, bool skipRecondciled)
+		public LayerTableEnumerator(GcDbLayerTableIterator layerTbItr, bool skipDeleted, bool skipHidden, bool skipReconciled)
 			: base(layerTbItr, skipDeleted)
 		{
 			m_skipHidden = skipHidden;
-			m_skipReconciled = skipRecondciled;
+			m_skipReconciled = skipReconciled;
 		}
 
 		/// <summary>

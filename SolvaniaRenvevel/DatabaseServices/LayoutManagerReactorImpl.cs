@@ -3,7 +3,6 @@ using Solvania.Renvevel.Runtime;
 using GmAdapter = GcLayoutManagerReactorAdapter;
 
 namespace Solvania.Renvevel.DatabaseServices {
-	using Gcad = global::pribemex;
 	/// <summary>
 	/// Summary description for LayoutManagerReactorImpl.
 	/// </summary>
@@ -18,35 +17,35 @@ namespace Solvania.Renvevel.DatabaseServices {
 		public LayoutManagerReactorImpl() : base(new GmAdapter(), true) {
 			// Wires every native layout notification to its handler below. Each handler forwards
 			// to m_LM only while m_LM is set.
-			GmAdapter gmadimp = GetImpObj();
-			gmadimp.layoutCreatedCallback(
-						new Gcad.GcLayoutManagerReactorAdapter_LayoutStatusDelegate(LayoutCreated));
-			gmadimp.layoutToBeRemovedCallback(
-						new Gcad.GcLayoutManagerReactorAdapter_LayoutStatusDelegate(LayoutToBeRemoved));
-			gmadimp.layoutRemovedCallback(
-						new Gcad.GcLayoutManagerReactorAdapter_LayoutStatusDelegate(LayoutRemoved));
-			gmadimp.abortLayoutRemovedCallback(
-						new Gcad.GcLayoutManagerReactorAdapter_LayoutStatusDelegate(AbortLayoutRemoved));
-			gmadimp.layoutToBeCopiedCallback(
-						new Gcad.GcLayoutManagerReactorAdapter_LayoutStatusDelegate(LayoutToBeCopied));
-			gmadimp.layoutCopiedCallback(
-						new Gcad.GcLayoutManagerReactorAdapter_LayoutCopiedDelegate(LayoutCopied));
-			gmadimp.abortLayoutCopiedCallback(
-						new Gcad.GcLayoutManagerReactorAdapter_LayoutStatusDelegate(AbortLayoutCopied));
-			gmadimp.layoutToBeRenamedCallback(
-						new Gcad.GcLayoutManagerReactorAdapter_LayoutRenameStatusDelegate(LayoutToBeRenamed));
-			gmadimp.layoutRenamedCallback(
-						new Gcad.GcLayoutManagerReactorAdapter_LayoutRenameStatusDelegate(LayoutRenamed));
-			gmadimp.abortLayoutRenameCallback(
-						new Gcad.GcLayoutManagerReactorAdapter_LayoutRenameStatusDelegate(AbortLayoutRename));
-			gmadimp.layoutSwitchedCallback(
-						new Gcad.GcLayoutManagerReactorAdapter_LayoutStatusDelegate(LayoutSwitched));
-			gmadimp.plotStyleTableChangedCallback(
-						new Gcad.GcLayoutManagerReactorAdapter_LayoutStatusDelegate(PlotStyleTableChanged));
-			gmadimp.layoutsReorderedCallback(
-						new Gcad.GcLayoutManagerReactorAdapter_LayoutsReorderedDelegate(LayoutsReordered));
-			gmadimp.refreshLayoutTabsCallback(
-						new Gcad.GcLayoutManagerReactorAdapter_RefreshLayoutTabsDelegate(RefreshLayoutTabs));
+			GmAdapter adapter = GetImpObj();
+			adapter.layoutCreatedCallback(
+						new pribemex.GcLayoutManagerReactorAdapter_LayoutStatusDelegate(LayoutCreated));
+			adapter.layoutToBeRemovedCallback(
+						new pribemex.GcLayoutManagerReactorAdapter_LayoutStatusDelegate(LayoutToBeRemoved));
+			adapter.layoutRemovedCallback(
+						new pribemex.GcLayoutManagerReactorAdapter_LayoutStatusDelegate(LayoutRemoved));
+			adapter.abortLayoutRemovedCallback(
+						new pribemex.GcLayoutManagerReactorAdapter_LayoutStatusDelegate(AbortLayoutRemoved));
+			adapter.layoutToBeCopiedCallback(
+						new pribemex.GcLayoutManagerReactorAdapter_LayoutStatusDelegate(LayoutToBeCopied));
+			adapter.layoutCopiedCallback(
+						new pribemex.GcLayoutManagerReactorAdapter_LayoutCopiedDelegate(LayoutCopied));
+			adapter.abortLayoutCopiedCallback(
+						new pribemex.GcLayoutManagerReactorAdapter_LayoutStatusDelegate(AbortLayoutCopied));
+			adapter.layoutToBeRenamedCallback(
+						new pribemex.GcLayoutManagerReactorAdapter_LayoutRenameStatusDelegate(LayoutToBeRenamed));
+			adapter.layoutRenamedCallback(
+						new pribemex.GcLayoutManagerReactorAdapter_LayoutRenameStatusDelegate(LayoutRenamed));
+			adapter.abortLayoutRenameCallback(
+						new pribemex.GcLayoutManagerReactorAdapter_LayoutRenameStatusDelegate(AbortLayoutRename));
+			adapter.layoutSwitchedCallback(
+						new pribemex.GcLayoutManagerReactorAdapter_LayoutStatusDelegate(LayoutSwitched));
+			adapter.plotStyleTableChangedCallback(
+						new pribemex.GcLayoutManagerReactorAdapter_LayoutStatusDelegate(PlotStyleTableChanged));
+			adapter.layoutsReorderedCallback(
+						new pribemex.GcLayoutManagerReactorAdapter_LayoutsReorderedDelegate(LayoutsReordered));
+			adapter.refreshLayoutTabsCallback(
+						new pribemex.GcLayoutManagerReactorAdapter_RefreshLayoutTabsDelegate(RefreshLayoutTabs));
 		}
 
 		/// <summary>

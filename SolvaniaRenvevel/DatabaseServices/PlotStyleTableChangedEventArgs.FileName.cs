@@ -5,17 +5,17 @@ namespace Solvania.Renvevel.DatabaseServices {
   /// Carries the file name of the plot style table that changed, fixed at construction.
   /// </summary>
   public sealed partial class PlotStyleTableChangedEventArgs : EventArgs {
-    private string _NormalName;
+    private string _fileName;
 
     public PlotStyleTableChangedEventArgs(string fileName) {
-      _NormalName = fileName;
+      _fileName = fileName;
     }
 
     /// <summary>
     /// Returns the value passed to the constructor unchanged.
     /// </summary>
     public string FileName {
-      get { return _NormalName; }
+      get { return _fileName; }
     }
   }
   // delegate definitions

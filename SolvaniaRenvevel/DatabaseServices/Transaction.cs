@@ -27,8 +27,8 @@ namespace Solvania.Renvevel.DatabaseServices
         /// Wrappers built this way own the native transaction by default; TopTransaction turns
         /// native ownership off on the ones it hands out.
         /// </summary>
-        internal Transaction(GcTransaction transation) :
-            base(transation, true)
+        internal Transaction(GcTransaction transaction) :
+            base(transaction, true)
         {
         }
 

@@ -28,7 +28,7 @@ namespace Solvania.Renvevel.EditorInput
 
         // Converts a GDS entity name to a .NET object ID.
         //
-        internal static Solvania.Renvevel.DatabaseServices.ObjectId GdsNameToObbjectId(long[] ename)
+        internal static Solvania.Renvevel.DatabaseServices.ObjectId GdsNameToObjectId(long[] ename)
         {
             // The native id starts empty and is filled by the lookup from the two-element entity
             // name.
@@ -89,7 +89,7 @@ namespace Solvania.Renvevel.EditorInput
             GcDbObjectId gcObjId = new GcDbObjectId();
 
             // The native id is built from the managed id's pointer taken as a 64-bit value, the
-            // reverse of GdsNameToObbjectId.
+            // reverse of GdsNameToObjectId.
             gcObjId.setFromOldId(id.OldIdPtr.ToInt64());
             pribemex.gcdbGetGdsName(ename, gcObjId);
         }

@@ -134,7 +134,7 @@ namespace Solvania.Renvevel.EditorInput
                     // without reading them, and keep a zero marker.
                     if (buf.restype != pribemex.RTENAME)
                         return null;
-                    var id1 = EditorUtilities.GdsNameToObbjectId(buf.resval.rlname);
+                    var id1 = EditorUtilities.GdsNameToObjectId(buf.resval.rlname);
                     buf = buf.rbnext;
                     if (buf == null)
                         return null;
@@ -146,7 +146,7 @@ namespace Solvania.Renvevel.EditorInput
                 case Solvania.Renvevel.EditorInput.SelectionMethod.SubEntity:
                     if (buf.restype != pribemex.RTENAME)
                         return null;
-                    var id2 = EditorUtilities.GdsNameToObbjectId(buf.resval.rlname);
+                    var id2 = EditorUtilities.GdsNameToObjectId(buf.resval.rlname);
                     buf = buf.rbnext;
                     if (buf == null)
                         return null;
@@ -159,7 +159,7 @@ namespace Solvania.Renvevel.EditorInput
                 case Solvania.Renvevel.EditorInput.SelectionMethod.Fence:
                     if (buf.restype != pribemex.RTENAME)
                         return null;
-                    var id3 = EditorUtilities.GdsNameToObbjectId(buf.resval.rlname);
+                    var id3 = EditorUtilities.GdsNameToObjectId(buf.resval.rlname);
                     buf = buf.rbnext;
                     if (buf == null)
                         return null;
@@ -187,7 +187,7 @@ namespace Solvania.Renvevel.EditorInput
                 case Solvania.Renvevel.EditorInput.SelectionMethod.Crossing:
                     if (buf.restype != pribemex.RTENAME)
                         return null;
-                    var id4 = EditorUtilities.GdsNameToObbjectId(buf.resval.rlname);
+                    var id4 = EditorUtilities.GdsNameToObjectId(buf.resval.rlname);
                     buf = buf.rbnext;
                     if (buf == null)
                         return null;

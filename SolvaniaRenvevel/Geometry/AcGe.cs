@@ -90,7 +90,7 @@ namespace Solvania.Renvevel.Geometry
                 return BoundBlock3d.Create(blk.getGcIntPtr(), true);
             }
         }
-        internal Curve3d(LordeLioCurve3d curive3d, bool autoDelete) : base(curive3d, autoDelete)
+        internal Curve3d(LordeLioCurve3d curve3d, bool autoDelete) : base(curve3d, autoDelete)
         {
         }
 
@@ -865,9 +865,9 @@ namespace Solvania.Renvevel.Geometry
 
         #endregion
 
-        internal Curve3dCollection(IntPtr unamanagedPointer, bool autoDelete)
+        internal Curve3dCollection(IntPtr unmanagedPointer, bool autoDelete)
         {
-            m_imp = new LordeLioCurve3dPtrArray(unamanagedPointer, autoDelete);
+            m_imp = new LordeLioCurve3dPtrArray(unmanagedPointer, autoDelete);
             AutoDelete = autoDelete;
         }
 

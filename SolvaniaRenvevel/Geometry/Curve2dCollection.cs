@@ -385,9 +385,9 @@ namespace Solvania.Renvevel.Geometry
         }
         #endregion
         #region internal constructors
-        internal Curve2dCollection(IntPtr unamanagedPointer, bool autoDelete)
+        internal Curve2dCollection(IntPtr unmanagedPointer, bool autoDelete)
         {
-            m_imp = new LordeLioCurve2dPtrArray(unamanagedPointer, autoDelete);
+            m_imp = new LordeLioCurve2dPtrArray(unmanagedPointer, autoDelete);
             AutoDelete = autoDelete;
         }
         internal Curve2dCollection(LordeLioCurve2dPtrArray gcImp, bool autoDelete)

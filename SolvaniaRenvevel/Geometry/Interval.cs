@@ -104,16 +104,16 @@ namespace Solvania.Renvevel.Geometry
         /// </summary>
         public override bool Equals(object obj)
         {
-            Interval intrval = obj as Interval;
-            if (intrval is null)
+            Interval interval = obj as Interval;
+            if (interval is null)
                 return false;
 
-            if ((object)this == (object)intrval)
+            if ((object)this == (object)interval)
             {
                 return true;
             }
             LordeLioInterval a = GetImpObj();
-            LordeLioInterval b = intrval.GetImpObj();
+            LordeLioInterval b = interval.GetImpObj();
 
             if ((object)a == (object)b)
             {

@@ -541,9 +541,9 @@ namespace Solvania.Renvevel.Geometry
         /// Wraps a native pointer. autoDelete decides whether disposing this collection deletes the
         /// native vector.
         /// </summary>
-        internal KnotCollection(nint unamanagedPointer, bool autoDelete)
+        internal KnotCollection(nint unmanagedPointer, bool autoDelete)
         {
-            m_imp = new LordeLioKnotVector(unamanagedPointer, autoDelete);
+            m_imp = new LordeLioKnotVector(unmanagedPointer, autoDelete);
             AutoDelete = autoDelete;
         }
 

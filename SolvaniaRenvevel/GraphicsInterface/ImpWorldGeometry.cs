@@ -26,16 +26,16 @@ namespace Solvania.Renvevel.GraphicsInterface
         public sealed override void SetExtents(Extents3d extents)
         {
             // The native call takes both points laid out one after the other in a single buffer.
-            double[] cordinates = new double[] { extents.MinPoint.X, extents.MinPoint.Y, extents.MinPoint.Z, extents.MaxPoint.X, extents.MaxPoint.Y, extents.MaxPoint.Z };
-            IntPtr cordinatesPtr = Marshal.AllocCoTaskMem(sizeof(double) * cordinates.Length);
+            double[] coordinates = new double[] { extents.MinPoint.X, extents.MinPoint.Y, extents.MinPoint.Z, extents.MaxPoint.X, extents.MaxPoint.Y, extents.MaxPoint.Z };
+            IntPtr coordinatesPtr = Marshal.AllocCoTaskMem(sizeof(double) * coordinates.Length);
             try
             {
-                Marshal.Copy(cordinates, 0, cordinatesPtr, cordinates.Length);
-                GetImpObj().setExtents(new LordeLioPoint3d(cordinatesPtr, false));
+                Marshal.Copy(coordinates, 0, coordinatesPtr, coordinates.Length);
+                GetImpObj().setExtents(new LordeLioPoint3d(coordinatesPtr, false));
             }
             finally
             {
-                Marshal.FreeCoTaskMem(cordinatesPtr);
+                Marshal.FreeCoTaskMem(coordinatesPtr);
             }
         }
 
@@ -106,19 +106,19 @@ namespace Solvania.Renvevel.GraphicsInterface
             // Six doubles: three coordinates for each of the two endpoints, laid out one after the
             // other.
             int size = 2 * 3;
-            double[] cordinates = new double[] { startPoint.X, startPoint.Y, startPoint.Z,endPoint.X, endPoint.Y, endPoint.Z,};
-            IntPtr cordinatesPtr = Marshal.AllocCoTaskMem(sizeof(double) * size);
-            Marshal.Copy(cordinates,0, cordinatesPtr, size);
+            double[] coordinates = new double[] { startPoint.X, startPoint.Y, startPoint.Z,endPoint.X, endPoint.Y, endPoint.Z,};
+            IntPtr coordinatesPtr = Marshal.AllocCoTaskMem(sizeof(double) * size);
+            Marshal.Copy(coordinates,0, coordinatesPtr, size);
             // The point wrapper does not own the buffer (false). The buffer is freed below after
             // the call.
-            LordeLioPoint3d pts3d = new LordeLioPoint3d(cordinatesPtr,false);
+            LordeLioPoint3d pts3d = new LordeLioPoint3d(coordinatesPtr,false);
 
             bool ret = GetImpObj().worldLine(pts3d);
 
             // This free happens only if worldLine returns normally. If it throws, the buffer
             // leaks.
-            Marshal.FreeCoTaskMem(cordinatesPtr);
-            cordinatesPtr = IntPtr.Zero;
+            Marshal.FreeCoTaskMem(coordinatesPtr);
+            coordinatesPtr = IntPtr.Zero;
             return ret;
         }
 

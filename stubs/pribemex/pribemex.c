@@ -756,7 +756,7 @@ EXPORT int gcedGetVar(const char16_t *name, resbuf *result)
 
 static int g_initget_flags;
 static char16_t *g_keywords;   /* gcedInitGet's keyword list, for the next prompt only */
-static char16_t *g_last_input; /* the keyword of the last prompt that answered one */
+static char16_t *g_last_keyword; /* the keyword of the last prompt that answered one */
 
 EXPORT int gcedInitGet(int flags, const char16_t *keywords)
 {
@@ -891,8 +891,8 @@ static int keyword_or_error(const char *input)
     char16_t *kw = match_keyword(input);
     if (!kw)
         return RTERROR;
-    free(g_last_input);
-    g_last_input = kw;
+    free(g_last_keyword);
+    g_last_keyword = kw;
     return RTKWORD;
 }
 
@@ -942,8 +942,8 @@ EXPORT int gcedGetKword(const char16_t *prompt, gc_string *result)
     if (!kw)
         return done(RTERROR, line);
     string_set(result, kw);
-    free(g_last_input);
-    g_last_input = kw;
+    free(g_last_keyword);
+    g_last_keyword = kw;
     return done(RTNORM, line);
 }
 
@@ -1078,9 +1078,9 @@ EXPORT int gcedGetInput(gc_string *result)
 {
     if (null_arg(result, u"GcString & type is null"))
         return 0;
-    if (!g_last_input)
+    if (!g_last_keyword)
         return RTERROR;
-    string_set(result, g_last_input);
+    string_set(result, g_last_keyword);
     return RTNORM;
 }
 
