@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Reflection;
 using Solvania.Renvevel.Geometry;
-using Solvania.Renvevel.BoundaryRepresentation;
 using Solvania.Renvevel.Internal;
 using Solvania.Renvevel.Runtime;
 

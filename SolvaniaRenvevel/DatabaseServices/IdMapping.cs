@@ -47,7 +47,7 @@ namespace Solvania.Renvevel.DatabaseServices
 			get
 			{
 				// With no native mapping, the getter falls back to the enum's default value.
-				return (DuplicateRecordCloning)(int)((int?)((GcDbIdMapping)m_imp)?.duplicateRecordCloning() ?? (int)default(DuplicateRecordCloning));
+				return (DuplicateRecordCloning)(((GcDbIdMapping)m_imp)?.duplicateRecordCloning() ?? default);
 			}
 		}
 

@@ -49,9 +49,8 @@ namespace Solvania.Renvevel.DatabaseServices
             // Closed is set before fitting so the spline fit works on the final open or closed
             // shape.
             this.Closed = closed;
-            // Math.Max(8, 1) is always 8, so this constructor always fits with 8 segments
-            // regardless of input.
-            this.GetImpObj().splineFit((GcDb.Poly3dType)type, (short)Math.Max((int)8, (int)1));
+            // This constructor always fits with 8 segments regardless of input.
+            this.GetImpObj().splineFit((GcDb.Poly3dType)type, 8);
         }
 
         [UnitType(UnitType.Distance)]

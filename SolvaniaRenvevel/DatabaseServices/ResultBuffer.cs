@@ -155,7 +155,7 @@ namespace Solvania.Renvevel.DatabaseServices
                     break;
                 case ObjectId id:
                     long[] name = new long[2];
-                    Interop.Check((int)pribemex.gcdbGetGdsName(name, id.GetImpObj()));
+                    Interop.Check(pribemex.gcdbGetGdsName(name, id.GetImpObj()));
                     node = GcCxxAdapter.gcutNewEntNameRb(name);
                     break;
                 default:
@@ -180,9 +180,9 @@ namespace Solvania.Renvevel.DatabaseServices
                     return node.resval.rreal;
                 case GcDb.DwgDataType.kDwgInt8:
                 case GcDb.DwgDataType.kDwgInt16:
-                    return (short)node.resval.rint;
+                    return node.resval.rint;
                 case GcDb.DwgDataType.kDwgInt32:
-                    return (int)node.resval.rlong;
+                    return node.resval.rlong;
                 case GcDb.DwgDataType.kDwgText:
                 case GcDb.DwgDataType.kDwgHandle:
                     return node.resval.rstring;
@@ -194,7 +194,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 case GcDb.DwgDataType.kDwgHardPointerId:
                 case GcDb.DwgDataType.kDwgSoftPointerId:
                     GcDbObjectId id = new GcDbObjectId();
-                    Interop.Check((int)pribemex.gcdbGetObjectId(id, node.resval.rlname));
+                    Interop.Check(pribemex.gcdbGetObjectId(id, node.resval.rlname));
                     return new ObjectId(id);
                 default:
                     return null;

@@ -154,8 +154,7 @@ namespace Solvania.Renvevel.DatabaseServices
                 if (NumberOfActiveTransactions <= 0)
                     return null;
 
-                var gcTrancaction = GetImpObj()?.topTransaction();
-                GcTransaction trans = gcTrancaction;
+                GcTransaction trans = GetImpObj()?.topTransaction();
                 if (trans == null)
                     return null;
 

@@ -1,6 +1,5 @@
 using System;
 
-using solvaniaMgd.acds;
 using Solvania.Renvevel.DatabaseServices;
 using Runtime = Solvania.Renvevel.Runtime;
 

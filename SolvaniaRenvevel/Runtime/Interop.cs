@@ -35,23 +35,23 @@ namespace Solvania.Renvevel.Runtime
 
         public static void CheckAds(int returnValue)
         {
-            // Only 5100 counts as success; every other code is reported as InvalidInput, not as
+            // Only OK counts as success; every other code is reported as InvalidInput, not as
             // the code received.
-            if (returnValue != 5100)
+            if (returnValue != (int)Gcad.PromptStatus.OK)
                throw new Exception(ErrorStatus.InvalidInput);
         }
 
         /// <summary>
-        /// Returns true for 5100 and 5000, false for -5002, and throws InvalidInput for any other
+        /// Returns true for OK and None, false for Cancel, and throws InvalidInput for any other
         /// code.
         /// </summary>
         public static Boolean CheckAdsForCancel(int returnValue)
         {
             switch (returnValue)
             {
-                case 5100: return true;
-                case -5002: return false;
-                case 5000: return true;
+                case (int)Gcad.PromptStatus.OK: return true;
+                case (int)Gcad.PromptStatus.Cancel: return false;
+                case (int)Gcad.PromptStatus.None: return true;
                 default:
                    throw new Exception(ErrorStatus.InvalidInput);
             }

@@ -1,4 +1,0 @@
-// ExtensionLoader imports this namespace; nothing in it is used yet.
-namespace Solvania.Renvevel.BoundaryRepresentation
-{
-}
