@@ -6,7 +6,7 @@ using Application = Solvania.Renvevel.ApplicationServices.Core.Application;
 namespace SolvaniaRenvevel.Tests
 {
     /// <summary>
-    /// The documents job in-process, as RentaRoModule.initApp starts it: the DocumentCollection
+    /// The documents in-process, as RentaRoModule.initApp starts them: the DocumentCollection
     /// over the engine's stand-in and its one document.
     /// </summary>
     [TestClass]

@@ -12,9 +12,10 @@ using DragStatus = GcEdJig.DragStatus;
 namespace SolvaniaRenvevel.Tests
 {
     /// <summary>
-    /// The parts of 002 that run without the host engine: the prompt option rules (message and
-    /// keyword parsing, the prompt text, defaults), the status mappings, and the extension loader's
-    /// scan of an add-in for Lisp functions (commands and prompt answers need the engine).
+    /// The editor input and extension loading that run without the host engine: the prompt option
+    /// rules (message and keyword parsing, the prompt text, defaults), the status mappings, and the
+    /// extension loader's scan of an add-in for Lisp functions (commands and prompt answers need
+    /// the engine).
     /// </summary>
     [TestClass]
     public class EditorInputTests

@@ -8,8 +8,7 @@ namespace SolvaniaRenvevel.Tests
 {
     /// <summary>
     /// The managed geometry value types (points, vectors, matrices, extents) and the rules their
-    /// callers rest on. None of these tests reaches the engine: comparisons within a Tolerance,
-    /// the vector collections and the curve wrappers need the stand-in and are left for later.
+    /// callers rest on; comparisons within a Tolerance take the tolerance from the stand-in.
     /// </summary>
     [TestClass]
     public class GeometryTests

@@ -10,9 +10,10 @@ using RtException = Solvania.Renvevel.Runtime.Exception;
 namespace SolvaniaRenvevel.Tests
 {
     /// <summary>
-    /// Runtime jobs that need no native call: status checks, TypedValue, the LineWeight converter,
-    /// the marshaler's zero/null edges and the wrapper rules. Native pointers here are made-up
-    /// values that are never dereferenced; every proxy is made non-owning so nothing is freed.
+    /// The runtime parts that need no native call: status checks, TypedValue, the LineWeight
+    /// converter, the marshaler's zero/null edges and the wrapper rules. Native pointers here are
+    /// made-up values that are never dereferenced; every proxy is made non-owning so nothing is
+    /// freed.
     /// </summary>
     [TestClass]
     public class RuntimeTests

@@ -731,8 +731,11 @@ EXPORT char16_t *GcWStringHelper_ConvertGCHARToString(const char16_t *text)
 /* The system variables the prompts and the unit conversions read: ERRNO (no error recorded),
    LUNITS (2, decimal units), LUPREC (4 decimal places), AUNITS (0, decimal degrees) and AUPREC
    (0 decimal places). */
+enum { DECIMAL_UNITS = 2, DECIMAL_DEGREES = 0 };
+
 static const struct { const char16_t *name; short value; } g_sysvars[] = {
-    { u"ERRNO", 0 }, { u"LUNITS", 2 }, { u"LUPREC", 4 }, { u"AUNITS", 0 }, { u"AUPREC", 0 },
+    { u"ERRNO", 0 }, { u"LUNITS", DECIMAL_UNITS }, { u"LUPREC", 4 }, { u"AUNITS", DECIMAL_DEGREES },
+    { u"AUPREC", 0 },
 };
 
 /* The value of the named system variable, NULL for a name not served here. */
@@ -1090,8 +1093,6 @@ EXPORT int gcedGetInput(gc_string *result)
    means the current one and a precision of -1 the current precision. The angle base is east and
    angles run counterclockwise, so a raw angle and an angle convert alike. Text that is no number
    gives RTERROR, another unit code eInvalidInput. */
-enum { DECIMAL_UNITS = 2, DECIMAL_DEGREES = 0 };
-
 static int format_value(double value, int unit, int prec, int served, const char16_t *unit_var,
                         const char16_t *prec_var, gc_string *result)
 {
