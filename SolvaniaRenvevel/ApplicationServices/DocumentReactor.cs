@@ -273,7 +273,8 @@ namespace Solvania.Renvevel.ApplicationServices
         }
 
         /// <summary>
-        /// Reference comparison against the active MDI document; two nulls also compare equal here.
+        /// Compares the native document with the active MDI document's; two nulls also compare equal
+        /// here.
         /// </summary>
         bool IsSameDoc()
         {
