@@ -161,7 +161,6 @@ namespace Solvania.Renvevel.DatabaseServices
                 // A fresh wrapper every call, not owning native memory, so disposing it never
                 // frees the native transaction.
                 Transaction tr = new Transaction(trans);
-                tr.GetImpObj()?.setIsCMemOwn(false);
                 tr.AutoDelete = false;
                 tr.m_pTransactionManager = this;
                 return tr;
