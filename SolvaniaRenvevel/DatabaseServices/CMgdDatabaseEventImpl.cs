@@ -78,6 +78,9 @@ namespace Solvania.Renvevel.DatabaseServices
                 // reactor.
                 m_dbReactor = new CDatabaseReactorImpl();
                 m_dbReactor.m_pManaged = this;
+                // Cleared before Disposed is subscribed, so the kDisposed bit that the nested call
+                // sets is kept.
+                m_dbReactor.flags = 0;
                 m_db.addReactor(m_dbReactor.GetImpObj());
                 // goodBye is hooked only once per instance. Each later creation of the reactor
                 // finds m_goodByeHandler already set and does not subscribe it again.
@@ -86,7 +89,6 @@ namespace Solvania.Renvevel.DatabaseServices
                     m_goodByeHandler = new EventHandler(goodBye);
                     Disposed += m_goodByeHandler;
                 }
-                m_dbReactor.flags = 0;
             }
             // Flags form a bit set of the notifications that still have listeners. Subscribing to
             // an event that is already active ORs in a bit that is already set and changes
