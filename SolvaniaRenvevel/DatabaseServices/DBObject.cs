@@ -546,7 +546,7 @@ namespace Solvania.Renvevel.DatabaseServices
             if (rx != null)
             {
                 // Check throws on a failed clone, so the result is only wrapped after success.
-                Runtime.Interop.Check((int)rx.deepClone(imp, out result, idMap.GetImpObj()));
+                Runtime.Interop.Check((int)rx.deepClone(imp, out result, idMap.GetImpObj(), isPrimary));
                 // The clone is released from its temporary proxy and wrapped with ownership, so
                 // the caller's wrapper frees it; idMap must not be null.
                 return Runtime.RXObject.Create(GcDbObject.swigRelease(result).Handle, true) as DBObject;
