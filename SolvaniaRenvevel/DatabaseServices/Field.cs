@@ -153,9 +153,8 @@ namespace Solvania.Renvevel.DatabaseServices
             for (int i = 0; i < nChilds; i++)
             {
                 GcDbField child = null;
-                // The native result is discarded; if getChild fails, the child stays null and is
-                // still wrapped.
-                _ = GetImpObj().getChild(i, out child, mode);
+                // A failed getChild throws, so no Field is built around a null child.
+                Interop.Check(GetImpObj().getChild(i, out child, mode));
                 // Each child wrapper owns its native object and deletes it at the end of its
                 // lifetime.
                 children[i] = new Field(child, true);
@@ -209,9 +208,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         public string GetStringValue()
         {
-            // This returns the field code with the FieldCode flag, the same value as
-            // GetFieldCode().
-            return GetFieldCode(FieldCodeFlags.FieldCode);
+            return GetImpObj().getValue();
         }
 
         /// <summary>
