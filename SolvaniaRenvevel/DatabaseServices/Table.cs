@@ -101,11 +101,10 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             get
             {
-                if (m_cells == null)
+                // The cached range is made again once the row or column count has changed, so it
+                // always covers the whole table.
+                if (m_cells == null || m_cells.BottomRow != this.Rows.Count - 1 || m_cells.RightColumn != this.Columns.Count - 1)
                 {
-                    // The range is fixed at creation from the row and column counts at that moment
-                    // and is cached, so it keeps the old bounds after SetSize, InsertRows,
-                    // DeleteRows or their column counterparts change the table.
                     m_cells = CellRange.Create(this, 0, 0, this.Rows.Count - 1, this.Columns.Count - 1);
                 }
                 return m_cells;
@@ -820,9 +819,8 @@ namespace Solvania.Renvevel.DatabaseServices
             // TableHitTestInfo.Type reports None.
             int topRow = -1;
             int leftColumn = -1;
-            // The two zero arguments are passed as fixed values. A false result from the native
-            // hit test is turned into an exception, so a miss does not return a None result.
-            Interop.CheckBool(GetImpObj().hitTest(point.GetImpObj(), viewVector.GetImpObj(), 0, 0, out topRow, out leftColumn));
+            // The two zero arguments are passed as fixed values. A miss leaves both indices at -1.
+            GetImpObj().hitTest(point.GetImpObj(), viewVector.GetImpObj(), 0, 0, out topRow, out leftColumn);
             return new TableHitTestInfo
             {
                 m_row = topRow,
@@ -842,7 +840,7 @@ namespace Solvania.Renvevel.DatabaseServices
         public virtual TableHitTestInfo Select(Point3d pickingPoint,
                                           Vector3d hitTestViewDirection,
                                           Vector3d hitTestViewOrientation,
-                                          bool allowOutside, bool inPickFirst, FullSubentityPath[] paths)
+                                          bool allowOutside, bool inPickFirst, out FullSubentityPath[] paths)
         {
             // Starting at -1 means TableHitTestInfo.Type reports None if the native select does
             // not set a row or column.
@@ -858,8 +856,6 @@ namespace Solvania.Renvevel.DatabaseServices
                 inPickFirst,
                 out topRow,
                 out leftColumn, pGcPaths));
-            // The array is assigned to the by-value parameter, so the caller's array is not
-            // replaced and the copied paths are not visible outside this method.
             paths = FullSubentityPath.CopyToManagedArray(pGcPaths);
             return new TableHitTestInfo
             {
