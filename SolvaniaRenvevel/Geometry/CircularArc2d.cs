@@ -132,15 +132,14 @@ namespace Solvania.Renvevel.Geometry {
       return array;
     }
     /// <summary>
-    /// The line's native object is cast to LordeLioLine2d, so a linear entity whose native object is
-    /// not a line throws InvalidCastException. The result has the same two-slot shape as the arc
-    /// overload.
+    /// Takes any linear entity: line, segment or ray. The result has the same two-slot shape as
+    /// the arc overload.
     /// </summary>
     public Point2d[] IntersectWith(LinearEntity2d line, Tolerance tolerance) {
       int numInt = 0;
       var intPoint1 = new LordeLioPoint2d();
       var intPoint2 = new LordeLioPoint2d();
-      if (!((LordeLioCircArc2d)m_imp).intersectWith(((LordeLioLinearEnt2d)((LordeLioLine2d)line.m_imp)), out numInt, intPoint1, intPoint2, tolerance.GetImpObj())) {
+      if (!((LordeLioCircArc2d)m_imp).intersectWith(((LordeLioLinearEnt2d)line.m_imp), out numInt, intPoint1, intPoint2, tolerance.GetImpObj())) {
         return null;
       }
       Point2d[] array = new Point2d[2];

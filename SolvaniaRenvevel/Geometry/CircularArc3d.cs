@@ -139,7 +139,7 @@ public sealed class CircularArc3d : Solvania.Renvevel.Geometry.Curve3d {
       int numInt = 0;
       var intPoint1 = new LordeLioPoint3d();
       var intPoint2 = new LordeLioPoint3d();
-      if (!((LordeLioCircArc3d)m_imp).intersectWith(((LordeLioLinearEnt3d)((LordeLioLine3d)line.m_imp)), out numInt, intPoint1, intPoint2, tolerance.GetImpObj())) {
+      if (!((LordeLioCircArc3d)m_imp).intersectWith(((LordeLioLinearEnt3d)line.m_imp), out numInt, intPoint1, intPoint2, tolerance.GetImpObj())) {
         return null;
       }
       if (numInt == 0) {
@@ -151,14 +151,13 @@ public sealed class CircularArc3d : Solvania.Renvevel.Geometry.Curve3d {
       return array;
     }
     /// <summary>
-    /// The plane's native object is cast to LordeLioPlane, so other planar kinds throw
-    /// InvalidCastException. Null and two-slot rules are as in the arc overload.
+    /// Takes a plane or a bounded plane. Null and two-slot rules are as in the arc overload.
     /// </summary>
     public Point3d[] IntersectWith(PlanarEntity plane, Tolerance tolerance) {
       int num = 0;
       var pnt = new LordeLioPoint3d();
       var pnt2 = new LordeLioPoint3d();
-      if (!((LordeLioCircArc3d)m_imp).intersectWith(((LordeLioPlanarEnt)((LordeLioPlane)plane.m_imp)), out num, pnt, pnt2, tolerance.GetImpObj())) {
+      if (!((LordeLioCircArc3d)m_imp).intersectWith(((LordeLioPlanarEnt)plane.m_imp), out num, pnt, pnt2, tolerance.GetImpObj())) {
         return null;
       }
       if (num == 0) {
@@ -179,8 +178,8 @@ public sealed class CircularArc3d : Solvania.Renvevel.Geometry.Curve3d {
       return ProjectedIntersectWith(line, projectionDirection, Tolerance.Global);
     }
     /// <summary>
-    /// Null is returned only when the kernel fails and numInt is nonzero; a failure with zero hits
-    /// still returns four points. Slots 0-1 are the projected hits and 2-3 the hits on this arc.
+    /// Returns null when the call fails or no intersection is found. Slots 0-1 are the projected
+    /// hits and 2-3 the hits on this arc.
     /// </summary>
     public Point3d[] ProjectedIntersectWith(LinearEntity3d line, Vector3d projectionDirection, Tolerance tolerance) {
       int numInt = 0;
@@ -188,7 +187,7 @@ public sealed class CircularArc3d : Solvania.Renvevel.Geometry.Curve3d {
       LordeLioPoint3d projIntPoint2 = new LordeLioPoint3d();
       LordeLioPoint3d intPoint1 = new LordeLioPoint3d();
       LordeLioPoint3d intPoint2 = new LordeLioPoint3d();
-      if (!((LordeLioCircArc3d)m_imp).projIntersectWith(((LordeLioLinearEnt3d)((LordeLioLine3d)line.m_imp)), projectionDirection.GetImpObj(), out numInt, projIntPoint, projIntPoint2, intPoint1, intPoint2, tolerance.GetImpObj()) && numInt != 0) {
+      if (!((LordeLioCircArc3d)m_imp).projIntersectWith(((LordeLioLinearEnt3d)line.m_imp), projectionDirection.GetImpObj(), out numInt, projIntPoint, projIntPoint2, intPoint1, intPoint2, tolerance.GetImpObj()) || numInt == 0) {
         return null;
       }
       Point3d[] array = new Point3d[4];
