@@ -390,10 +390,11 @@ namespace Solvania.Renvevel.Geometry
         /// <returns></returns>
         public Curve2d GetReverseParameterCurve()
         {
-            // The copy is wrapped with autoDelete true, so the returned curve owns the native copy
-            // and this curve is not affected by it.
+            // The copy is reversed and wrapped with autoDelete true, so the returned curve owns the
+            // native copy and this curve is not affected by it.
             var copy = GetImpObj().copy();
             copy.setIsCMemOwn(false);
+            new LordeLioCurve2d(copy.getGcIntPtr(), false).reverseParam();
             return Curve2d.Create(copy.getGcIntPtr(), true);
         }
         /// <summary>

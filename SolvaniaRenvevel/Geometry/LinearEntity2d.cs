@@ -63,9 +63,8 @@ namespace Solvania.Renvevel.Geometry
         {
             LordeLioLine2d line = new LordeLioLine2d();
             ((LordeLioLinearEnt2d)m_imp).getLine(line);
-            // The returned Line2d is created with autoDelete false, so disposing it does not
-            // delete the native line.
-            return new Line2d(line.getGcIntPtr(), false);
+            // The returned Line2d takes over the native line and deletes it when disposed.
+            return new Line2d(line, true);
         }
 
         /// <summary>
@@ -204,6 +203,8 @@ namespace Solvania.Renvevel.Geometry
             // The native overlap allocates the result and hands it back through interval.
             LordeLioLinearEnt2d interval = null;
             ((LordeLioLinearEnt2d)m_imp).overlap((LordeLioLinearEnt2d)line.m_imp, out interval, tolerance.GetImpObj());
+            if (interval == null)
+                return null;
             // Ownership moves from this native wrapper to the entity built by Create, so only the
             // returned wrapper deletes the result.
             interval.setIsCMemOwn(false);
