@@ -111,10 +111,9 @@ public class GcDbHostAppServices : GcDbBaseHostAppServices {
   }
 
   /// <summary>
-  /// pcFullPathOut is passed as an immutable managed string, so the caller's string does not
-  /// change. Only the returned status reports the outcome.
+  /// The found path is written into pcFullPathOut, which holds nBufferLength characters.
   /// </summary>
-  public virtual Gcad.ErrorStatus findFile(string pcFullPathOut, int nBufferLength, string pcFilename, GcDbDatabase pDb, GcDbHostApplicationServices.FindFileHint hint) {
+  public virtual Gcad.ErrorStatus findFile(System.Text.StringBuilder pcFullPathOut, int nBufferLength, string pcFilename, GcDbDatabase pDb, GcDbHostApplicationServices.FindFileHint hint) {
     Gcad.ErrorStatus ret = (Gcad.ErrorStatus)pribemexPINVOKE.GcDbHostAppServices_findFile__SWIG_0(swigCPtr, pcFullPathOut, nBufferLength, pcFilename, GcDbDatabase.getCPtr(pDb), (int)hint);
     return ret;
   }
@@ -122,7 +121,7 @@ public class GcDbHostAppServices : GcDbBaseHostAppServices {
   /// <summary>
   /// Same as the overload above, but without a hint argument.
   /// </summary>
-  public virtual Gcad.ErrorStatus findFile(string pcFullPathOut, int nBufferLength, string pcFilename, GcDbDatabase pDb) {
+  public virtual Gcad.ErrorStatus findFile(System.Text.StringBuilder pcFullPathOut, int nBufferLength, string pcFilename, GcDbDatabase pDb) {
     Gcad.ErrorStatus ret = (Gcad.ErrorStatus)pribemexPINVOKE.GcDbHostAppServices_findFile__SWIG_1(swigCPtr, pcFullPathOut, nBufferLength, pcFilename, GcDbDatabase.getCPtr(pDb));
     return ret;
   }
@@ -130,7 +129,7 @@ public class GcDbHostAppServices : GcDbBaseHostAppServices {
   /// <summary>
   /// Same lookup again, without a database or a hint.
   /// </summary>
-  public virtual Gcad.ErrorStatus findFile(string pcFullPathOut, int nBufferLength, string pcFilename) {
+  public virtual Gcad.ErrorStatus findFile(System.Text.StringBuilder pcFullPathOut, int nBufferLength, string pcFilename) {
     Gcad.ErrorStatus ret = (Gcad.ErrorStatus)pribemexPINVOKE.GcDbHostAppServices_findFile__SWIG_2(swigCPtr, pcFullPathOut, nBufferLength, pcFilename);
     return ret;
   }

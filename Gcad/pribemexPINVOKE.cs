@@ -4111,9 +4111,9 @@ internal class pribemexPINVOKE {
   [DllImport("pribemex", CharSet = CharSet.Unicode)] public static extern IntPtr GcDbHostAppServices_cast(HandleRef jarg1);
   [DllImport("pribemex", CharSet = CharSet.Unicode)] public static extern string GcDbHostAppServices_companyName(HandleRef jarg1);
   [DllImport("pribemex", CharSet = CharSet.Unicode)] public static extern IntPtr GcDbHostAppServices_desc();
-  [DllImport("pribemex", CharSet = CharSet.Unicode)] public static extern int GcDbHostAppServices_findFile__SWIG_0(HandleRef jarg1, string jarg2, int jarg3, string jarg4, HandleRef jarg5, int jarg6);
-  [DllImport("pribemex", CharSet = CharSet.Unicode)] public static extern int GcDbHostAppServices_findFile__SWIG_1(HandleRef jarg1, string jarg2, int jarg3, string jarg4, HandleRef jarg5);
-  [DllImport("pribemex", CharSet = CharSet.Unicode)] public static extern int GcDbHostAppServices_findFile__SWIG_2(HandleRef jarg1, string jarg2, int jarg3, string jarg4);
+  [DllImport("pribemex", CharSet = CharSet.Unicode)] public static extern int GcDbHostAppServices_findFile__SWIG_0(HandleRef jarg1, System.Text.StringBuilder jarg2, int jarg3, string jarg4, HandleRef jarg5, int jarg6);
+  [DllImport("pribemex", CharSet = CharSet.Unicode)] public static extern int GcDbHostAppServices_findFile__SWIG_1(HandleRef jarg1, System.Text.StringBuilder jarg2, int jarg3, string jarg4, HandleRef jarg5);
+  [DllImport("pribemex", CharSet = CharSet.Unicode)] public static extern int GcDbHostAppServices_findFile__SWIG_2(HandleRef jarg1, System.Text.StringBuilder jarg2, int jarg3, string jarg4);
   [DllImport("pribemex", CharSet = CharSet.Unicode)] public static extern string GcDbHostAppServices_getColorBookLocation(HandleRef jarg1);
   [DllImport("pribemex", CharSet = CharSet.Unicode)] public static extern string GcDbHostAppServices_getFontMapFileName(HandleRef jarg1);
   [DllImport("pribemex", CharSet = CharSet.Unicode)] public static extern int GcDbHostAppServices_getModelerFlavor(HandleRef jarg1);

@@ -6315,10 +6315,10 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             GcDbIdMapping pIdMap = new GcDbIdMapping();
             pIdMap.setDestDb((GcDbDatabase)outputDataBase.GetImpObj());
-            // Objects are cloned into the output database's block table id with no deferred
+            // Objects are cloned into the output database's current space with no deferred
             // translation. The id map is not given back to the caller.
-            ObjectId btrId = outputDataBase.BlockTableId;
-            GetImpObj().wblockCloneObjects((GcDbObjectIdArray)outObjIds.GetImpObj(), (GcDbObjectId)btrId.GetImpObj(), pIdMap, (GcDb.DuplicateRecordCloning)cloning, false);
+            ObjectId btrId = outputDataBase.CurrentSpaceId;
+            Interop.Check((int)GetImpObj().wblockCloneObjects((GcDbObjectIdArray)outObjIds.GetImpObj(), (GcDbObjectId)btrId.GetImpObj(), pIdMap, (GcDb.DuplicateRecordCloning)cloning, false));
         }
 
         public void WblockCloneObjects(ObjectIdCollection identifiers,

@@ -153,13 +153,13 @@ namespace Solvania.Renvevel.DatabaseServices
 				throw new InvalidOperationException();
 			}
 
-			// The pair holds only a key with no value; it is passed to assign as is.
+			// The pair holds only the key, whose entry is removed from the map.
 			GcDbIdPair pair = new GcDbIdPair();
 			pair.setKey(key.GetImpObj());
 			GcDbIdMapping idMap = (GcDbIdMapping)m_imp;
 			if (idMap != null)
 			{
-				Interop.Check((int)idMap.assign(pair));
+				idMap.del(pair.key());
 			}
 		}
 

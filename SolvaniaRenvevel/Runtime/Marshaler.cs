@@ -101,9 +101,8 @@ namespace Solvania.Renvevel.Runtime
         /// </summary>
         /// <param name="o">Managed object</param>
         /// <param name="rb">Pointer to an unmanaged data object or IntPtr.Zero</param>
-        public static void ObjectToResbuf(object o, IntPtr rb)
+        public static void ObjectToResbuf(object o, out IntPtr rb)
         {
-            // rb is passed by value, so the caller never sees the new pointer.
             IntPtr tmp = ObjectToGdsResbuf(o);
             rb = tmp;
         }
