@@ -126,7 +126,7 @@ namespace Solvania.Renvevel.DatabaseServices
         }
 
         // A node holding value, its type code set to code.
-        private static resbuf NewNode(int code, object value)
+        internal static resbuf NewNode(int code, object value)
         {
             resbuf node;
             switch (value)

@@ -296,8 +296,7 @@ namespace Solvania.Renvevel.EditorInput
             var gcResbuf3 = GcCxxAdapter.gcutNewEntNameRb(x0);
             gcResbuf2.rbnext = gcResbuf3;
             // The marker is written back as the 32-bit value that Create reads.
-            var gcResbuf4 = pribemex.gcutNewRb(pribemex.RTLONG);
-            gcResbuf4.resval.rlong = (int)GraphicsSystemMarker;
+            var gcResbuf4 = ResultBuffer.NewNode(pribemex.RTLONG, (int)GraphicsSystemMarker);
             gcResbuf3.rbnext = gcResbuf4;
             // The descriptor count is written as a negative short, so for three descriptors the
             // value is -3.
@@ -375,8 +374,7 @@ namespace Solvania.Renvevel.EditorInput
             resbuf.rbnext = gcResbuf2;
             var gcResbuf3 = GcCxxAdapter.gcutNewEntNameRb(x0);
             gcResbuf2.rbnext = gcResbuf3;
-            var gcResbuf4 = pribemex.gcutNewRb(pribemex.RTLONG);
-            gcResbuf4.resval.rlong = (int)GraphicsSystemMarker;
+            var gcResbuf4 = ResultBuffer.NewNode(pribemex.RTLONG, (int)GraphicsSystemMarker);
             gcResbuf3.rbnext = gcResbuf4;
             // Order matters to Create: descriptors first, then details opening with a 3D point,
             // then list-end.
@@ -446,8 +444,7 @@ namespace Solvania.Renvevel.EditorInput
             resbuf.rbnext = resbuf2;
             var resbuf3 = GcCxxAdapter.gcutNewEntNameRb(x0);
             resbuf2.rbnext = resbuf3;
-            var resbuf4 = pribemex.gcutNewRb(pribemex.RTLONG);
-            resbuf4.resval.rlong = (int)GraphicsSystemMarker;
+            var resbuf4 = ResultBuffer.NewNode(pribemex.RTLONG, (int)GraphicsSystemMarker);
             resbuf3.rbnext = resbuf4;
             // Descriptor, then optional details, then list-end, the same order Create expects for
             // a pick.
