@@ -153,13 +153,10 @@ namespace Solvania.Renvevel.DatabaseServices
 				throw new InvalidOperationException();
 			}
 
-			// The pair holds only the key, whose entry is removed from the map.
-			GcDbIdPair pair = new GcDbIdPair();
-			pair.setKey(key.GetImpObj());
 			GcDbIdMapping idMap = (GcDbIdMapping)m_imp;
 			if (idMap != null)
 			{
-				idMap.del(pair.key());
+				idMap.del(key.GetImpObj());
 			}
 		}
 
